@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 
 using Infragistics.Win;
-using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 
 using DormeVan.WinMain;

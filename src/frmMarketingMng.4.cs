@@ -2,10 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinListBar;
 using DormeVan.WinCargo;
 using DormeVan.WinMain;
-using Finance;
 
 namespace DormeVan.WinCRM
 {

@@ -5,7 +5,6 @@ using System.IO;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinTabControl;
 using DormeVan.Common;
 using DormeVan.Common.Data;
 using DormeVan.WinMain;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Excel;
 
 using DormeVan.WinMain;
 namespace DormeVan.WinCRM

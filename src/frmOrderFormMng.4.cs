@@ -9,13 +9,8 @@ using System.Drawing.Drawing2D;
 using System.IO;
 
 
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinListBar;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 using DormeVan.Common;
 using DormeVan.Common.Interface;

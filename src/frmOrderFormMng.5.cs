@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
 using LHHComLib;
 using DormeVan.Common;
 using DormeVan.WinMain;

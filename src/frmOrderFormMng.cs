@@ -1,12 +1,6 @@
 using System.Data;
 
-using Infragistics.Win;
-using Excel = Infragistics.Excel;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.Misc;
 
-using WebServiceZipFilter;
 using DormeVan.WinMain;
 
 namespace DormeVan.WinCRM

@@ -1,6 +1,4 @@
 using DormeVan.WinFinance;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Drawing;
 using System.ComponentModel;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using Infragistics.Win.UltraWinEditors;
 using DormeVan.WinMain;
 using DormeVan.Common;
 using DormeVan.Common.Data;

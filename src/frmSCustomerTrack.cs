@@ -1,9 +1,7 @@
 namespace DormeVan.WinCRM
 {
     using C1.Win.C1Sizer;
-    using Infragistics.Shared;
     using Infragistics.Win;
-    using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinEditors;
     using Infragistics.Win.UltraWinGrid;
     using LHHComLib;

@@ -1,9 +1,6 @@
-using Common;
 
 using DormeVan.WinMain;
 using System.Windows.Forms;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
 
 using System;
 using System.Drawing;

@@ -2,13 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinListBar;
-using Infragistics.Win;
-using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinEditors;
-using DormeVan;
 using DormeVan.WinMain;
 
 namespace DormeVan.WinCRM

@@ -4,9 +4,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using DormeVan.WinMain;
 using System.Data;
-using DormeVan.WinCRM.WR_SQuote;
-using Infragistics.Shared;
-using DormeVan.WinCRM.WR_SCustomerMng;
 
 namespace DormeVan.WinCRM
 {

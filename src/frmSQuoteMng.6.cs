@@ -6,14 +6,8 @@ using DormeVan.Common;
 using DormeVan.Common.Data;
 using DormeVan.WinMain;
 
-using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinChart;
-using Infragistics.Shared;
 using LHHComLib;
-using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 namespace DormeVan.WinCRM
 {

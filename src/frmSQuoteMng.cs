@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.Misc;
 using LHHComLib;
 using DormeVan.Common;
 using DormeVan.WinMain;

@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinToolbars;
 
 using LHHComLib;
 using DormeVan.Common;

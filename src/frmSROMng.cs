@@ -1,21 +1,9 @@
 using DormeVan.WinMain;
-using Infragistics.Win.UltraWinGrid;
-using TDBComFunc;
 using DormeVan.WinCargo;
 using DormeVan.WinFinance;
-using DormeVan.WinCommon;
 using LHHComLib;
-using DormeVan.WinCargo.Common;
 using System.Windows.Forms;
-using Infragistics.Win.Printing;
-using IECSharpCompressXP;
-using EZSmtp;
-using Microsoft.Web.Services2.Attachments;
 using System.Web.Mail;
-using DormeVan.SystemFrameworks.DSTrans;
-using DormeVan.WinCargo.Log;
-using DormeVan.WinCargo.ConfigS;
-using DormeVan.ICargo.DSTrans.Agent;
 
 namespace DormeVan.WinCRM
 {

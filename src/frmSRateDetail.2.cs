@@ -4,12 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Security.Cryptography;
 
-using Infragistics.Win.UltraWinChart;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Excel;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinToolbars;
 
 using DormeVan.Common;
 using DormeVan.Common.Data;

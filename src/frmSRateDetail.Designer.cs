@@ -1,7 +1,4 @@
 using System;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinToolbars;
 using DormeVan.WinMain;
 
 namespace DormeVan.WinCRM

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinEditors;
 using LHHComLib;
 using C1.Win.C1Sizer;
 using DormeVan.WinMain;

@@ -2,16 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using Infragistics.Win.UltraWinTabControl;
 using DormeVan.WinMain;
 using DormeVan.Common;
 
-using Infragistics.Win;
-using Infragistics.Win.UltraWinListBar;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinTabs;
-using Infragistics.Win.UltraWinGrid;
-using LHHComLib.TextBox;
 using LHHComLib;
 
 namespace DormeVan.WinCRM

@@ -1,11 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Infragistics.Win.Misc;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
-using DormeVan.Common.BLL;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win;
 using DormeVan.Common;
 using System.Data;
 namespace DormeVan.WinCRM

@@ -1,12 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Infragistics.Shared;
-using Infragistics.Win;
-using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinTabControl;
 
 namespace DormeVan.WinCRM
 {

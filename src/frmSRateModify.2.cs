@@ -4,10 +4,7 @@ using System.Drawing.Printing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win;
 using DormeVan.WinMain;
-using MyPub=DormeVan.WinMain.Common;
 namespace DormeVan.WinCRM
 {
 	public partial class frmSRateModify : DormeVan.WinMain.frmBaseMng

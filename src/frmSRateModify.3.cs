@@ -1,10 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using DormeVan.Service.WinCRM.CRM; 
-using DormeVan.Service.SystemFrameworks;
-using DormeVan.Service.WebSupport.Lookup;
-using DormeVan.Service.WebSupport.SystemFrameworks;
 using DormeVan.WinMain;
 namespace DormeVan.WinCRM
 {

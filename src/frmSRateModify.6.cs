@@ -2,12 +2,9 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinGrid;
 using DormeVan.Common;
 using DormeVan.WinMain;
-using Microsoft.Web.Services2.Attachments;
 
 namespace DormeVan.WinCRM
 {

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DormeVan.WinMain;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win;
 
 namespace DormeVan.WinCRM
 {

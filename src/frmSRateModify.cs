@@ -1,24 +1,9 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Infragistics.Win;
-using Infragistics.Win.Misc;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinListBar;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Win.UltraWinChart;
 using System.Data;
-using LHHControl;
 using DormeVan.Common.Data;
 using LHHComLib;
 using DormeVan.Common;
-using DormeVan.Common.Common;
-using DormeVan.Tools.Control;
-using DormeVan.WinService;
-using Hz2Py;
-using Microsoft.Web.Services2.Security;
 namespace DormeVan.WinCRM
 {
     public partial class frmSRateModify : DormeVan.WinMain.frmBaseMng

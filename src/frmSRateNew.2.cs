@@ -2,15 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Web.Services.Protocols;
-using Microsoft.Web.Services2;
-using Microsoft.Web.Services2.Security;
-using Microsoft.Web.Services2.Security.Tokens;
-using SystemFrameworks.WebServices;
 using DormeVan.WinMain;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.Misc;
 using LHHComLib;
 
 namespace DormeVan.WinCRM

@@ -3,13 +3,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-using Infragistics.Win;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinGrid;
 using DormeVan.WinMain;
-using DormeVan.WinMain.Comm;
 
 #endregion
 

@@ -1,10 +1,4 @@
 using System;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinListBar;
-using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinEditors;
 
 namespace DormeVan.WinCRM
 {

@@ -7,7 +7,6 @@ namespace DormeVan.WinCRM
 	using DormeVan.Common;
 	using DormeVan.Common.Data;
 	using LHHComLib;
-	using Infragistics.Win;
 	using Infragistics.Win.UltraWinEditors;
 	using Infragistics.Win.UltraWinGrid;
 

@@ -11,13 +11,8 @@ using DormeVan.Common.Data;
 
 using LHHComLib;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinListBar;
-using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using DormeVan.WinMain;
-using DormeVan.WinMain.RoleUI;
-using WinMain.RoleUI;
-using DormeVan.WinMain.ITF.DCS;
 
 
 #endregion

@@ -1,6 +1,4 @@
 using C1.Win.C1Sizer;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinToolbars;
 using LHHComLib;
 using DormeVan.Common.Data;
 using DormeVan.WinCargo;
@@ -9,9 +7,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Infragistics.Win.Misc;
-using Infragistics.Win;
-using Infragistics.Win.UltraWinEditors;
 
 namespace DormeVan.WinCRM
 {

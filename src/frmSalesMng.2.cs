@@ -9,19 +9,11 @@ namespace DormeVan.WinCRM
 	using System.IO;
 	using System.Windows.Forms;
 	using C1.Win.C1Sizer;
-	using Infragistics.Excel;
-	using Infragistics.Shared;
-	using Infragistics.UltraChart.Resources.Appearance;
 	using Infragistics.UltraChart.Shared.Styles;
 	using Infragistics.Win;
-	using Infragistics.Win.UltraWinChart;
-	using Infragistics.Win.UltraWinEditors;
 	using Infragistics.Win.UltraWinGrid;
-	using Infragistics.Win.UltraWinGrid.ExcelExport;
 	using Infragistics.Win.UltraWinListBar;
-	using Infragistics.Win.UltraWinTabControl;
 	using DormeVan.Common;
-	using DormeVan.Common.WebServicesExtension;
 	using DormeVan.WinMain;
 
 	

@@ -5,15 +5,11 @@ using System.Data;
 using System.Windows.Forms;
 using System.IO;
 
-using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinToolbars;
 
 using LHHComLib;
-using Infragistics.Excel;
 
 using DormeVan.WinMain;
-using DataLayer = DormeVan.WinMain.DataLayer;
 
 using DormeVan.Common;
 

@@ -13,21 +13,8 @@ using System.IO;
 #region Infragistics
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinChart;
-using Infragistics.Win.UltraWinListBar;
 
 using C1.Win.C1Sizer;
-using Infragistics.Excel;
-using Infragistics.Excel.IO;
-using Infragistics.Win.Misc;
-using Infragistics.UltraChart.Resources.Appearance;
-using Infragistics.UltraChart.Shared.Styles;
-using Infragistics.UltraChart.Core;
-using Infragistics.UltraChart.Core.Primitives;
-using Infragistics.UltraChart.Core.Layers;
-using Infragistics.Win.UltraWinToolbars;
-using Infragistics.UltraChart.Data;
-using Infragistics.Win.UltraWinEditors;
 #endregion
 
 #region DormeVan

@@ -9,19 +9,12 @@ namespace DormeVan.WinCRM
     using System.Data;
 
     using Infragistics.Win;
-    using Infragistics.Win.UltraWinTabControl;
-    using Infragistics.Win.UltraWinChart;
-    using Infragistics.Win.UltraWinEditors;
-    using Infragistics.Win.UltraWinListBar;
-    using Infragistics.Win.UltraWinToolbars;
     using Infragistics.Win.UltraWinGrid;
-    using Infragistics.UltraChart;
 
 
     using DormeVan.WinMain;
     using DormeVan.WinCargo;
     using DormeVan.WinFinance;
-    using DormeVan.WebServiceZipFilter;
     using DormeVan.Common;
     #endregion
 

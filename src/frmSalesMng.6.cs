@@ -7,24 +7,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using DormeVan.WinMain;
 using System.Data;
-using WinCommon;
-using Infragistics.Excel ;
-using Infragistics.Win.UltraWinChart ;
-using Infragistics.UltraChart.Core.Layers ;
-using Infragistics.UltraChart.Core.Primitives ;
-using Infragistics.UltraChart.Shared.Events;
-using Infragistics.UltraChart.Shared.Styles;
 
-using Infragistics.UltraChart.Core.Primitives;
-using Infragistics.UltraChart.Resources;
-using Infragistics.UltraChart.Shared.Styles;
-using Infragistics.UltraChart.Core.Data;
-using Infragistics.UltraChart.Core;
-using Infragistics.UltraChart.Shared;
-using Infragistics.UltraChart.Data;
-using Infragistics.UltraChart.Data.Style;
-using Infragistics.UltraChart.Core.Layers;
-using Infragistics.UltraChart.Data.Series;
 
 namespace DormeVan.WinCRM
 {

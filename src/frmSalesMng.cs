@@ -2,19 +2,10 @@ namespace DormeVan.WinCRM
 {
 	using System.Windows.Forms;
 	using System.Data;
-	using Infragistics.Shared;
-	using Infragistics.Win;
-	using Infragistics.Win.Misc;
-	using Infragistics.Win.UltraWinTabControl;
-	using Infragistics.Win.UltraWinListBar;
-	using Infragistics.Win.UltraWinEditors;
-	using Infragistics.Win.UltraWinGrid;
-    using Infragistics.Win.UltraWinChart;
 	using C1.Win.C1Sizer;
 	using LHHComLib;
 	using DormeVan.Common;
 	using DormeVan.Common.Data;
-	using DormeVan.Common.Windows.Forms;
 	using DormeVan.WinMain;
 	/// <summary>
 	/// 客户管理和销售管理

@@ -4,7 +4,6 @@ namespace WinCRM
 	using System.Drawing;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using Infragistics.Win;
 	using Infragistics.Win.UltraWinGrid;
 
 	/// <summary>

@@ -1,0 +1,2 @@
+-- Views the screens read (VSRO, VSCustomer, VSClue, VSOpportunity ...).
+SELECT 1;

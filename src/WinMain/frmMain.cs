@@ -1,0 +1,56 @@
+using System;
+using System.Configuration;
+using System.Data;
+using System.Windows.Forms;
+using AppServer;
+
+namespace DormeVan.WinMain
+{
+    /// <summary>
+    /// The main window: an MDI container whose menu opens the entry screens. At start it fills the
+    /// statics that the screens read: the code tables and the operator the program runs as.
+    /// </summary>
+    public class frmMain : Form
+    {
+        public static DataSet memoryDB;
+        public static string operatorID, operatorName, branchID, companyName, companyNameEN, startupPath;
+        public static DataRow rowOperator, rowBranch;
+
+        public frmMain()
+        {
+            LoadStatics();
+            Text = companyName + " - CRM - " + operatorName;
+            IsMdiContainer = true;
+            Size = new System.Drawing.Size(1000, 700);
+            WindowState = FormWindowState.Maximized;
+            var menu = new MenuStrip();
+            var crm = new ToolStripMenuItem("客户关系管理");
+            menu.Items.Add(crm);
+            AddScreen(crm, "注意事项", () => new DormeVan.WinCRM.frmRemindItem());
+            MainMenuStrip = menu;
+            Controls.Add(menu);
+        }
+
+        void AddScreen(ToolStripMenuItem menu, string text, Func<Form> create)
+        {
+            menu.DropDownItems.Add(text, null, (s, e) => { Form f = create(); f.MdiParent = this; f.Show(); });
+        }
+
+        /// <summary>Reads the code tables, the operator named by the OperatorID setting and its branch.</summary>
+        public static void LoadStatics()
+        {
+            if (Server.ConnectionString == null)
+                Server.ConnectionString = ConfigurationManager.ConnectionStrings["CRM"].ConnectionString;
+            if (operatorID == null)
+                operatorID = ConfigurationManager.AppSettings["OperatorID"];
+            startupPath = Application.StartupPath;
+            memoryDB = WebServicesLayer.GetMemoryDB();
+            rowOperator = memoryDB.Tables["Operator"].Select("OperatorID='" + operatorID.Replace("'", "''") + "'")[0];
+            operatorName = rowOperator["OperatorName"].ToString();
+            branchID = rowOperator["BranchID"].ToString();
+            rowBranch = memoryDB.Tables["Branch"].Select("BranchID='" + branchID.Replace("'", "''") + "'")[0];
+            companyName = rowBranch["BranchName"].ToString();
+            companyNameEN = rowBranch["BranchNameEN"].ToString();
+        }
+    }
+}
