@@ -164,7 +164,6 @@ namespace DormeVan.WinCRM
         private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEReferenceNO;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private Infragistics.Win.UltraWinGrid.UltraGrid UGLog;
-        public LHHComLib.ComboBoxHz2Py UCAgentContact;
         /// <summary>
         /// These DataSet fields belong to the form like the controls around them, so they are
         /// created and released with the form rather than per operation.

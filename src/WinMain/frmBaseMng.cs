@@ -1,9 +1,33 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinToolbars;
+
 namespace DormeVan.WinMain
 {
     /// <summary>
-    /// Base of the record-keeping screens.
+    /// Base of the record-keeping screens: a Save and a Close button at the top right.
     /// </summary>
     public class frmBaseMng : frmBase
     {
+        protected UltraButton UBSave;
+        protected UltraButton UBClose;
+        protected UltraToolbarsManager UTM;
+
+        public frmBaseMng()
+        {
+            UTM = new UltraToolbarsManager();
+            UBSave = new UltraButton { Name = "UBSave", Text = "保存", Location = new Point(560, 6), Size = new Size(70, 24), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+            UBClose = new UltraButton { Name = "UBClose", Text = "关闭", Location = new Point(640, 6), Size = new Size(70, 24), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+            UBSave.Click += (s, e) => UBSave_Click(s, e);
+            Controls.Add(UBSave);
+            Controls.Add(UBClose);
+        }
+
+        /// <summary>The save of the screen; screens that save override it or handle UBSave's click.</summary>
+        public virtual void UBSave_Click(object sender, EventArgs e)
+        {
+        }
     }
 }

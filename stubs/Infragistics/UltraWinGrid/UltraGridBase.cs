@@ -17,7 +17,7 @@ namespace Infragistics.Win.UltraWinGrid
         readonly HashSet<UltraGridRow> selectedRows = new HashSet<UltraGridRow>();
         object dataSource;
         string dataMember = "";
-        DataView view, initializedView;
+        DataView view;
         int initDepth, rowInitDepth;
         bool bindPending;
         internal bool binding;
@@ -88,15 +88,10 @@ namespace Infragistics.Win.UltraWinGrid
                 if (view != null)
                 {
                     layout.SyncColumns(view.Table);
-                    if (view != initializedView)
-                    {
-                        initializedView = view;
-                        InitializeLayoutEventHandler h = InitializeLayout;
-                        if (h != null) h(this, new InitializeLayoutEventArgs(layout));
-                    }
+                    InitializeLayoutEventHandler h = InitializeLayout;
+                    if (fresh && h != null) h(this, new InitializeLayoutEventArgs(layout));
                     ApplySort();
                 }
-                else initializedView = null;
                 OnBound();
             }
             finally { binding = false; }
