@@ -5,7 +5,7 @@ namespace DormeVan.Common
     /// <summary>
     /// Reads database values, which may be null or DBNull, as plain values.
     /// </summary>
-    public class GHelper
+    public partial class GHelper
     {
         public static string GetDBString(object value)
         {

@@ -8,7 +8,7 @@ namespace DormeVan.WinMain
     /// The CRM services of the application server: one method per call the screens make, each a thin
     /// forward to the server stand-in (stubs/Server).
     /// </summary>
-    public class WSLayer
+    public partial class WSLayer
     {
         public static DataSet GetRemindItemByCondition(string condition)
         {

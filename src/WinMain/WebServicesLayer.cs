@@ -8,7 +8,7 @@ namespace DormeVan.WinMain
     /// The framework services of the application server (code tables, system parameters, exception
     /// log ...): one method per call, each a thin forward to the server stand-in (stubs/Server).
     /// </summary>
-    public class WebServicesLayer
+    public partial class WebServicesLayer
     {
         /// <summary>All code tables, by name (frmMain.memoryDB).</summary>
         public static DataSet GetMemoryDB()
