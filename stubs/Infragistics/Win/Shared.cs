@@ -1,5 +1,5 @@
-// Stand-in for Infragistics.Shared (SubObjectBase, KeyedSubObjectBase: common bases with Tag/Key) and
-// Infragistics.Win.Printing (UltraPrintDocument): this program's files import these namespaces; written from its callers.
+// Stand-in for Infragistics.Shared (SubObjectBase, KeyedSubObjectBase: the common bases with Tag/Key of the
+// stand-ins' tabs, list-bar items, tools, bands and columns): written from this program's callers.
 namespace Infragistics.Shared
 {
     public abstract class SubObjectBase
@@ -12,9 +12,4 @@ namespace Infragistics.Shared
         public string Key { get; set; }
         public override string ToString() { return Key ?? base.ToString(); }
     }
-}
-
-namespace Infragistics.Win.Printing
-{
-    public class UltraPrintDocument : System.Drawing.Printing.PrintDocument { }
 }
