@@ -19,6 +19,7 @@ namespace DormeVan.CRM.Tests
     {
         const string Admin = "Host=127.0.0.1;Port=5432;Username=crm;Password=crm;Database=postgres";
         static int count;
+        static string lastDb;
         public static readonly List<string> Messages = new List<string>();
         /// <summary>How the next message boxes are answered (Yes, No, OK ...); OK or Yes when empty.</summary>
         public static readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
@@ -27,9 +28,12 @@ namespace DormeVan.CRM.Tests
         public static frmMain Start(string operatorID = "admin")
         {
             string db = "crm_test_" + System.Diagnostics.Process.GetCurrentProcess().Id + "_" + (++count);
+            Npgsql.NpgsqlConnection.ClearAllPools();
             using (var cn = new Npgsql.NpgsqlConnection(Admin))
             {
                 cn.Open();
+                if (lastDb != null) new Npgsql.NpgsqlCommand("DROP DATABASE IF EXISTS " + lastDb, cn).ExecuteNonQuery();
+                lastDb = db;
                 new Npgsql.NpgsqlCommand("DROP DATABASE IF EXISTS " + db, cn).ExecuteNonQuery();
                 new Npgsql.NpgsqlCommand("CREATE DATABASE " + db, cn).ExecuteNonQuery();
             }
