@@ -185,7 +185,7 @@ namespace DormeVan.WinCRM
 		{
 			try
 			{
-				if (insert_update == "2")
+				if (a == "2")
 				{
 					drsclue["GoodsDesc"] = GHelper.GetDBString(this.UTESGoodStatus3.Text);
 					drsclue["POLDesc"] = GHelper.GetDBString(this.UTESPOL3.Text);

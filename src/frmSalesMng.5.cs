@@ -13,8 +13,6 @@ namespace DormeVan.WinCRM
 
 
     using DormeVan.WinMain;
-    using DormeVan.WinCargo;
-    using DormeVan.WinFinance;
     using DormeVan.Common;
     #endregion
 

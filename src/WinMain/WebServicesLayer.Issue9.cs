@@ -1,0 +1,24 @@
+using System.Data;
+using AppServer;
+
+namespace DormeVan.WinMain
+{
+    public partial class WebServicesLayer
+    {
+        /// <summary>Business per customer (StatName) of table's rows that meet condition: jobs, TEU, income,
+        /// cost and profit, the columns 1 to 5 the analysis type chooses.</summary>
+        public static DataSet GetBusiStat(string table, string condition)
+        {
+            return Server.Fill(new DataSet(), "StatBusi", "SELECT CustomerID AS \"StatName\", count(*) AS \"JobCount\", sum(TEU) AS \"TEU\", " +
+                "sum(Income) AS \"Income\", sum(Cost) AS \"Cost\", sum(Profit) AS \"Profit\" FROM " + table + " " + condition + " GROUP BY CustomerID");
+        }
+
+        /// <summary>Business per month of the customer (mode "C") or of the salesman (other modes) id.</summary>
+        public static DataSet GetBusiTrend(string mode, string id)
+        {
+            return Server.Fill(new DataSet(), "StatTrend", "SELECT to_char(SettleFlagDate, 'YYYY-MM') AS \"Month\", count(*) AS \"JobCount\", " +
+                "sum(TEU) AS \"TEU\", sum(Income) AS \"Income\", sum(Cost) AS \"Cost\", sum(Profit) AS \"Profit\" FROM BCustomer WHERE " +
+                (mode == "C" ? "CustomerID" : "SalesID") + "=@p0 GROUP BY 1 ORDER BY 1", id);
+        }
+    }
+}
