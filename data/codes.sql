@@ -366,3 +366,10 @@ CREATE TABLE OrderFormStatus (
   DefEN varchar
 );
 INSERT INTO OrderFormStatus VALUES ('New', '新建', 'New'), ('Audited', '已审核', 'Audited');
+
+-- issue 8: the code values the lead, customer-track and routing-order screens set as defaults
+INSERT INTO SClueStatus VALUES ('Normal', '正常', 'Normal');
+INSERT INTO SResourceStatus VALUES ('Normal', '正常', 'Normal');
+INSERT INTO SROStatus VALUES ('Normal', '正常', 'Normal');
+INSERT INTO SActivityWay VALUES ('SAW001', '电话拜访', 'Call');
+INSERT INTO SActivityStatus VALUES ('Custo', '客户联系', 'Customer');

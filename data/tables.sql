@@ -20,3 +20,171 @@ CREATE TABLE RemindItem (
   RemindItemValue varchar,
   Memo varchar
 );
+
+-- issue 8: leads, customers, their contacts and activities, opportunities, routing orders
+CREATE TABLE SResource (
+  SResourceID varchar PRIMARY KEY,
+  SResourceName varchar,
+  SResourceStatusID varchar,
+  WebSite varchar,
+  SaleID varchar
+);
+
+CREATE TABLE SClue (
+  SClueID varchar PRIMARY KEY,
+  CustomerName varchar,
+  CustomerDesc varchar,
+  CustomerTel varchar,
+  CustomerFax varchar,
+  CustomerWebSite varchar,
+  SResouceID varchar,
+  SAreaID varchar,
+  SClueStatusID varchar,
+  IsPublic smallint,
+  CluePrincipal varchar,
+  SaleID varchar,
+  CreateID varchar,
+  BranchID varchar,
+  CreateTime timestamp,
+  GoodsDesc varchar,
+  RegionDesc varchar,
+  PODDesc varchar,
+  POLDesc varchar,
+  CarrierDesc varchar,
+  TransitItemDesc varchar,
+  OtherDesc varchar
+);
+
+CREATE TABLE SCustomer (
+  SCustomerID varchar PRIMARY KEY,
+  SCustomerName varchar,
+  SCustomerShort varchar,
+  CoagentID varchar,
+  SaleID varchar,
+  BranchID varchar,
+  SLastCallTime timestamp,
+  SNextCallTime timestamp
+);
+
+CREATE TABLE SCustomerContact (
+  SCustomerContactID varchar PRIMARY KEY,
+  SCustomerID varchar,
+  FuncDesc varchar,
+  ContactName varchar,
+  ContactPhone varchar,
+  ContactMobile varchar,
+  ContactFax varchar,
+  ContactMSN varchar,
+  ContactEmail varchar,
+  Memo varchar,
+  IsDefault smallint
+);
+
+CREATE TABLE SCustomerActivity (
+  SCustomerActivityID varchar PRIMARY KEY,
+  SCustomerID varchar,
+  ActivityTime timestamp,
+  ActivityDesc varchar,
+  SActivityWayID varchar,
+  Memo varchar,
+  ContactName varchar,
+  ContactTel varchar,
+  ContactFax varchar,
+  ContactMobile varchar,
+  ContactEmail varchar,
+  SOpportunityID varchar,
+  SROID varchar,
+  SActivityStatusID varchar,
+  IsPublic smallint,
+  IsRead smallint,
+  ReadTime timestamp,
+  OperatorID varchar
+);
+
+CREATE TABLE SOpportunity (
+  SOpportunityID varchar PRIMARY KEY,
+  SCustomerID varchar,
+  OpportunityName varchar,
+  OpportunityDesc varchar,
+  SOpportunityResultID varchar,
+  SaleID varchar,
+  CreateTime timestamp
+);
+
+CREATE TABLE SPlans (
+  SPlansID varchar PRIMARY KEY,
+  SCustomerID varchar,
+  VisitedTime timestamp,
+  SActivityWayID varchar,
+  Content varchar,
+  SPlansStatus varchar
+);
+
+CREATE TABLE SRO (
+  SROID varchar PRIMARY KEY,
+  SCustomerID varchar,
+  SCustomerPIC varchar,
+  SCustomerTEL varchar,
+  SCustomerMobile varchar,
+  SCustomerFAX varchar,
+  SCustomerMSN varchar,
+  SCustomerEmail varchar,
+  SROStatusID varchar,
+  RODesc varchar,
+  ReferenceNO varchar,
+  CarrierID varchar,
+  CarrierPIC varchar,
+  CarrierTEL varchar,
+  CarrierMobile varchar,
+  CarrierFAX varchar,
+  CarrierMsn varchar,
+  CarrierEmail varchar,
+  ShipperID varchar,
+  ShipperPIC varchar,
+  ShipperTEL varchar,
+  ShipperMobile varchar,
+  ShipperFAX varchar,
+  ShipperMSN varchar,
+  ShipperEmail varchar,
+  ConsigneeID varchar,
+  ConsigneePIC varchar,
+  ConsigneeTEL varchar,
+  ConsigneeMobile varchar,
+  ConsigneeFAX varchar,
+  ConsigneeMSN varchar,
+  ConsigneeEmail varchar,
+  POL varchar,
+  POD varchar,
+  ReadyDate timestamp,
+  ClosingDate timestamp,
+  ETD timestamp,
+  ETA timestamp,
+  GoodsDesc varchar,
+  GoodsWeight numeric,
+  GoodsMeasurement numeric,
+  ContainerNumber1 integer,
+  ContainerNumber2 integer,
+  ContainerNumber3 integer,
+  ContainerSizeID1 varchar,
+  ContainerSizeID2 varchar,
+  ContainerSizeID3 varchar,
+  ContactInterval integer,
+  NextContactDate timestamp,
+  BranchID varchar,
+  Principal varchar,
+  CoPrincipal varchar,
+  CreateID varchar,
+  CreateTime timestamp
+);
+
+CREATE TABLE CoagentContact (
+  CoagentContactID varchar PRIMARY KEY,
+  CoagentID varchar,
+  ContactName varchar,
+  ContactPhone varchar,
+  ContactMobile varchar,
+  ContactFax varchar,
+  ContactMsn varchar,
+  ContactEmail varchar,
+  IsDefault smallint
+);
