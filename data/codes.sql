@@ -373,3 +373,9 @@ INSERT INTO SClueStatus VALUES ('Normal', '正常', 'Normal'), ('ToCus', '已转
 INSERT INTO SCustomerStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SROStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SAnalysisContent VALUES ('SClue', '线索', 'Clue'), ('SCustomer', '客户', 'Customer');
+-- issue 8: the code values the lead, customer-track and routing-order screens set as defaults
+INSERT INTO SClueStatus VALUES ('Normal', '正常', 'Normal');
+INSERT INTO SResourceStatus VALUES ('Normal', '正常', 'Normal');
+INSERT INTO SROStatus VALUES ('Normal', '正常', 'Normal');
+INSERT INTO SActivityWay VALUES ('SAW001', '电话拜访', 'Call');
+INSERT INTO SActivityStatus VALUES ('Custo', '客户联系', 'Customer');
