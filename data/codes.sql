@@ -368,11 +368,10 @@ CREATE TABLE OrderFormStatus (
 INSERT INTO OrderFormStatus VALUES ('New', '新建', 'New'), ('Audited', '已审核', 'Audited');
 
 -- issue 9: the status values frmSalesMng reads
-INSERT INTO SResourceStatus VALUES ('Normal', '正常', 'Normal');
-INSERT INTO SClueStatus VALUES ('Normal', '正常', 'Normal'), ('ToCus', '已转客户', 'To customer'), ('Deleted', '已删除', 'Deleted');
+INSERT INTO SClueStatus VALUES ('ToCus', '已转客户', 'To customer'), ('Deleted', '已删除', 'Deleted');
 INSERT INTO SCustomerStatus VALUES ('Normal', '正常', 'Normal');
-INSERT INTO SROStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SAnalysisContent VALUES ('SClue', '线索', 'Clue'), ('SCustomer', '客户', 'Customer');
+
 -- issue 8: the code values the lead, customer-track and routing-order screens set as defaults
 INSERT INTO SClueStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SResourceStatus VALUES ('Normal', '正常', 'Normal');

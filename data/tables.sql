@@ -21,48 +21,19 @@ CREATE TABLE RemindItem (
   Memo varchar
 );
 
--- issue 9: frmSalesMng and the forms it opens
-CREATE TABLE SCustomer (
-  SCustomerID varchar PRIMARY KEY,
-  SCustomerName varchar,
-  SClueID varchar,
-  CoagentID varchar,
-  AgentID varchar,
-  SCustomerTypeID varchar,
-  SCustomerStageID varchar,
-  SCustomerStatusID varchar,
-  SLevelTypeID varchar,
-  SAreaID varchar,
-  GoodsDesc varchar,
-  RegionDesc varchar,
-  PODDesc varchar,
-  CarrierDesc varchar,
-  SNextCallTime timestamp,
-  SLastCallTime timestamp,
-  SaleID varchar,
-  BranchID varchar,
-  CreateID varchar,
-  CreateTime timestamp
-);
-
-CREATE TABLE SResource (
-  SResourceID varchar PRIMARY KEY,
-  SResourceName varchar,
-  SResourceTypeID varchar,
-  STradeID varchar,
-  SAreaID varchar,
-  SResourceStatusID varchar,
-  SResourceDesc varchar,
-  SaleID varchar,
-  CreateID varchar,
-  CreateTime timestamp
 -- issue 8: leads, customers, their contacts and activities, opportunities, routing orders
 CREATE TABLE SResource (
   SResourceID varchar PRIMARY KEY,
   SResourceName varchar,
   SResourceStatusID varchar,
   WebSite varchar,
-  SaleID varchar
+  SaleID varchar,
+  SResourceTypeID varchar,
+  STradeID varchar,
+  SAreaID varchar,
+  SResourceDesc varchar,
+  CreateID varchar,
+  CreateTime timestamp
 );
 
 CREATE TABLE SClue (
@@ -71,7 +42,6 @@ CREATE TABLE SClue (
   CustomerDesc varchar,
   CustomerTel varchar,
   CustomerFax varchar,
-  CluePrincipal varchar,
   CustomerWebSite varchar,
   SResouceID varchar,
   SAreaID varchar,
@@ -88,15 +58,6 @@ CREATE TABLE SClue (
   POLDesc varchar,
   CarrierDesc varchar,
   TransitItemDesc varchar,
-  OtherDesc varchar,
-  SClueStatusID varchar,
-  SAreaID varchar,
-  SResouceID varchar,
-  IsPublic smallint,
-  SaleID varchar,
-  BranchID varchar,
-  CreateID varchar,
-  CreateTime timestamp
   OtherDesc varchar
 );
 
@@ -108,7 +69,20 @@ CREATE TABLE SCustomer (
   SaleID varchar,
   BranchID varchar,
   SLastCallTime timestamp,
-  SNextCallTime timestamp
+  SNextCallTime timestamp,
+  SClueID varchar,
+  AgentID varchar,
+  SCustomerTypeID varchar,
+  SCustomerStageID varchar,
+  SCustomerStatusID varchar,
+  SLevelTypeID varchar,
+  SAreaID varchar,
+  GoodsDesc varchar,
+  RegionDesc varchar,
+  PODDesc varchar,
+  CarrierDesc varchar,
+  CreateID varchar,
+  CreateTime timestamp
 );
 
 CREATE TABLE SCustomerContact (
@@ -149,99 +123,31 @@ CREATE TABLE SCustomerActivity (
 CREATE TABLE SOpportunity (
   SOpportunityID varchar PRIMARY KEY,
   SCustomerID varchar,
+  OpportunityName varchar,
   OpportunityDesc varchar,
   SOpportunityResultID varchar,
+  SaleID varchar,
+  CreateTime timestamp,
   NextCallTime timestamp,
   POL varchar,
   POD varchar,
   ContainerSizeID1 varchar,
   ContainerSizeID2 varchar,
   ContainerSizeID3 varchar,
-  SaleID varchar,
   BranchID varchar,
-  CreateID varchar,
-  CreateTime timestamp
-);
-
-CREATE TABLE SOpportunityActivity (
-  SOpportunityActivityID varchar PRIMARY KEY,
-  SOpportunityID varchar,
-  ActivityTime timestamp,
-  ActivityDesc varchar,
-  OperatorID varchar
-);
-
-CREATE TABLE SRO (
-  SROID varchar PRIMARY KEY,
-  SCustomerID varchar,
-  RODesc varchar,
-  SROStatusID varchar,
-  ShipperID varchar,
-  ConsigneeID varchar,
-  CarrierID varchar,
-  POL varchar,
-  POD varchar,
-  NextContactDate timestamp,
-  Principal varchar,
-  CoPrincipal varchar,
-  SaleID varchar,
-  BranchID varchar,
-  CreateID varchar,
-  OpportunityName varchar,
-  OpportunityDesc varchar,
-  SOpportunityResultID varchar,
-  SaleID varchar,
-  CreateTime timestamp
+  CreateID varchar
 );
 
 CREATE TABLE SPlans (
   SPlansID varchar PRIMARY KEY,
   SCustomerID varchar,
-  SCustomerName varchar,
   VisitedTime timestamp,
   SActivityWayID varchar,
   Content varchar,
   SPlansStatus varchar,
+  SCustomerName varchar,
   Creator varchar,
   CreateTime timestamp
-);
-
-CREATE TABLE SMission (
-  SMissionID varchar PRIMARY KEY,
-  SMissionDEC varchar,
-  SAnalysisContentID varchar,
-  SMissionStatusID varchar,
-  OperatorID varchar,
-  SaleID varchar,
-  BeginTime timestamp,
-  EndTime timestamp,
-  CreateTime timestamp
-);
-
--- the rows of the salesman analysis grid (client side: SAnalysisData)
-CREATE TABLE Analysis (
-  AnalysisID varchar PRIMARY KEY,
-  SalesID varchar,
-  Amount numeric,
-  BranchID varchar
-);
-
--- the settled business per customer that the business analysis counts (WebServicesLayer.GetBusiStat)
-CREATE TABLE BCustomer (
-  BCustomerID varchar PRIMARY KEY,
-  CustomerID varchar,
-  SalesID varchar,
-  SettleFlagDate timestamp,
-  TransitTypeID varchar,
-  TransitModeID varchar,
-  TEU numeric,
-  Income numeric,
-  Cost numeric,
-  Profit numeric
-  VisitedTime timestamp,
-  SActivityWayID varchar,
-  Content varchar,
-  SPlansStatus varchar
 );
 
 CREATE TABLE SRO (
@@ -298,7 +204,8 @@ CREATE TABLE SRO (
   Principal varchar,
   CoPrincipal varchar,
   CreateID varchar,
-  CreateTime timestamp
+  CreateTime timestamp,
+  SaleID varchar
 );
 
 CREATE TABLE CoagentContact (
@@ -311,4 +218,47 @@ CREATE TABLE CoagentContact (
   ContactMsn varchar,
   ContactEmail varchar,
   IsDefault smallint
+);
+
+-- issue 9: frmSalesMng and the forms it opens
+CREATE TABLE SOpportunityActivity (
+  SOpportunityActivityID varchar PRIMARY KEY,
+  SOpportunityID varchar,
+  ActivityTime timestamp,
+  ActivityDesc varchar,
+  OperatorID varchar
+);
+
+CREATE TABLE SMission (
+  SMissionID varchar PRIMARY KEY,
+  SMissionDEC varchar,
+  SAnalysisContentID varchar,
+  SMissionStatusID varchar,
+  OperatorID varchar,
+  SaleID varchar,
+  BeginTime timestamp,
+  EndTime timestamp,
+  CreateTime timestamp
+);
+
+-- the rows of the salesman analysis grid (client side: SAnalysisData)
+CREATE TABLE Analysis (
+  AnalysisID varchar PRIMARY KEY,
+  SalesID varchar,
+  Amount numeric,
+  BranchID varchar
+);
+
+-- the settled business per customer that the business analysis counts (WebServicesLayer.GetBusiStat)
+CREATE TABLE BCustomer (
+  BCustomerID varchar PRIMARY KEY,
+  CustomerID varchar,
+  SalesID varchar,
+  SettleFlagDate timestamp,
+  TransitTypeID varchar,
+  TransitModeID varchar,
+  TEU numeric,
+  Income numeric,
+  Cost numeric,
+  Profit numeric
 );

@@ -8,18 +8,12 @@ namespace DormeVan.WinMain
     {
         public static DataSet GetOperatorByCondition(string condition) { return Server.Select(new DataSet(), "Operator", condition); }
 
-        public static DataSet GetSCustomerByCondition(string condition) { return Server.Select(new SCustomerData(), "SCustomer", condition); }
 
-        public static DataSet GetSResourceByCondition(string condition) { return Server.Select(new SResourceData(), "SResource", condition); }
         public static DataSet GetSResourceBySResourceID(string id) { return Server.Fill(new SResourceData(), "SResource", "SELECT * FROM SResource WHERE SResourceID=@p0", id); }
         public static bool SaveSResource(ref DataSet ds) { return Server.Save(ds); }
 
-        public static DataSet GetSClueByCondition(string condition) { return Server.Select(new SClueData(), "SClue", condition); }
-        public static bool SaveSClue(ref DataSet ds) { return Server.Save(ds); }
 
         public static DataSet GetVSOpportunityByCondition(string condition) { return Server.Select(new DataSet(), "VSOpportunity", condition); }
-        public static DataSet GetSOpportunityBySOpportunityID(string id) { return Server.Fill(new SOpportunityData(), "SOpportunity", "SELECT * FROM SOpportunity WHERE SOpportunityID=@p0", id); }
-        public static bool SaveSOpportunity(ref DataSet ds) { return Server.Save(ds); }
         public static DataSet GetSOpportunityActivityByOpportunityID(string id)
         {
             return Server.Fill(new SOpportunityActivityData(), "SOpportunityActivity", "SELECT * FROM SOpportunityActivity WHERE SOpportunityID=@p0 ORDER BY ActivityTime", id);
@@ -31,8 +25,6 @@ namespace DormeVan.WinMain
         public static DataSet GetVSCustomerByCondition(string condition) { return Server.Select(new DataSet(), "VSCustomer", condition); }
 
         public static DataSet GetSPlansByCondition(string condition) { return Server.Select(new SPlansData(), "SPlans", condition); }
-        public static DataSet GetSPlansBySPlansID(string id) { return Server.Fill(new SPlansData(), "SPlans", "SELECT * FROM SPlans WHERE SPlansID=@p0", id); }
-        public static bool SaveSPlans(ref DataSet ds) { return Server.Save(ds); }
 
         public static DataSet GetSMissionByCondition(string condition) { return Server.Select(new SMissionData(), "SMission", condition); }
         public static DataSet GetSMissionBySMissionID(string id) { return Server.Fill(new SMissionData(), "SMission", "SELECT * FROM SMission WHERE SMissionID=@p0", id); }
