@@ -371,6 +371,8 @@ INSERT INTO OrderFormStatus VALUES ('New', '新建', 'New'), ('Audited', '已审
 INSERT INTO SClueStatus VALUES ('ToCus', '已转客户', 'To customer'), ('Deleted', '已删除', 'Deleted');
 INSERT INTO SCustomerStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SAnalysisContent VALUES ('SClue', '线索', 'Clue'), ('SCustomer', '客户', 'Customer');
+-- frmSalesMng applies its Analysis and SMission conditions to the Operator table (and the analysis views)
+UPDATE RoleSecu SET Condition = 'OperatorID=''{OperatorID}''' WHERE RoleID = 'Sales' AND FormName = 'frmSalesMng' AND SecuName IN ('Analysis', 'SMission');
 
 -- issue 8: the code values the lead, customer-track and routing-order screens set as defaults
 INSERT INTO SClueStatus VALUES ('Normal', '正常', 'Normal');
