@@ -188,3 +188,4 @@ CREATE TABLE CoagentContact (
   ContactEmail varchar,
   IsDefault smallint
 );
+INSERT INTO SysParm VALUES ('MailTemplate.RoutingOrder', E'To: <%SCustomer%>\r\nAttn: <%SCustomerPIC%>\r\nDate: <%Date%>\r\n\r\nRouting Order <%ReferenceNo%> (<%SROStatus%>)\r\nShipper: <%Shipper%> <%ShipperPIC%> <%ShipperTEL%>\r\nConsignee: <%Consignee%> <%ConsigneePIC%> <%ConsigneeTEL%>\r\nCarrier: <%Carrier%> <%CarrierPIC%> <%CarrierTEL%>\r\n<%POL%> - <%POD%>, ETD <%ETD%>, ETA <%ETA%>, closing <%ClosingDate%>, ready <%ReadyDate%>\r\nCargo: <%GoodsDesc%> <%GoodsWeight%> KGS <%GoodsMeasurement%> CBM <%ContainerVolume%>\r\n<%RODesc%>\r\n<%Memo%>\r\n\r\n<%OperateContent%>\r\n\r\n<%OperaterName%>\r\n<%CompanyNameEN%>\r\n');

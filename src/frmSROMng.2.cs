@@ -22,6 +22,7 @@ namespace DormeVan.WinCRM
                 InitControl();
                 SetDefaultValue();
                 isLoading = false;
+                if ("N" == mode && num != null) UCAgent.Value = num; // opened from a customer's track: the RO is for that customer
             }
             catch (Exception ex)
             {

@@ -375,16 +375,16 @@ namespace DormeVan.WinCRM
 				// Single quotes are doubled so a contact name holding an apostrophe stays inside
 				// the SQL string literal.
 				string strConditionSCustomer = "WHERE ContactName='"+this.UCAgentContact.Text.Replace("'", "''")+"'";
-				this.dscustomercontact = this.WSLayer.GetSCustomerContactByCondition( strConditionSCustomer );
+				this.dscustomercontact = WSLayer.GetSCustomerContactByCondition( strConditionSCustomer );
 				this.SetDataSetValue();
-				bool ret = this.WSLayer.SaveSCustomerContact(this.dscustomercontact);
+				bool ret = WSLayer.SaveSCustomerContact(this.dscustomercontact);
 				if(ret)
 				{
 					string strCustomer = this.UCAgent.Value.ToString(); 
 					string strCondition = "WHERE SCustomerID='"+strCustomer.Replace("'", "''")+"'";
 					// After saving, the contact list is reloaded for the selected agent so the
 					// combo shows the stored contacts.
-					this.dscustomercontact = this.WSLayer.GetSCustomerContactByCondition( strCondition );
+					this.dscustomercontact = WSLayer.GetSCustomerContactByCondition( strCondition );
 					this.UCAgentContact.DataSource				  =this.dscustomercontact.Tables["SCustomerContact"].DefaultView;
 					this.UCAgentContact.DisplayMember="ContactName";
 					this.UCAgentContact.ValueMember   ="SCustomerContactID";
@@ -416,7 +416,7 @@ namespace DormeVan.WinCRM
 			
 					string SCustomerID =  this.UCAgent.Value.ToString();
 					string strCondition = "WHERE SCustomerID='"+SCustomerID.Replace("'", "''")+"'";
-					System.Data.DataSet ds = this.WSLayer.GetSCustomerContactByCondition(strCondition);					
+					System.Data.DataSet ds = WSLayer.GetSCustomerContactByCondition(strCondition);					
 					
 					this.UCAgentContact.DataSource				  =ds.Tables["SCustomerContact"].DefaultView;
 					this.UCAgentContact.DisplayMember="ContactName";

@@ -1,6 +1,5 @@
 using DormeVan.WinMain;
 using DormeVan.WinCargo;
-using DormeVan.WinFinance;
 using LHHComLib;
 using System.Windows.Forms;
 using System.Web.Mail;
