@@ -373,3 +373,4 @@ INSERT INTO SResourceStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SROStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SActivityWay VALUES ('SAW001', '电话拜访', 'Call');
 INSERT INTO SActivityStatus VALUES ('Custo', '客户联系', 'Customer');
+INSERT INTO SOpportunityResult VALUES ('Normal', '跟进中', 'Following');

@@ -104,9 +104,9 @@ CREATE TABLE SCustomerActivity (
 CREATE TABLE SOpportunity (
   SOpportunityID varchar PRIMARY KEY,
   SCustomerID varchar,
-  OpportunityName varchar,
   OpportunityDesc varchar,
   SOpportunityResultID varchar,
+  NextCallTime timestamp,
   SaleID varchar,
   CreateTime timestamp
 );

@@ -170,7 +170,7 @@ namespace DormeVan.WinCRM
                 {
                     row = this.dscustomer.Tables["SCustomer"].Rows[0];
                     string dateTime = Helper.GetControlValue(this.UDTEActivityDate).ToString();
-                    row["SLastCallTime"] = GHelper.GetDBString(row["SNextCallTime"]);
+                    row["SLastCallTime"] = row["SNextCallTime"];
                     row["SNextCallTime"] = WSLayer.GetCustomerNextCallTime(this.dscustomeractivity, dateTime);
                 }
                 if ("S" == this.c)

@@ -52,6 +52,16 @@ namespace DormeVan.WinMain
             return Server.Save(ds);
         }
 
+        /// <summary>The customer's business by month: its routing orders and their containers. mode "S": id is the
+        /// SCustomerID; "C": id is the partner (CoagentID) of the customers.</summary>
+        public static DataSet GetStatTrendOfCustomer(string id, string mode)
+        {
+            return Server.Fill(new DataSet(), "StatTrend", "SELECT to_char(CreateTime, 'YYYY-MM') AS Month, count(*) AS ROCount, " +
+                "sum(coalesce(ContainerNumber1, 0) + coalesce(ContainerNumber2, 0) + coalesce(ContainerNumber3, 0)) AS Containers FROM SRO " +
+                "WHERE SCustomerID IN (SELECT SCustomerID FROM SCustomer WHERE (@p1='C' AND CoagentID=@p0) OR (@p1<>'C' AND SCustomerID=@p0)) " +
+                "GROUP BY 1 ORDER BY 1", id, mode);
+        }
+
         /// <summary>A save whose DataSet comes back as stored (ref): its rows are then unchanged.</summary>
         static bool Saved(DataSet ds)
         {
