@@ -123,12 +123,11 @@ CREATE TABLE SCustomerActivity (
 CREATE TABLE SOpportunity (
   SOpportunityID varchar PRIMARY KEY,
   SCustomerID varchar,
-  OpportunityName varchar,
   OpportunityDesc varchar,
   SOpportunityResultID varchar,
+  NextCallTime timestamp,
   SaleID varchar,
   CreateTime timestamp,
-  NextCallTime timestamp,
   POL varchar,
   POD varchar,
   ContainerSizeID1 varchar,
@@ -219,6 +218,7 @@ CREATE TABLE CoagentContact (
   ContactEmail varchar,
   IsDefault smallint
 );
+INSERT INTO SysParm VALUES ('MailTemplate.RoutingOrder', E'To: <%SCustomer%>\r\nAttn: <%SCustomerPIC%>\r\nDate: <%Date%>\r\n\r\nRouting Order <%ReferenceNo%> (<%SROStatus%>)\r\nShipper: <%Shipper%> <%ShipperPIC%> <%ShipperTEL%>\r\nConsignee: <%Consignee%> <%ConsigneePIC%> <%ConsigneeTEL%>\r\nCarrier: <%Carrier%> <%CarrierPIC%> <%CarrierTEL%>\r\n<%POL%> - <%POD%>, ETD <%ETD%>, ETA <%ETA%>, closing <%ClosingDate%>, ready <%ReadyDate%>\r\nCargo: <%GoodsDesc%> <%GoodsWeight%> KGS <%GoodsMeasurement%> CBM <%ContainerVolume%>\r\n<%RODesc%>\r\n<%Memo%>\r\n\r\n<%OperateContent%>\r\n\r\n<%OperaterName%>\r\n<%CompanyNameEN%>\r\n');
 
 -- issue 9: frmSalesMng and the forms it opens
 CREATE TABLE SOpportunityActivity (

@@ -2,79 +2,76 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinEditors;
-using LHHComLib;
 using DormeVan.Common.Data;
 using DormeVan.WinMain;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using LHHComLib;
 
 namespace DormeVan.WinCRM
 {
-    /// <summary>商机: a new opportunity; type "NEW" is for the customer id, "NP" lets the user choose the customer.</summary>
+    /// <summary>
+    /// A new sales opportunity (SOpportunity): type "NEW" for the customer `id`, "NP" for a customer chosen
+    /// here. Save writes it and closes.
+    /// </summary>
     public class frmSOpportunityMng : frmBaseMng
     {
         public string type = "";
-        ComboBoxHz2Py UCSCustomer, UCPOL, UCPOD, UCContainerSize, UCSOpportunityResult;
-        UltraTextEditor UTEOpportunityDesc;
-        UltraDateTimeEditor UDTENextCallTime;
-        DataSet dsopportunity;
+        DataSet dsOpportunity;
+        ComboBoxHz2Py UCSCustomer = new ComboBoxHz2Py();
+        UltraTextEditor UTEOpportunityDesc = new UltraTextEditor { Multiline = true };
+        UltraCombo UCOpportunityResult = new UltraCombo();
+        UltraDateTimeEditor UDTENextCallTime = new UltraDateTimeEditor();
 
         public frmSOpportunityMng()
         {
-            Text = "商机";
-            ClientSize = new Size(720, 260);
+            Name = "frmSOpportunityMng";
+            Text = "新增商机";
+            ClientSize = new Size(720, 220);
             int y = 40;
-            Control Put(string caption, Control c, int width = 160)
+            foreach (var p in new[] { Tuple.Create("客户：", (Control)UCSCustomer), Tuple.Create("商机内容：", (Control)UTEOpportunityDesc),
+                Tuple.Create("状态：", (Control)UCOpportunityResult), Tuple.Create("下次联系：", (Control)UDTENextCallTime) })
             {
-                Controls.Add(new Label { Text = caption, Location = new Point(12, y + 3), Size = new Size(80, 18) });
-                c.Location = new Point(96, y); c.Size = new Size(width, 22);
-                Controls.Add(c); y += 28;
-                return c;
+                Controls.Add(new Label { Text = p.Item1, Location = new Point(10, y + 3), Size = new Size(80, 18) });
+                p.Item2.SetBounds(95, y, 400, p.Item2 == UTEOpportunityDesc ? 60 : 21);
+                Controls.Add(p.Item2);
+                y += p.Item2 == UTEOpportunityDesc ? 68 : 28;
             }
-            UCSCustomer = (ComboBoxHz2Py)Put("客户", new ComboBoxHz2Py { Name = "UCSCustomer" }, 300);
-            UTEOpportunityDesc = (UltraTextEditor)Put("商机描述", new UltraTextEditor { Name = "UTEOpportunityDesc" }, 600);
-            UCPOL = (ComboBoxHz2Py)Put("起运港", new ComboBoxHz2Py { Name = "UCPOL" });
-            UCPOD = (ComboBoxHz2Py)Put("目的港", new ComboBoxHz2Py { Name = "UCPOD" });
-            UCContainerSize = (ComboBoxHz2Py)Put("箱型", new ComboBoxHz2Py { Name = "UCContainerSize" });
-            UDTENextCallTime = (UltraDateTimeEditor)Put("回访日期", new UltraDateTimeEditor { Name = "UDTENextCallTime" }, 120);
-            UCSOpportunityResult = (ComboBoxHz2Py)Put("商机结果", new ComboBoxHz2Py { Name = "UCSOpportunityResult" });
             UBClose.Click += (s, e) => Close();
             Load += frmSOpportunityMng_Load;
         }
 
         void frmSOpportunityMng_Load(object sender, EventArgs e)
         {
-            UCSCustomer.Hz2HeadPyDataBind(WSLayer.GetSCustomerByCondition("WHERE SCustomerStatusID='Normal'").Tables[0].DefaultView, "SCustomerID", "SCustomerName");
-            Helper.BindUCPort(UCPOL);
-            Helper.BindUCPort(UCPOD);
-            Helper.BindUCContainerSize(UCContainerSize);
-            Helper.BindUCCode(UCSOpportunityResult, "SOpportunityResult");
+            string secu = Helper.GetSecuString("frmSalesMng", "Customer");
+            DataSet customers = WSLayer.GetSCustomerByCondition(secu == "" ? "WHERE 1=0" : "WHERE " + secu);
+            UCSCustomer.Hz2HeadPyDataBind(customers.Tables[0].DefaultView, "SCustomerID", "SCustomerName");
+            Helper.BindUCCode(UCOpportunityResult, "SOpportunityResult");
+            dsOpportunity = new SOpportunityData();
+            DataRow row = dsOpportunity.Tables[0].NewRow();
+            dsOpportunity.Tables[0].Rows.Add(row);
+            UCOpportunityResult.Value = "Normal";
+            UDTENextCallTime.Value = Helper.GetSysTime().Date.AddDays(7);
             if (type == "NEW")
             {
                 UCSCustomer.Value = id;
                 UCSCustomer.ReadOnly = true;
             }
-            dsopportunity = new SOpportunityData();
         }
 
         public override void UBSave_Click(object sender, EventArgs e)
         {
-            if (Helper.IsEmpty(UCSCustomer, "请选择客户!") || Helper.IsEmpty(UTEOpportunityDesc, "请输入商机描述!")) return;
-            DataRow dr = dsopportunity.Tables["SOpportunity"].NewRow();
-            dr["SCustomerID"] = UCSCustomer.Value;
-            dr["OpportunityDesc"] = UTEOpportunityDesc.Text;
-            dr["POL"] = Helper.GetControlValue(UCPOL);
-            dr["POD"] = Helper.GetControlValue(UCPOD);
-            dr["ContainerSizeID1"] = Helper.GetControlValue(UCContainerSize);
-            dr["NextCallTime"] = Helper.GetControlValue(UDTENextCallTime);
-            dr["SOpportunityResultID"] = Helper.GetControlValue(UCSOpportunityResult);
-            dr["SaleID"] = frmMain.operatorID;
-            dr["BranchID"] = frmMain.branchID;
-            dr["CreateID"] = frmMain.operatorID;
-            dr["CreateTime"] = Helper.GetSysTime();
-            dsopportunity.Tables["SOpportunity"].Rows.Add(dr);
-            if (WSLayer.SaveSOpportunity(ref dsopportunity))
+            if (Helper.IsEmpty(UCSCustomer, "请选择客户!") || Helper.IsEmpty(UTEOpportunityDesc, "请填写商机内容!")) return;
+            DataRow row = dsOpportunity.Tables[0].Rows[0];
+            row["SCustomerID"] = Helper.GetControlValue(UCSCustomer);
+            row["OpportunityDesc"] = Helper.GetControlValue(UTEOpportunityDesc);
+            row["SOpportunityResultID"] = Helper.GetControlValue(UCOpportunityResult);
+            row["NextCallTime"] = Helper.GetControlValue(UDTENextCallTime);
+            row["SaleID"] = frmMain.operatorID;
+            row["CreateTime"] = Helper.GetSysTime();
+            if (WSLayer.SaveSOpportunity(ref dsOpportunity))
             {
-                Helper.MsgInformation("保存成功!");
+                Helper.MsgInformation("商机保存成功!");
                 Close();
             }
         }

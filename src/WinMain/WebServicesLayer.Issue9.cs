@@ -12,13 +12,5 @@ namespace DormeVan.WinMain
             return Server.Fill(new DataSet(), "StatBusi", "SELECT CustomerID AS \"StatName\", count(*) AS \"JobCount\", sum(TEU) AS \"TEU\", " +
                 "sum(Income) AS \"Income\", sum(Cost) AS \"Cost\", sum(Profit) AS \"Profit\" FROM " + table + " " + condition + " GROUP BY CustomerID");
         }
-
-        /// <summary>Business per month of the customer (mode "C") or of the salesman (other modes) id.</summary>
-        public static DataSet GetBusiTrend(string mode, string id)
-        {
-            return Server.Fill(new DataSet(), "StatTrend", "SELECT to_char(SettleFlagDate, 'YYYY-MM') AS \"Month\", count(*) AS \"JobCount\", " +
-                "sum(TEU) AS \"TEU\", sum(Income) AS \"Income\", sum(Cost) AS \"Cost\", sum(Profit) AS \"Profit\" FROM BCustomer WHERE " +
-                (mode == "C" ? "CustomerID" : "SalesID") + "=@p0 GROUP BY 1 ORDER BY 1", id);
-        }
     }
 }
