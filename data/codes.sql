@@ -366,3 +366,7 @@ CREATE TABLE OrderFormStatus (
   DefEN varchar
 );
 INSERT INTO OrderFormStatus VALUES ('New', '新建', 'New'), ('Audited', '已审核', 'Audited');
+
+-- issue 4: the status and type frmSQuoteMng gives a new quote (SQuoteStatusID 'Normal', SQuoteTypeID 'SQT001')
+INSERT INTO SQuoteStatus VALUES ('Normal', '正常', 'Normal');
+INSERT INTO SQuoteType VALUES ('SQT001', '海运整箱报价', 'FCL sea quote');

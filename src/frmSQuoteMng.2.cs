@@ -417,6 +417,7 @@ namespace DormeVan.WinCRM
 			this.UGRateSea.TabIndex = 100;
 			this.UGRateSea.Text = "海运底价记录列表";
 			this.UGRateSea.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UGRateSea_InitializeLayout);
+			this.UGRateSea.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.UGRateSea_InitializeRow);
 			// 
 			// UCRegion
 			// 

@@ -231,6 +231,7 @@ namespace DormeVan.WinCRM
             this.UCCoagent.Size = new System.Drawing.Size(136, 0x15);
             this.UCCoagent.TabIndex = 0xea;
             this.UCCoagent.ValueMember = "";
+            this.UCCoagent.TextChanged += new EventHandler(this.UCCoagent_TextChanged);
             appearance47.TextVAlign = Infragistics.Win.VAlign.Middle;
             this.ultraLabel18.Appearance = appearance47;
             this.ultraLabel18.Location = new System.Drawing.Point(0x68, 8);
@@ -377,6 +378,7 @@ namespace DormeVan.WinCRM
             this.UNEGain.MaskInput = "nnnnn";
             this.UNEGain.Name = "UNEGain";
             this.UNEGain.Nullable = true;
+            this.UNEGain.Value = 0;
             this.UNEGain.Size = new System.Drawing.Size(0x2c, 0x15);
             this.UNEGain.TabIndex = 7;
             this.UNEGain.Tag = "";

@@ -44,8 +44,7 @@ namespace DormeVan.WinCRM
                     dsquoteaddonfee.Tables[0].Rows.Add(dr);
                     dr["AddOnFeeType"] = addOnFeeType;
                     dr["AddOnFee"] = addOnFee;
-                    dr["SQuoteID"] = ContainerSizeID;
-                    dr["SQuoteAddOnFeeID"] = i;
+                    dr["SQuoteID"] = drSQuote[i]["SQuoteID"];
                 }
                 drSQuote[i]["ContainerSizeID"] = ContainerSizeID;
 
@@ -72,8 +71,7 @@ namespace DormeVan.WinCRM
                     dsquoteaddonfee.Tables[0].Rows.Add(dr);
                     dr["AddOnFeeType"] = addOnFeeType;
                     dr["AddOnFee"] = addOnFee;
-                    dr["SQuoteID"] = ContainerSizeID;
-                    dr["SQuoteAddOnFeeID"] = i;
+                    dr["SQuoteID"] = drSQuote[i]["SQuoteID"];
                 }
                 drSQuote[i]["ContainerSizeID"] = ContainerSizeID;
 
@@ -100,8 +98,7 @@ namespace DormeVan.WinCRM
                     dsquoteaddonfee.Tables[0].Rows.Add(dr);
                     dr["AddOnFeeType"] = addOnFeeType;
                     dr["AddOnFee"] = addOnFee;
-                    dr["SQuoteID"] = ContainerSizeID;
-                    dr["SQuoteAddOnFeeID"] = i;
+                    dr["SQuoteID"] = drSQuote[i]["SQuoteID"];
                 }
                 drSQuote[i]["ContainerSizeID"] = ContainerSizeID;
 
@@ -128,8 +125,7 @@ namespace DormeVan.WinCRM
                     dsquoteaddonfee.Tables[0].Rows.Add(dr);
                     dr["AddOnFeeType"] = addOnFeeType;
                     dr["AddOnFee"] = addOnFee;
-                    dr["SQuoteID"] = ContainerSizeID;
-                    dr["SQuoteAddOnFeeID"] = i;
+                    dr["SQuoteID"] = drSQuote[i]["SQuoteID"];
                 }
                 drSQuote[i]["ContainerSizeID"] = ContainerSizeID;
 
@@ -156,8 +152,7 @@ namespace DormeVan.WinCRM
                     dsquoteaddonfee.Tables[0].Rows.Add(dr);
                     dr["AddOnFeeType"] = addOnFeeType;
                     dr["AddOnFee"] = addOnFee;
-                    dr["SQuoteID"] = ContainerSizeID;
-                    dr["SQuoteAddOnFeeID"] = i;
+                    dr["SQuoteID"] = drSQuote[i]["SQuoteID"];
                 }
                 drSQuote[i]["ContainerSizeID"] = ContainerSizeID;
 
@@ -184,8 +179,7 @@ namespace DormeVan.WinCRM
                     dsquoteaddonfee.Tables[0].Rows.Add(dr);
                     dr["AddOnFeeType"] = addOnFeeType;
                     dr["AddOnFee"] = addOnFee;
-                    dr["SQuoteID"] = ContainerSizeID;
-                    dr["SQuoteAddOnFeeID"] = i;
+                    dr["SQuoteID"] = drSQuote[i]["SQuoteID"];
                 }
                 drSQuote[i]["ContainerSizeID"] = ContainerSizeID;
 
@@ -219,7 +213,6 @@ namespace DormeVan.WinCRM
                 drSQuote[i]["BranchID"] = DormeVan.WinMain.frmMain.branchID;
                 drSQuote[i]["SQuoteTypeID"] = "SQT001";
                 drSQuote[i]["SRateSeaID"] = GHelper.GetDBString(findSRate[0]["SRateSeaID"]);
-                drSQuote[i]["SQuoteID"] = i;
                 if (mode == "ToSale")
                     drSQuote[i]["SOpportunityID"] = id;
                 i++;
@@ -233,7 +226,7 @@ namespace DormeVan.WinCRM
             {
                 string condition = "WHERE SCustomerID='" + Helper.GetControlValue(UCCoagent).ToString().Replace("'", "''") + "'";
                 DataSet dt = WSLayer.GetSCustomerByCondition(condition);
-                if (dt.Tables[0].Rows.Count == 0) istrue = false;
+                istrue = dt.Tables[0].Rows.Count != 0;
 
                 string condition1 = "WHERE SCustomerID='" + Helper.GetControlValue(UCCoagent).ToString().Replace("'", "''") + "'";
                 DataSet dt1 = WSLayer.GetSCustomerContactByCondition(condition1);
@@ -259,7 +252,7 @@ namespace DormeVan.WinCRM
                 {
                     UGQuote.ActiveRow.Hidden = true;
                     string sQuoteID = UGQuote.ActiveRow.Cells["SQuoteID"].Value.ToString();
-                    DataRow[] findAddOnFee = dsquoteaddonfee.Tables["SQuoteAddOnFee"].Select("SQuoteAddOnFeeID='" + sQuoteID + "'");
+                    DataRow[] findAddOnFee = dsquoteaddonfee.Tables["SQuoteAddOnFee"].Select("SQuoteID='" + sQuoteID + "'");
                     foreach (DataRow dr in findAddOnFee)
                         dr.Delete();
                     DataRow[] findquoteDetail = dsquote1.Tables["SQuote"].Select("SQuoteID='" + sQuoteID + "'");
@@ -417,6 +410,7 @@ namespace DormeVan.WinCRM
                     for (int j = 0; j < findSQuote.Length; j++)
                     { getAddOnTotal += Convert.ToInt32(findSQuote[j]["AddOnFee"]); }
                     getAddOnTotal += Convert.ToInt32(dsquote1.Tables[0].Rows[i]["Price"]); //价格+加费
+                    totalPriceValue = getAddOnTotal.ToString();
 
                     if (GHelper.GetDBString(dsquote1.Tables[0].Rows[i]["ContainerSizeID"]) != "")
                         containerSize = Helper.GetContainerSizeDefCN(GHelper.GetDBString(dsquote1.Tables[0].Rows[i]["ContainerSizeID"]));

@@ -213,7 +213,6 @@ namespace DormeVan.WinCRM
 			foreach(DataRow dr in dssratesea.Tables["SRateSea"].Rows)
 			{
 				DataRow newRow = dsview.Tables["SRateSea"].NewRow();
-				dsview.Tables["SRateSea"].Rows.Add(newRow);
 				newRow["AuditID"]=dr["AuditID"];
 				newRow["AuditTime"]=dr["AuditTime"];
 				newRow["BranchID"]=dr["BranchID"];
@@ -262,6 +261,7 @@ namespace DormeVan.WinCRM
 				newRow["FreightCargo4"]=GHelper.GetDBDecimal(dr["Price4"])+GHelper.GetDBDecimal(dr["Profit4A"]);
 				newRow["FreightCargo5"]=GHelper.GetDBDecimal(dr["Price5"])+GHelper.GetDBDecimal(dr["Profit5A"]);
 				newRow["FreightCargo6"]=GHelper.GetDBDecimal(dr["Price6"])+GHelper.GetDBDecimal(dr["Profit6A"]);
+				dsview.Tables["SRateSea"].Rows.Add(newRow);
 			}
 			return dsview;
 		}

@@ -1,0 +1,61 @@
+using System.Data;
+using DormeVan.Common.Data;
+using AppServer;
+
+namespace DormeVan.WinMain
+{
+    public partial class WSLayer
+    {
+        public static DataSet GetSRateSeaByCondition(string condition)
+        {
+            return Server.Select(new SRateSeaData(), "SRateSea", condition);
+        }
+
+        public static DataSet GetSRateSeaAddOnFeeByCondition(string condition)
+        {
+            return Server.Select(new SRateSeaAddOnFeeData(), "SRateSeaAddOnFee", condition);
+        }
+
+        public static DataSet GetSQuoteByCondition(string condition)
+        {
+            return Server.Select(new SQuoteData(), "SQuote", condition);
+        }
+
+        public static DataSet GetSCustomerByCondition(string condition)
+        {
+            return Server.Select(new SCustomerData(), "SCustomer", condition);
+        }
+
+        public static DataSet GetSCustomerBySCustomerID(string id)
+        {
+            return Server.Fill(new SCustomerData(), "SCustomer", "SELECT * FROM SCustomer WHERE SCustomerID=@p0", id);
+        }
+
+        public static DataSet GetSCustomerContactByCondition(string condition)
+        {
+            return Server.Select(new SCustomerContactData(), "SCustomerContact", condition);
+        }
+
+        public static DataSet GetSOpportunityBySOpportunityID(string id)
+        {
+            return Server.Fill(new SOpportunityData(), "SOpportunity", "SELECT * FROM SOpportunity WHERE SOpportunityID=@p0", id);
+        }
+
+        public static bool SaveSCustomer(DataSet ds)
+        {
+            return Server.Save(ds);
+        }
+
+        /// <summary>Saves the quotes and their add-on fees in one transaction; the saved sets come back unchanged-marked.</summary>
+        public static bool SaveSQuote2(ref DataSet dsQuote, ref DataSet dsQuoteAddOnFee)
+        {
+            var all = new DataSet();
+            all.Merge(dsQuote);
+            all.Merge(dsQuoteAddOnFee);
+            Server.Save(all);
+            dsQuote.AcceptChanges();
+            dsQuoteAddOnFee.AcceptChanges();
+            return true;
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+using System.Data;
+using System.Drawing;
+using DormeVan.WinMain;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+
+namespace DormeVan.WinCRM
+{
+    /// <summary>
+    /// One customer (SCustomer): mode "N" (or none) makes a new one, mode "M" edits the one of id.
+    /// </summary>
+    public class frmSCustomerMng : frmBaseMng
+    {
+        DataSet dscustomer;
+        UltraTextEditor UTESCustomerName, UTESCustomerNameEN, UTEAddress, UTETel, UTEEmail;
+
+        public frmSCustomerMng()
+        {
+            Text = "客户资料";
+            ClientSize = new Size(720, 200);
+            UTESCustomerName = AddField("客户名称：", 40);
+            UTESCustomerNameEN = AddField("英文名称：", 70);
+            UTEAddress = AddField("地址：", 100);
+            UTETel = AddField("电话：", 130);
+            UTEEmail = AddField("EMail：", 160);
+            UBClose.Click += (s, e) => Close();
+            Load += frmSCustomerMng_Load;
+        }
+
+        UltraTextEditor AddField(string caption, int top)
+        {
+            Controls.Add(new UltraLabel { Text = caption, Location = new Point(12, top + 3), Size = new Size(80, 20) });
+            var editor = new UltraTextEditor { Location = new Point(96, top), Size = new Size(400, 21) };
+            Controls.Add(editor);
+            return editor;
+        }
+
+        private void frmSCustomerMng_Load(object sender, EventArgs e)
+        {
+            if (mode == "M")
+            {
+                dscustomer = WSLayer.GetSCustomerBySCustomerID(id);
+                DataRow dr = dscustomer.Tables["SCustomer"].Rows[0];
+                UTESCustomerName.Value = dr["SCustomerName"];
+                UTESCustomerNameEN.Value = dr["SCustomerNameEN"];
+                UTEAddress.Value = dr["Address"];
+                UTETel.Value = dr["Tel"];
+                UTEEmail.Value = dr["Email"];
+            }
+            else
+            {
+                dscustomer = new Common.Data.SCustomerData();
+                DataRow dr = dscustomer.Tables["SCustomer"].NewRow();
+                dr["SaleID"] = frmMain.operatorID;
+                dr["BranchID"] = frmMain.branchID;
+                dr["CreateID"] = frmMain.operatorID;
+                dr["CreateTime"] = Helper.GetSysTime();
+                dscustomer.Tables["SCustomer"].Rows.Add(dr);
+            }
+        }
+
+        public override void UBSave_Click(object sender, EventArgs e)
+        {
+            if (Helper.IsEmpty(UTESCustomerName, "客户名称不能为空！")) return;
+            DataRow dr = dscustomer.Tables["SCustomer"].Rows[0];
+            dr["SCustomerName"] = Helper.GetControlValue(UTESCustomerName);
+            dr["SCustomerNameEN"] = Helper.GetControlValue(UTESCustomerNameEN);
+            dr["Address"] = Helper.GetControlValue(UTEAddress);
+            dr["Tel"] = Helper.GetControlValue(UTETel);
+            dr["Email"] = Helper.GetControlValue(UTEEmail);
+            if (WSLayer.SaveSCustomer(dscustomer))
+            {
+                dscustomer.AcceptChanges();
+                id = Helper.GetDBString(dr["SCustomerID"]);
+                mode = "M";
+                Helper.MsgInformation("保存成功！");
+            }
+        }
+    }
+}
