@@ -18,12 +18,5 @@ namespace DormeVan.WinMain
             chart.ChartType = type;
             chart.TitleTop.Text = title;
         }
-
-        /// <summary>The short name of a coagent; the id itself when the coagent is unknown.</summary>
-        public static string GetCoagentShort(string coagentID)
-        {
-            DataRow[] rows = Code("Coagent").Select("CoagentID='" + GetDBString(coagentID).Replace("'", "''") + "'");
-            return rows.Length == 0 ? coagentID : GetDBString(rows[0]["CoagentShort"]);
-        }
     }
 }
