@@ -128,8 +128,8 @@ namespace DormeVan.WinCRM {
 
         private void UBCustomerMsg2_Click(Object sender, System.EventArgs e) {
             frmCRMStatTrendOfCustomer f = new frmCRMStatTrendOfCustomer();
-            f.id = this.id;
-            // Mode "S" is passed with this form's id to the trend window, which opens modally.
+            f.id = this.UGCustomer2.ActiveRow == null ? "" : this.UGCustomer2.ActiveRow.Cells["SCustomerID"].Value.ToString();
+            // Mode "S" is passed with the active customer's id to the trend window, which opens modally.
             f.mode = "S";
             f.ShowDialog();
         }
