@@ -451,7 +451,7 @@ namespace DormeVan.WinCRM
 			{
 				if (mode == "M")
 				{
-					dsaddonfee = WSLayer.GetSAddOnFeeBySAddOnFeeID(id);
+					dsaddonfee = DormeVan.WinMain.WSLayer.GetSAddOnFeeBySAddOnFeeID(id);
 					SetControlsValue();
 				}
 			}
@@ -509,7 +509,7 @@ namespace DormeVan.WinCRM
 				SetDataSetValue();
 				// The dataset is passed by ref, so after this call dsaddonfee holds whatever the
 				// service call leaves in it.
-				if(WSLayer.SaveSAddOnFee(ref this.dsaddonfee))
+				if(DormeVan.WinMain.WSLayer.SaveSAddOnFee(ref this.dsaddonfee))
 					if (DormeVan.WinMain.Helper.MsgConfirm("保存成功,是否继续?") == System.Windows.Forms.DialogResult.Yes)
 					{
 						// Continuing in "M" mode does nothing here; the form stays open on the

@@ -54,8 +54,9 @@ namespace DormeVan.CRM.Tests
                 Messages.Add(text != null ? (string)text.GetValue(f) : f.Text);
                 if (text == null) { f.Close(); continue; }
                 DialogResult answer = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.None;
-                Button b = f.Controls.OfType<Button>().FirstOrDefault(x => x.DialogResult == answer)
-                    ?? f.Controls.OfType<Button>().FirstOrDefault(x => x.DialogResult == DialogResult.OK || x.DialogResult == DialogResult.Yes);
+                // Mono's message box leaves its Yes button's DialogResult None (and gives No Cancel): match the text too
+                Button b = f.Controls.OfType<Button>().FirstOrDefault(x => x.DialogResult == answer || x.Text == answer.ToString())
+                    ?? f.Controls.OfType<Button>().FirstOrDefault(x => x.DialogResult == DialogResult.OK || x.DialogResult == DialogResult.Yes || x.Text == "Yes");
                 if (b != null) b.PerformClick(); else f.Close();
             }
         }

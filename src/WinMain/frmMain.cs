@@ -27,6 +27,7 @@ namespace DormeVan.WinMain
             var crm = new ToolStripMenuItem("客户关系管理");
             menu.Items.Add(crm);
             AddScreen(crm, "注意事项", () => new DormeVan.WinCRM.frmRemindItem());
+            AddScreen(crm, "杂费管理", () => new DormeVan.WinCRM.frmSAddOnFeeMng { mode = "N" });
             MainMenuStrip = menu;
             Controls.Add(menu);
         }
