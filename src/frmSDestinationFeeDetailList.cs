@@ -4,6 +4,7 @@ namespace DormeVan.WinCRM
 	using System.Drawing;
 	using System.ComponentModel;
 	using System.Windows.Forms;
+	using DormeVan.WinMain;
 
 	/// <summary>
 	/// 目的地列表 的摘要说明。
@@ -360,6 +361,7 @@ namespace DormeVan.WinCRM
 
 								newSDestinationFee[i]["POD"]=DormeVan.WinMain.Helper.GetControlValue(UCPOD);
 								newSDestinationFee[i]["Destination"]=DormeVan.Common.GHelper.GetDBString(r["Destination"]);
+								r["SDestinationFeeID"]=newSDestinationFee[i]["SDestinationFeeID"];
 								i++;
 							}
 							if (r.RowState==System.Data.DataRowState.Modified)
