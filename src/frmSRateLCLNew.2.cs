@@ -163,7 +163,9 @@ namespace DormeVan.WinCRM
 				for(int i=0;i<this.dsSelectDestination.Tables["SelectDestination"].Rows.Count;i++)
 				{
 					DataRow drr=this.dsSelectDestination.Tables["SelectDestination"].Rows[i];
-					if(GHelper.GetDBBool(drr["Checked"]))
+					// A deleted row keeps its values in the original version only.
+					DataRowVersion ver=drr.RowState==DataRowState.Deleted?DataRowVersion.Original:DataRowVersion.Default;
+					if(GHelper.GetDBBool(drr["Checked",ver]))
 					{
 						// In new mode every checked row becomes a new rate row, whatever its row
 						// state.
@@ -190,7 +192,7 @@ namespace DormeVan.WinCRM
 							if(drr.RowState==DataRowState.Deleted)
 							{
 								DataRow[] drsfee=this.dsrateLCL.Tables["SRateLCL"].Select
-									("SRateLCLID='"+drr["SDestinationFeeID"]+"'");
+									("SRateLCLID='"+drr["SDestinationFeeID",ver]+"'");
 								drsfee[0].Delete();
 							}
 						}
