@@ -748,7 +748,7 @@ namespace DormeVan.WinCRM
 				this.SetDataSetValue();
 				if(this.mode=="N")
 				{
-					if(this.WSLayer.SaveSAddOnFee2(this.dsaddonfee))
+					if(WSLayer.SaveSAddOnFee2(this.dsaddonfee))
 					{                        
                         Helper.MsgInformation("保存成功!");
                         this.dsaddonfee.AcceptChanges();
@@ -788,7 +788,7 @@ namespace DormeVan.WinCRM
 						}
 					}
 					// The fee rows and the rate surcharge rows are sent in one call.
-					if(this.WSLayer.SaveSAddOnFee(dsaddonfee,dssraf))
+					if(WSLayer.SaveSAddOnFee(dsaddonfee,dssraf))
 					{
                         Helper.MsgInformation("保存成功!");
                         // Changes are accepted only after a successful save. If the save fails,
@@ -854,7 +854,7 @@ namespace DormeVan.WinCRM
 
             condition = string.Format("WHERE ({0}) AND ({1}) AND ({2})", conLine, conPort, conCSize);
 			// Replacing the dataset drops any unsaved edits in the grid.
-			this.dsaddonfee=this.WSLayer.GetSAddOnFeeByCondition(condition);
+			this.dsaddonfee=WSLayer.GetSAddOnFeeByCondition(condition);
 			this.LoadUGSAddOnFee();
 			this.ishave=true;
 		}

@@ -95,8 +95,10 @@ namespace DormeVan.CRM.Tests
         public void AddDestinationOpensTheDestinationFeeListAndCloseCloses()
         {
             var f = Open("N");
+            int before = Application.OpenForms.OfType<frmSDestinationFeeDetailList>().Count();
             Click(f, "UBAddDestination");
-            var list = Application.OpenForms.OfType<frmSDestinationFeeDetailList>().Single();
+            Assert.Equal(before + 1, Application.OpenForms.OfType<frmSDestinationFeeDetailList>().Count());
+            var list = Application.OpenForms.OfType<frmSDestinationFeeDetailList>().Last();
             Assert.True(list.Visible);
             list.Close();
             Click(f, "UTBClose");
