@@ -27,6 +27,7 @@ namespace DormeVan.WinMain
             var crm = new ToolStripMenuItem("客户关系管理");
             menu.Items.Add(crm);
             AddScreen(crm, "注意事项", () => new DormeVan.WinCRM.frmRemindItem());
+            AddScreen(crm, "合作营销", () => new global::WinCRM.frmCooperateMarketing());
             MainMenuStrip = menu;
             Controls.Add(menu);
         }
