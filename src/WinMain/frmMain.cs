@@ -28,6 +28,7 @@ namespace DormeVan.WinMain
             menu.Items.Add(crm);
             AddScreen(crm, "注意事项", () => new DormeVan.WinCRM.frmRemindItem());
             AddScreen(crm, "合作营销", () => new global::WinCRM.frmCooperateMarketing());
+            AddScreen(crm, "询盘记录", () => new DormeVan.WinCRM.frmSFreightApplyMng());
             MainMenuStrip = menu;
             Controls.Add(menu);
         }
