@@ -366,3 +366,19 @@ CREATE TABLE OrderFormStatus (
   DefEN varchar
 );
 INSERT INTO OrderFormStatus VALUES ('New', '新建', 'New'), ('Audited', '已审核', 'Audited');
+
+-- issue 11: a bill's direction (Income / Payout) and the branches' bank accounts (frmCRMAccountList)
+CREATE TABLE BalanceDirection (
+  ID varchar PRIMARY KEY,
+  DefCN varchar,
+  DefEN varchar
+);
+INSERT INTO BalanceDirection VALUES ('Income', '应收', 'Income'), ('Payout', '应付', 'Payout');
+
+CREATE TABLE BranchBank (
+  BranchBankID varchar PRIMARY KEY,
+  BranchID varchar,
+  BranchBankName varchar,
+  BankAccount varchar
+);
+INSERT INTO BranchBank VALUES ('SH-BOC-RMB', 'SH', '中国银行上海分行 人民币户', '4567 0000 0001'), ('SH-BOC-USD', 'SH', '中国银行上海分行 美元户', '4567 0000 0002');

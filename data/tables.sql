@@ -20,3 +20,146 @@ CREATE TABLE RemindItem (
   RemindItemValue varchar,
   Memo varchar
 );
+
+-- issue 11
+-- Jobs (WinCargo.frmJobMng saves them); frmCRMJobList lists a sales' jobs (view CRMJobHis), frmCRMAccountList their bills
+CREATE TABLE Job (
+  JobID varchar PRIMARY KEY,
+  JobNO varchar,
+  SalesID varchar,
+  BranchID varchar,
+  CustomerID varchar,
+  ShipperID varchar,
+  ConsigneeID varchar,
+  CarrierID varchar,
+  JobModeID varchar,
+  TransitTypeID varchar,
+  TransitItemID varchar,
+  HousePayModeID varchar,
+  MasterPayModeID varchar,
+  CustomModeID varchar,
+  TruckModeID varchar,
+  TransitModeID varchar,
+  JobBLTypeID varchar,
+  VesselName varchar,
+  ShippingLine varchar,
+  SO varchar,
+  ClosingDate timestamp,
+  ETD timestamp,
+  ETA timestamp,
+  POL varchar,
+  POD varchar,
+  MasterBLNo varchar,
+  HouseBLNo varchar,
+  FinalDestination varchar,
+  Principal varchar,
+  ReferenceNo varchar,
+  OtherNo varchar,
+  Volume varchar,
+  ContainerInfo varchar,
+  GrossProfit numeric,
+  Memo varchar
+);
+
+-- A job's fee rows (frmJobFeeDetail shows them)
+CREATE TABLE JobBalance (
+  JobBalanceID varchar PRIMARY KEY,
+  JobID varchar,
+  BalanceDirectionID varchar,
+  CoagentID varchar,
+  FeeTypeID varchar,
+  MoneyTypeID varchar,
+  UnitNumber numeric,
+  UnitPrice numeric,
+  Amount numeric,
+  Memo varchar
+);
+
+-- A job's bills to or from a coagent; FundID names the fund record that settled the bill
+CREATE TABLE Account (
+  AccountID varchar PRIMARY KEY,
+  JobID varchar,
+  CoagentID varchar,
+  BalanceDirectionID varchar,
+  AccountMoneyTypeID varchar,
+  AccountAmount numeric,
+  InvoiceNo varchar,
+  InvoiceAmount numeric,
+  TaxInvoiceNo varchar,
+  SettleFlagDate timestamp,
+  FundID varchar,
+  Memo varchar
+);
+
+-- Money received or paid (WinFinance.frmFundMng)
+CREATE TABLE Fund (
+  FundID varchar PRIMARY KEY,
+  CoagentID varchar,
+  BalanceDirectionID varchar,
+  FundDate timestamp,
+  FundMoneyTypeID varchar,
+  FundAmount numeric,
+  BranchBankID varchar,
+  CheckNo varchar,
+  Memo varchar
+);
+
+-- The print data of frmCRMAccountList (FileCRMAccountData, its table named "File" as the screen reads it; the
+-- quote's FileSQuoteData has other columns): one row a bill, never stored.
+CREATE TABLE FileCRMAccount (
+  AccountID varchar,
+  JobID varchar,
+  SaleID varchar,
+  Coagent varchar,
+  BalanceDirectionID varchar,
+  AccountMoneyTypeID varchar,
+  AccountAmount numeric,
+  InvoiceNo varchar,
+  InvoiceAmount numeric,
+  TaxInvoiceNo varchar,
+  SettleFlagDate timestamp,
+  FundID varchar,
+  FundDate timestamp,
+  FundMoneyTypeID varchar,
+  FundAmount numeric,
+  BranchBankID varchar,
+  CheckNo varchar,
+  ETD timestamp,
+  ETA timestamp,
+  POL varchar,
+  POD varchar,
+  FinalDestination varchar,
+  VesselName varchar,
+  ShippingLine varchar,
+  SO varchar,
+  MBNo varchar,
+  HBNo varchar,
+  Principal varchar,
+  ReferenceNo varchar,
+  OtherNo varchar,
+  ContainerInfo varchar,
+  ContainerVolume varchar,
+  GrossProfit numeric,
+  Memo varchar,
+  SumIncome varchar,
+  SumPayout varchar,
+  CompanyName varchar,
+  BranchShort varchar,
+  BranchName varchar,
+  BranchNameEN varchar,
+  BranchAddress varchar,
+  BranchAddressEN varchar,
+  BranchManager varchar,
+  BranchTel varchar,
+  BranchFax varchar,
+  BranchMobile varchar,
+  BranchEmail varchar,
+  OperatorID varchar,
+  OperatorName varchar,
+  OperatorTel varchar,
+  OperatorFax varchar,
+  OperatorMobile varchar,
+  OperatorEmail varchar,
+  OperatorMsn varchar,
+  PrintDate varchar
+);

@@ -29,6 +29,7 @@ namespace DormeVan.WinMain
             AddScreen(crm, "注意事项", () => new DormeVan.WinCRM.frmRemindItem());
             AddScreen(crm, "合作营销", () => new global::WinCRM.frmCooperateMarketing());
             AddScreen(crm, "询盘记录", () => new DormeVan.WinCRM.frmSFreightApplyMng());
+            AddScreen(crm, "作业查询", () => new DormeVan.WinCRM.frmCRMJobList());
             MainMenuStrip = menu;
             Controls.Add(menu);
         }
