@@ -30,6 +30,7 @@ namespace DormeVan.WinMain
             AddScreen(crm, "合作营销", () => new global::WinCRM.frmCooperateMarketing());
             AddScreen(crm, "询盘记录", () => new DormeVan.WinCRM.frmSFreightApplyMng());
             AddScreen(crm, "作业查询", () => new DormeVan.WinCRM.frmCRMJobList());
+            AddScreen(crm, "帐单查询", () => new DormeVan.WinCRM.frmCRMAccountList());
             MainMenuStrip = menu;
             Controls.Add(menu);
         }
