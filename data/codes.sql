@@ -382,3 +382,10 @@ CREATE TABLE BranchBank (
   BankAccount varchar
 );
 INSERT INTO BranchBank VALUES ('SH-BOC-RMB', 'SH', '中国银行上海分行 人民币户', '4567 0000 0001'), ('SH-BOC-USD', 'SH', '中国银行上海分行 美元户', '4567 0000 0002');
+-- issue 8: the code values the lead, customer-track and routing-order screens set as defaults
+INSERT INTO SClueStatus VALUES ('Normal', '正常', 'Normal');
+INSERT INTO SResourceStatus VALUES ('Normal', '正常', 'Normal');
+INSERT INTO SROStatus VALUES ('Normal', '正常', 'Normal');
+INSERT INTO SActivityWay VALUES ('SAW001', '电话拜访', 'Call');
+INSERT INTO SActivityStatus VALUES ('Custo', '客户联系', 'Customer');
+INSERT INTO SOpportunityResult VALUES ('Normal', '跟进中', 'Following');
