@@ -14,12 +14,6 @@ namespace DormeVan.WinMain
 {
     public partial class Helper
     {
-        public static string GetOperatorName(object operatorID)
-        {
-            DataRow[] rows = Code("Operator").Select("OperatorID='" + GetDBString(operatorID).Replace("'", "''") + "'");
-            return rows.Length == 0 ? "" : GetDBString(rows[0]["OperatorName"]);
-        }
-
         /// <summary>The mail template named templateName (system parameter MailTemplate.name) with each
         /// placeholder of parms (such as &lt;%Date%&gt;) replaced by its value.</summary>
         public static string GetFormattedText(string templateName, Hashtable parms)
