@@ -8,7 +8,6 @@ using System.Security.Cryptography;
 using DormeVan.Common;
 using DormeVan.Common.Data;
 using DormeVan.WinMain;
-using DormeVan.WinCargo;
 
 namespace DormeVan.WinCRM
 {
@@ -150,8 +149,8 @@ namespace DormeVan.WinCRM
 
         /// <summary>
         /// Opens the surcharge dialog for container size 1. The dialog gets a fresh data set that
-        /// holds only the loaded fees whose ContainerSizeID matches this size, copied as type and
-        /// amount.
+        /// holds only the loaded fees whose ContainerSizeID matches this size, copied as size, type
+        /// and amount.
         /// </summary>
         private void UTEPriceDesc1_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
@@ -178,6 +177,7 @@ namespace DormeVan.WinCRM
                     frm.dsrateseaaddOnfee.Tables[0].Rows.Add(dsrow);
                     dsrow["AddOnFeeType"] = addonfeetype;
                     dsrow["AddOnFee"] = addonfee;
+                    dsrow["ContainerSizeID"] = ro["ContainerSizeID"];
                 }
                 frm.isnull = false;
             }
@@ -225,6 +225,7 @@ namespace DormeVan.WinCRM
                     frm.dsrateseaaddOnfee.Tables[0].Rows.Add(dsrow);
                     dsrow["AddOnFeeType"] = addonfeetype;
                     dsrow["AddOnFee"] = addonfee;
+                    dsrow["ContainerSizeID"] = ro["ContainerSizeID"];
                 }
                 frm.isnull = false;
             }
@@ -266,6 +267,7 @@ namespace DormeVan.WinCRM
                     frm.dsrateseaaddOnfee.Tables[0].Rows.Add(dsrow);
                     dsrow["AddOnFeeType"] = addonfeetype;
                     dsrow["AddOnFee"] = addonfee;
+                    dsrow["ContainerSizeID"] = ro["ContainerSizeID"];
                 }
                 frm.isnull = false;
             }
@@ -307,6 +309,7 @@ namespace DormeVan.WinCRM
                     frm.dsrateseaaddOnfee.Tables[0].Rows.Add(dsrow);
                     dsrow["AddOnFeeType"] = addonfeetype;
                     dsrow["AddOnFee"] = addonfee;
+                    dsrow["ContainerSizeID"] = ro["ContainerSizeID"];
                 }
                 frm.isnull = false;
             }
@@ -348,6 +351,7 @@ namespace DormeVan.WinCRM
                     frm.dsrateseaaddOnfee.Tables[0].Rows.Add(dsrow);
                     dsrow["AddOnFeeType"] = addonfeetype;
                     dsrow["AddOnFee"] = addonfee;
+                    dsrow["ContainerSizeID"] = ro["ContainerSizeID"];
                 }
                 frm.isnull = false;
             }
@@ -389,6 +393,7 @@ namespace DormeVan.WinCRM
                     frm.dsrateseaaddOnfee.Tables[0].Rows.Add(dsrow);
                     dsrow["AddOnFeeType"] = addonfeetype;
                     dsrow["AddOnFee"] = addonfee;
+                    dsrow["ContainerSizeID"] = ro["ContainerSizeID"];
                 }
                 frm.isnull = false;
             }

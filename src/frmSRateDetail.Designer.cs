@@ -836,6 +836,7 @@ namespace DormeVan.WinCRM
 			this.UTEPriceDesc3.Size = new System.Drawing.Size(132, 21);
 			this.UTEPriceDesc3.TabIndex = 16;
 			this.UTEPriceDesc3.ValueChanged += new System.EventHandler(this.UTEPriceDesc3_ValueChanged);
+			this.UTEPriceDesc3.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.UTEPriceDesc3_EditorButtonClick);
 			// 
 			// UTEPriceDesc4
 			// 
@@ -850,6 +851,7 @@ namespace DormeVan.WinCRM
 			this.UTEPriceDesc4.Size = new System.Drawing.Size(132, 21);
 			this.UTEPriceDesc4.TabIndex = 23;
 			this.UTEPriceDesc4.ValueChanged += new System.EventHandler(this.UTEPriceDesc4_ValueChanged);
+			this.UTEPriceDesc4.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.UTEPriceDesc4_EditorButtonClick);
 			// 
 			// UTEPriceDesc5
 			// 
@@ -864,6 +866,7 @@ namespace DormeVan.WinCRM
 			this.UTEPriceDesc5.Size = new System.Drawing.Size(132, 21);
 			this.UTEPriceDesc5.TabIndex = 30;
 			this.UTEPriceDesc5.ValueChanged += new System.EventHandler(this.UTEPriceDesc5_ValueChanged);
+			this.UTEPriceDesc5.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.UTEPriceDesc5_EditorButtonClick);
 			// 
 			// UTEPriceDesc6
 			// 
@@ -878,6 +881,7 @@ namespace DormeVan.WinCRM
 			this.UTEPriceDesc6.Size = new System.Drawing.Size(132, 21);
 			this.UTEPriceDesc6.TabIndex = 37;
 			this.UTEPriceDesc6.ValueChanged += new System.EventHandler(this.UTEPriceDesc6_ValueChanged);
+			this.UTEPriceDesc6.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.UTEPriceDesc6_EditorButtonClick);
 			// 
 			// UTEPriceDesc2
 			// 
@@ -892,6 +896,7 @@ namespace DormeVan.WinCRM
 			this.UTEPriceDesc2.Size = new System.Drawing.Size(132, 21);
 			this.UTEPriceDesc2.TabIndex = 9;
 			this.UTEPriceDesc2.ValueChanged += new System.EventHandler(this.UTEPriceDesc2_ValueChanged);
+			this.UTEPriceDesc2.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.UTEPriceDesc2_EditorButtonClick);
 			// 
 			// UCContainerSizeID6
 			// 
@@ -1312,6 +1317,7 @@ namespace DormeVan.WinCRM
 			this.UTEPriceDesc1.Size = new System.Drawing.Size(132, 21);
 			this.UTEPriceDesc1.TabIndex = 2;
 			this.UTEPriceDesc1.ValueChanged += new System.EventHandler(this.UTEPriceDesc1_ValueChanged);
+			this.UTEPriceDesc1.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.UTEPriceDesc1_EditorButtonClick);
 			// 
 			// UNEPrice1
 			// 

@@ -1,4 +1,7 @@
+using System;
 using System.Data;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using AppServer;
 using DormeVan.Common.Data;
@@ -17,7 +20,44 @@ namespace DormeVan.CRM.Tests
                 "('F3', 'EUR', 'DEHAM', '20', 'THC', 80, '')");
         }
 
-        static void Click(Form f, string button) { TestApp.Get<UltraButton>(f, button).PerformClick(); }
+        /// <summary>Runs act on the fee dialog once a screen shows it modally (TestApp's dialog closer waits meanwhile).</summary>
+        internal static Exception DialogError;
+
+        internal static void OnDialog(Action<frmSAddOnFeeQuery> act)
+        {
+            var closer = (Timer)typeof(TestApp).GetField("timer", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            closer.Stop();
+            DialogError = null;
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                frmSAddOnFeeQuery f = Application.OpenForms.OfType<frmSAddOnFeeQuery>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                Application.Idle -= idle;
+                try { act(f); }
+                catch (Exception ex) { DialogError = ex; }
+                finally { if (f.DialogResult == DialogResult.None) f.DialogResult = DialogResult.Cancel; closer.Start(); }
+            };
+            Application.Idle += idle;
+        }
+
+        /// <summary>Searches the dialog's fees of its container size and moves the one with the id to the result.</summary>
+        internal static void ChooseFee(frmSAddOnFeeQuery f, string sAddOnFeeID)
+        {
+            f.UCPort.Value = null;
+            Click(f, "UTBSearch3");
+            TestApp.Get<UltraGrid>(f, "UGAddOnFee").Rows.First(r => (string)r.Cells["SAddOnFeeID"].Value == sAddOnFeeID).Activate();
+            Click(f, "UBLeft");
+            Click(f, "UBSave");
+        }
+
+        /// <summary>Presses the button of a price-description editor.</summary>
+        internal static void PressEditorButton(Form f, string editor)
+        {
+            TestApp.Get<Control>(f, editor).Controls.OfType<Button>().Single().PerformClick();
+        }
+
+        internal static void Click(Form f, string button) { TestApp.Get<UltraButton>(f, button).PerformClick(); }
 
         [Fact]
         public void LoadListsThePortsFeesSearchFindsBySizeAndLeftMovesTheChosenFeeToTheResult()
