@@ -1,7 +1,6 @@
 using C1.Win.C1Sizer;
 using LHHComLib;
 using DormeVan.Common.Data;
-using DormeVan.WinCargo;
 using DormeVan.WinMain;
 using System.ComponentModel;
 using System.Data;

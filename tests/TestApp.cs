@@ -58,8 +58,9 @@ namespace DormeVan.CRM.Tests
                 Messages.Add(text != null ? (string)text.GetValue(f) : f.Text);
                 if (text == null) { f.Close(); continue; }
                 DialogResult answer = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.None;
-                Button b = f.Controls.OfType<Button>().FirstOrDefault(x => x.DialogResult == answer)
-                    ?? f.Controls.OfType<Button>().FirstOrDefault(x => x.DialogResult == DialogResult.OK || x.DialogResult == DialogResult.Yes);
+                // Mono's message box gives its Yes button no DialogResult (and No gives Cancel): matched by text too.
+                Button b = f.Controls.OfType<Button>().FirstOrDefault(x => x.DialogResult == answer || x.Text == answer.ToString())
+                    ?? f.Controls.OfType<Button>().FirstOrDefault(x => x.DialogResult == DialogResult.OK || x.DialogResult == DialogResult.Yes || x.Text == "Yes");
                 if (b != null) b.PerformClick(); else f.Close();
             }
         }

@@ -1,6 +1,6 @@
 // Stand-in for Infragistics.Win.UltraWinEditors.UltraNumericEditor: a TextBox that accepts only numbers
 // (digits/decimals limited by MaskInput such as "nnnnnn.nn"); Value is the typed number (int or double as
-// NumericType says; DBNull when empty and Nullable). Written from this program's callers.
+// NumericType says; 0 at start; DBNull when emptied and Nullable). Written from this program's callers.
 using System;
 using System.ComponentModel;
 using System.Globalization;
@@ -15,6 +15,7 @@ namespace Infragistics.Win.UltraWinEditors
         bool nullable;
         string maskInput = "";
         object lastValue;
+        bool assigned;
 
         public UltraNumericEditor() { lastValue = Value; }
 
@@ -60,6 +61,7 @@ namespace Infragistics.Win.UltraWinEditors
             set
             {
                 double d;
+                assigned = true;
                 if (value == null || value is DBNull || !TryToDouble(value, out d))
                 {
                     Text = nullable ? "" : Format(0);
@@ -150,7 +152,8 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            if (Text.Length == 0 && !nullable) Text = Format(0);
+            // Starts at 0 like the control, also when Nullable, unless the code set a value already.
+            if (Text.Length == 0 && (!nullable || !assigned)) { lastValue = Zero(); Text = Format(0); }
         }
 
         public void BeginInit() { }
