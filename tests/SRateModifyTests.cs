@@ -1,0 +1,125 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AppServer;
+using DormeVan.WinCRM;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace DormeVan.CRM.Tests
+{
+    public class SRateModifyTests
+    {
+        static T Get<T>(Form f, string field) { return TestApp.Get<T>(f, field); }
+        static decimal Num(Form f, string editor) { return Convert.ToDecimal(Get<UltraNumericEditor>(f, editor).Value); }
+        static void Click(Form f, string button) { SAddOnFeeQueryTests.Click(f, button); }
+
+        /// <summary>R1 (Shanghai-Tokyo, see SRateDetailTests) and R2 (Shanghai-Hamburg, 20' at 1500 + 200 with one fee of 100).</summary>
+        static frmSRateModify OpenR1()
+        {
+            TestApp.Start();
+            SRateDetailTests.SeedRate();
+            Server.Execute("INSERT INTO SRateSea (SRateSeaID, POL, POD, RegionID, CarrierID, ContainerSizeID1, Price1, Profit1, Profit1A, SRateStatusID, IsAuditing, CreateID) " +
+                "VALUES ('R2', 'CNSHA', 'DEHAM', 'EU', 'COSCO', '20', 1500, 200, 50, 'Normal', 1, 'admin')");
+            Server.Execute("INSERT INTO SRateSeaAddOnFee VALUES ('A4', 'R2', '20', '码头操作费', 100, '', 'F3')");
+            var f = new frmSRateModify { id = "R1" };
+            f.Show();
+            return f;
+        }
+
+        static void Select(frmSRateModify f, string id)
+        {
+            f.UGRateSea.Rows.First(r => (string)r.Cells["SRateSeaID"].Value == id).Activate();
+            typeof(frmSRateModify).GetMethod("UGRateSea_AfterSelectChange", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(f, new object[] { f.UGRateSea, new AfterSelectChangeEventArgs(typeof(UltraGridRow)) });
+        }
+
+        [Fact]
+        public void LoadShowsTheRateWithItsTotalsAndSearchListsTheCarriersRates()
+        {
+            frmSRateModify f = OpenR1();
+            Assert.Equal(1, f.UGRateSea.Rows.Count);
+            Assert.Equal("COSCO", Get<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "UCCarrier").Value);
+            Assert.Equal(1200m + 300 + 150 + 80, Num(f, "UNTAll1"));
+            Assert.Equal(2000m + 200 + 300, Num(f, "UNTAll2A"));
+            Get<UltraNumericEditor>(f, "UNTCAF1").Value = 0.1;
+            Assert.Equal(1200m + 300 + 150 + 80 + 120, Num(f, "UNTAll1"));
+
+            Get<LHHComLib.ComboBoxCoagent>(f, "UCCarrier").Value = "COSCO";
+            Click(f, "UBSerch");
+            Assert.Equal(new[] { "R1", "R2" }, f.UGRateSea.Rows.Select(r => (string)r.Cells["SRateSeaID"].Value).OrderBy(x => x));
+            Select(f, "R2");
+            Assert.Equal(1500m, Num(f, "UNEPrice1"));
+            Assert.Equal(1500m + 200 + 100, Num(f, "UNTAll1"));
+            Click(f, "UBClose");
+            Assert.True(f.IsDisposed);
+        }
+
+        [Fact]
+        public void CopyAppliesTheEditsToTheSelectedRateAndSaveWritesThem()
+        {
+            frmSRateModify f = OpenR1();
+            Click(f, "UBSave");
+            Assert.Contains("数据未曾应用，请先应用再保存！是否应用？", TestApp.Messages);
+            Assert.Contains("数据已完成应用！", TestApp.Messages);
+            Get<UltraNumericEditor>(f, "UNTProfit1").Value = 500;
+            Get<UltraNumericEditor>(f, "UNTCAF1").Value = 0.05;
+            Click(f, "UBCopy");
+            Click(f, "UBSave");
+            Assert.Contains("更新完成！", TestApp.Messages);
+            Assert.Equal(500m, Server.Scalar("SELECT Profit1 FROM SRateSea WHERE SRateSeaID='R1'"));
+            Assert.Equal("+燃油附加费+码头操作费+CAF", Server.Scalar("SELECT PriceDesc1 FROM SRateSea WHERE SRateSeaID='R1'"));
+            Assert.Equal(60m, Server.Scalar("SELECT AddOnFee FROM SRateSeaAddOnFee WHERE SRateSeaID='R1' AND AddOnFeeType='CAF'"));
+            Assert.Equal(4L, Server.Scalar("SELECT count(*) FROM SRateSeaAddOnFee WHERE SRateSeaID='R1'"));
+            f.Close();
+        }
+
+        [Fact]
+        public void DeleteLeavesTheRateOutOfTheListAndDelete2VoidsTheListedRates()
+        {
+            frmSRateModify f = OpenR1();
+            Get<LHHComLib.ComboBoxCoagent>(f, "UCCarrier").Value = "COSCO";
+            Click(f, "UBSerch");
+            Select(f, "R2");
+            Click(f, "UBDelete");
+            Assert.Equal(new[] { "R1" }, f.UGRateSea.Rows.Select(r => (string)r.Cells["SRateSeaID"].Value));
+            Assert.Equal("Normal", Server.Scalar("SELECT SRateStatusID FROM SRateSea WHERE SRateSeaID='R2'"));
+            TestApp.Answers.Enqueue(DialogResult.Yes);
+            Click(f, "UBDelete2");
+            Assert.Contains("价格已经作废!", TestApp.Messages);
+            Assert.Equal("Deleted", Server.Scalar("SELECT SRateStatusID FROM SRateSea WHERE SRateSeaID='R1'"));
+            Assert.Equal("Normal", Server.Scalar("SELECT SRateStatusID FROM SRateSea WHERE SRateSeaID='R2'"));
+            Click(f, "UBClear");
+            Assert.Equal(0, f.UGRateSea.Rows.Count);
+            f.Close();
+        }
+
+        [Fact]
+        public void ContentOpensTheDetailOfTheActiveRate()
+        {
+            frmSRateModify f = OpenR1();
+            f.UGRateSea.Rows[0].Activate();
+            Click(f, "UBContent");
+            frmSRateDetail d = Application.OpenForms.OfType<frmSRateDetail>().Single();
+            Assert.Equal("JPTYO", d.UCPOD.Value);
+            d.Close();
+            f.Close();
+        }
+
+        [Fact]
+        public void PriceDescriptionButtonTakesTheFeesChosenInTheFeeDialog()
+        {
+            frmSRateModify f = OpenR1();
+            SAddOnFeeQueryTests.SeedFees();
+            Server.Execute("INSERT INTO SAddOnFee VALUES ('F4', 'JPN', 'JPTYO', '20', 'DOC', 50, '')");
+            SAddOnFeeQueryTests.OnDialog(d => SAddOnFeeQueryTests.ChooseFee(d, "F4"));
+            SAddOnFeeQueryTests.PressEditorButton(f, "UTEPriceDesc1");
+            Assert.Null(SAddOnFeeQueryTests.DialogError);
+            Assert.Equal("+燃油附加费+码头操作费+文件费", Get<UltraTextEditor>(f, "UTEPriceDesc1").Text);
+            Assert.Equal(1200m + 300 + 150 + 80 + 50, Num(f, "UNTAll1"));
+            f.Close();
+        }
+    }
+}
