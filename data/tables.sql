@@ -180,6 +180,7 @@ CREATE TABLE SRateSeaAddOnFee (
   SRateSeaID varchar,
   SAddOnFeeID varchar,
   FeeTypeID varchar,
+  AddOnFeeType varchar,
   ContainerSizeID varchar,
   AddOnFee numeric,
   Memo varchar
@@ -403,3 +404,64 @@ CREATE TABLE CoagentContact (
   IsDefault smallint
 );
 INSERT INTO SysParm VALUES ('MailTemplate.RoutingOrder', E'To: <%SCustomer%>\r\nAttn: <%SCustomerPIC%>\r\nDate: <%Date%>\r\n\r\nRouting Order <%ReferenceNo%> (<%SROStatus%>)\r\nShipper: <%Shipper%> <%ShipperPIC%> <%ShipperTEL%>\r\nConsignee: <%Consignee%> <%ConsigneePIC%> <%ConsigneeTEL%>\r\nCarrier: <%Carrier%> <%CarrierPIC%> <%CarrierTEL%>\r\n<%POL%> - <%POD%>, ETD <%ETD%>, ETA <%ETA%>, closing <%ClosingDate%>, ready <%ReadyDate%>\r\nCargo: <%GoodsDesc%> <%GoodsWeight%> KGS <%GoodsMeasurement%> CBM <%ContainerVolume%>\r\n<%RODesc%>\r\n<%Memo%>\r\n\r\n<%OperateContent%>\r\n\r\n<%OperaterName%>\r\n<%CompanyNameEN%>\r\n');
+
+-- issue 5: sea rates (six container sizes each), their add-on fees, the standard add-on fees, contracts
+CREATE TABLE SRateSea (
+  SRateSeaID varchar PRIMARY KEY,
+  SContractID varchar,
+  POL varchar,
+  POD varchar,
+  RegionID varchar,
+  CarrierID varchar,
+  CargoID varchar,
+  ContainerSizeID1 varchar,
+  ContainerSizeID2 varchar,
+  ContainerSizeID3 varchar,
+  ContainerSizeID4 varchar,
+  ContainerSizeID5 varchar,
+  ContainerSizeID6 varchar,
+  Price1 numeric,
+  Price2 numeric,
+  Price3 numeric,
+  Price4 numeric,
+  Price5 numeric,
+  Price6 numeric,
+  PriceDesc1 varchar,
+  PriceDesc2 varchar,
+  PriceDesc3 varchar,
+  PriceDesc4 varchar,
+  PriceDesc5 varchar,
+  PriceDesc6 varchar,
+  Profit1 numeric,
+  Profit2 numeric,
+  Profit3 numeric,
+  Profit4 numeric,
+  Profit5 numeric,
+  Profit6 numeric,
+  Profit1A numeric,
+  Profit2A numeric,
+  Profit3A numeric,
+  Profit4A numeric,
+  Profit5A numeric,
+  Profit6A numeric,
+  SRateLevelID varchar,
+  SRateStatusID varchar,
+  IsAuditing smallint,
+  AuditID varchar,
+  AuditTime timestamp,
+  SellDesc varchar,
+  ClosingWeek varchar,
+  DeliveryWeek varchar,
+  TransitTime varchar,
+  CreateID varchar,
+  CreateTime timestamp,
+  BranchID varchar,
+  EffDate timestamp,
+  ExpDate timestamp,
+  Memo varchar
+);
+
+CREATE TABLE SContract (
+  SContractID varchar PRIMARY KEY,
+  SContractNO varchar
+);

@@ -7,11 +7,6 @@ namespace DormeVan.WinMain
     // Calls of the LCL-rate, add-on-fee and destination-fee screens (issue 6).
     public partial class WSLayer
     {
-        public static DataSet GetSAddOnFeeByCondition(string condition)
-        {
-            return Server.Select(new SAddOnFeeData(), "SAddOnFee", condition);
-        }
-
         public static DataSet GetSAddOnFeeBySAddOnFeeID(string id)
         {
             return Server.Fill(new SAddOnFeeData(), "SAddOnFee", "SELECT * FROM SAddOnFee WHERE SAddOnFeeID=@p0", id);
@@ -31,11 +26,6 @@ namespace DormeVan.WinMain
         public static bool SaveSAddOnFee(DataSet dsAddOnFee, DataSet dsRateSeaAddOnFee)
         {
             return Server.Save(Join(dsAddOnFee, dsRateSeaAddOnFee));
-        }
-
-        public static DataSet GetSRateSeaAddOnFeeByCondition(string condition)
-        {
-            return Server.Select(new SRateSeaAddOnFeeData(), "SRateSeaAddOnFee", condition);
         }
 
         public static DataSet GetSRateLCLByCondition(string condition)

@@ -1,7 +1,5 @@
 namespace DormeVan.Common.Data
 {
-    public class SAddOnFeeData : TypedData { public SAddOnFeeData() : base("SAddOnFee") { } }
-    public class SRateSeaAddOnFeeData : TypedData { public SRateSeaAddOnFeeData() : base("SRateSeaAddOnFee") { } }
     public class SRateLCLData : TypedData { public SRateLCLData() : base("SRateLCL") { } }
     public class SDestinationFeeData : TypedData { public SDestinationFeeData() : base("SDestinationFee") { } }
     public class SDestinationFeeDetailData : TypedData { public SDestinationFeeDetailData() : base("SDestinationFeeDetail") { } }
