@@ -180,10 +180,10 @@ CREATE TABLE SRateSeaAddOnFee (
   SRateSeaID varchar,
   SAddOnFeeID varchar,
   FeeTypeID varchar,
-  AddOnFeeType varchar,
   ContainerSizeID varchar,
   AddOnFee numeric,
-  Memo varchar
+  Memo varchar,
+  AddOnFeeType varchar
 );
 
 CREATE TABLE SRateLCL (

@@ -23,7 +23,7 @@ namespace DormeVan.CRM.Tests
             SRateDetailTests.SeedRate();
             Server.Execute("INSERT INTO SRateSea (SRateSeaID, POL, POD, RegionID, CarrierID, ContainerSizeID1, Price1, Profit1, Profit1A, SRateStatusID, IsAuditing, CreateID) " +
                 "VALUES ('R2', 'CNSHA', 'DEHAM', 'EU', 'COSCO', '20', 1500, 200, 50, 'Normal', 1, 'admin')");
-            Server.Execute("INSERT INTO SRateSeaAddOnFee VALUES ('A4', 'R2', '20', '码头操作费', 100, '', 'F3')");
+            Server.Execute("INSERT INTO SRateSeaAddOnFee (SRateSeaAddOnFeeID, SRateSeaID, ContainerSizeID, AddOnFeeType, AddOnFee, Memo, SAddOnFeeID) VALUES ('A4', 'R2', '20', '码头操作费', 100, '', 'F3')");
             var f = new frmSRateModify { id = "R1" };
             f.Show();
             return f;
