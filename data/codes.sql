@@ -389,3 +389,6 @@ INSERT INTO SROStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SActivityWay VALUES ('SAW001', '电话拜访', 'Call');
 INSERT INTO SActivityStatus VALUES ('Custo', '客户联系', 'Customer');
 INSERT INTO SOpportunityResult VALUES ('Normal', '跟进中', 'Following');
+-- issue 4: the status and type frmSQuoteMng gives a new quote (SQuoteStatusID 'Normal', SQuoteTypeID 'SQT001')
+INSERT INTO SQuoteStatus VALUES ('Normal', '正常', 'Normal');
+INSERT INTO SQuoteType VALUES ('SQT001', '海运整箱报价', 'FCL sea quote');

@@ -278,7 +278,15 @@ CREATE TABLE SCustomer (
   SaleID varchar,
   BranchID varchar,
   SLastCallTime timestamp,
-  SNextCallTime timestamp
+  SNextCallTime timestamp,
+  SCustomerNameEN varchar,
+  Address varchar,
+  Tel varchar,
+  Fax varchar,
+  Email varchar,
+  CreateID varchar,
+  CreateTime timestamp,
+  Memo varchar
 );
 
 CREATE TABLE SCustomerContact (
@@ -292,7 +300,9 @@ CREATE TABLE SCustomerContact (
   ContactMSN varchar,
   ContactEmail varchar,
   Memo varchar,
-  IsDefault smallint
+  IsDefault smallint,
+  Tel varchar,
+  Email varchar
 );
 
 CREATE TABLE SCustomerActivity (
@@ -323,7 +333,8 @@ CREATE TABLE SOpportunity (
   SOpportunityResultID varchar,
   NextCallTime timestamp,
   SaleID varchar,
-  CreateTime timestamp
+  CreateTime timestamp,
+  POD varchar
 );
 
 CREATE TABLE SPlans (
@@ -465,3 +476,74 @@ CREATE TABLE SContract (
   SContractID varchar PRIMARY KEY,
   SContractNO varchar
 );
+
+-- issue 4: quotes from sea rates (frmSQuoteMng), the customers they are made for (frmSCustomerMng)
+
+CREATE TABLE SQuote (
+  SQuoteID varchar PRIMARY KEY,
+  SQuoteTypeID varchar,
+  SCustomerID varchar,
+  CustomerPIC varchar,
+  SOpportunityID varchar,
+  SRateSeaID varchar,
+  CarrierID varchar,
+  QuoteDate timestamp,
+  POL varchar,
+  POD varchar,
+  RegionID varchar,
+  ContainerSizeID varchar,
+  Price numeric,
+  PriceDesc varchar,
+  BranchID varchar,
+  CreateID varchar,
+  CreateTime timestamp,
+  SQuoteStatusID varchar,
+  Memo varchar
+);
+
+CREATE TABLE SQuoteAddOnFee (
+  SQuoteAddOnFeeID varchar PRIMARY KEY,
+  SQuoteID varchar,
+  AddOnFeeType varchar,
+  AddOnFee numeric
+);
+
+-- The print data of a quote (FileSQuoteData): one row a quote, never stored.
+CREATE TABLE File (
+  SCustomerID varchar,
+  CustomerPIC varchar,
+  SQuoteType varchar,
+  CarrierID varchar,
+  POL varchar,
+  POD varchar,
+  RegionID varchar,
+  ContainerSizeID varchar,
+  Price varchar,
+  PriceDesc varchar,
+  AllPrice varchar,
+  ClosingWeek varchar,
+  TransitTime varchar,
+  Memo varchar,
+  CompanyName varchar,
+  BranchShort varchar,
+  BranchName varchar,
+  BranchNameEN varchar,
+  BranchAddress varchar,
+  BranchAddressEN varchar,
+  BranchManager varchar,
+  BranchTel varchar,
+  BranchFax varchar,
+  BranchMobile varchar,
+  BranchEmail varchar,
+  OperatorID varchar,
+  OperatorName varchar,
+  OperatorTel varchar,
+  OperatorFax varchar,
+  OperatorMobile varchar,
+  OperatorEmail varchar,
+  OperatorMsn varchar,
+  PrintDate varchar
+);
+
+-- The text of the quote mail (Helper.GetFormattedText("SQuote", ...)); <%...%> are filled in.
+INSERT INTO SysParm VALUES ('MailTemplate.SQuote', E'To: <%SCustomer%>\r\nAttn: <%SCustomerPIC%>\r\nDate: <%Date%>\r\n\r\nDear <%SCustomerPIC%>,\r\nPlease find our quotation below.\r\n\r\n<%QuoteContent%>\r\nBest regards,\r\n<%Creater%> (Tel: <%CreaterTel%>)\r\n<%CompanyNameEN%> <%Branch%>\r\n');

@@ -14,28 +14,6 @@ namespace DormeVan.WinMain
 {
     public partial class Helper
     {
-        /// <summary>The mail template named templateName (system parameter MailTemplate.name) with each
-        /// placeholder of parms (such as &lt;%Date%&gt;) replaced by its value.</summary>
-        public static string GetFormattedText(string templateName, Hashtable parms)
-        {
-            var text = new StringBuilder(WebServicesLayer.GetSysParmValueBySysParmID("MailTemplate." + templateName));
-            foreach (DictionaryEntry p in parms) text.Replace(Convert.ToString(p.Key), GetDBString(p.Value));
-            return text.ToString();
-        }
-
-        /// <summary>Sends a mail from the operator's address through the SMTP server of the settings SmtpHost and
-        /// SmtpPort; with no addressee it goes to the operator's own mailbox, to be forwarded from there.</summary>
-        public static void SendEmail(string to, string subject, string body)
-        {
-            string from = GetDBString(frmMain.rowOperator["EMail"]);
-            using (var mail = new MailMessage(from, to == "" ? from : to, subject, body))
-            using (var smtp = new SmtpClient(ConfigurationManager.AppSettings["SmtpHost"], Convert.ToInt32(ConfigurationManager.AppSettings["SmtpPort"])))
-            {
-                mail.BodyEncoding = mail.SubjectEncoding = Encoding.UTF8;
-                smtp.Send(mail);
-            }
-        }
-
         /// <summary>Loads the grid's layout that the operator saved on leaving it (form name + grid name +
         /// operator + ".Layout" in the start folder), if there is one.</summary>
         public static void DoUGLayoutLoad(UltraGrid grid)
