@@ -66,7 +66,7 @@ INSERT INTO RoleSecu VALUES
   ('Sales', 'frmSalesMng', 'Analysis', 'SaleID=''{OperatorID}'''), ('Sales', 'frmSalesMng', 'SMission', 'SaleID=''{OperatorID}'''),
   ('Sales', 'frmSalesMng', 'Resource', 'SaleID=''{OperatorID}'''), ('Sales', 'frmSalesMng', 'RoutingOrder', 'SaleID=''{OperatorID}'''),
   ('Sales', 'frmSalesMng', 'Opportunity', 'SaleID=''{OperatorID}'''), ('Sales', 'frmMarketingMng', 'RateSea', '1=1'),
-  ('Sales', 'frmMarketingMng', 'Quote', 'SaleID=''{OperatorID}''');
+  ('Sales', 'frmMarketingMng', 'Quote', 'CreateID=''{OperatorID}''');
 
 CREATE TABLE Coagent (
   CoagentID varchar PRIMARY KEY,
@@ -104,7 +104,7 @@ CREATE TABLE ContainerSize (
   ContainerSizeDefEN varchar,
   TEU numeric
 );
-INSERT INTO ContainerSize VALUES ('20', '20''', '20''', 1), ('40', '40''', '40''', 2), ('40HQ', '40HQ', '40HQ', 2), ('40HQRF', '40HQRF', '40HQRF', 2), ('45HQ', '45HQ', '45HQ', 2);
+INSERT INTO ContainerSize VALUES ('20''', '20''', '20''', 1), ('40''', '40''', '40''', 2), ('40HQ', '40HQ', '40HQ', 2), ('40HQRF', '40HQRF', '40HQRF', 2), ('45HQ', '45HQ', '45HQ', 2);
 
 CREATE TABLE MoneyType (
   ID varchar PRIMARY KEY,

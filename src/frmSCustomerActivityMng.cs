@@ -27,6 +27,7 @@ namespace DormeVan.WinCRM
         public frmSCustomerActivityMng()
         {
             Name = "frmSCustomerActivityMng";
+            UBSave.Click += UBSave_Click;
             ClientSize = new Size(720, 250);
             int y = 40;
             foreach (var p in new[] { Tuple.Create("联系时间：", (Control)UDTEActivityTime), Tuple.Create("联系方式：", (Control)UCActivityWay),

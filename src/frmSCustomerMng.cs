@@ -18,6 +18,7 @@ namespace DormeVan.WinCRM
         public frmSCustomerMng()
         {
             Text = "客户资料";
+            UBSave.Click += UBSave_Click;
             ClientSize = new Size(720, 200);
             UTESCustomerName = AddField("客户名称：", 40);
             UTESCustomerNameEN = AddField("英文名称：", 70);

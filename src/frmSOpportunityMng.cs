@@ -26,6 +26,7 @@ namespace DormeVan.WinCRM
         public frmSOpportunityMng()
         {
             Name = "frmSOpportunityMng";
+            UBSave.Click += UBSave_Click;
             Text = "新增商机";
             ClientSize = new Size(720, 220);
             int y = 40;

@@ -512,6 +512,7 @@ namespace DormeVan.WinCRM
             // 
             this.UBSave.Location = new System.Drawing.Point(642, 6);
             this.UBSave.Name = "UBSave";
+            this.UBSave.Click += new System.EventHandler(this.UBSave_Click);
             // 
             // UTM
             // 

@@ -16,10 +16,10 @@ namespace DormeVan.CRM.Tests
         static frmSAddOnFeeMng2 Open(string mode, string id = null)
         {
             TestApp.Start();
-            Server.Execute("INSERT INTO SAddOnFee VALUES ('A1', 'EUR', 'DEHAM', '20', 'THC', 60, ''), ('A2', 'EUR', 'DEHAM', '40', 'THC', 90, ''), " +
-                "('A3', 'JPN', 'JPTYO', '20', 'BAF', 30, '')");
-            Server.Execute("INSERT INTO SRateSeaAddOnFee VALUES ('R1', 'S1', 'A1', 'THC', '20', 60, ''), ('R2', 'S2', 'A1', 'THC', '20', 60, ''), " +
-                "('R3', 'S3', 'A3', 'BAF', '20', 30, '')");
+            Server.Execute("INSERT INTO SAddOnFee VALUES ('A1', 'EUR', 'DEHAM', '20''', 'THC', 60, ''), ('A2', 'EUR', 'DEHAM', '40''', 'THC', 90, ''), " +
+                "('A3', 'JPN', 'JPTYO', '20''', 'BAF', 30, '')");
+            Server.Execute("INSERT INTO SRateSeaAddOnFee VALUES ('R1', 'S1', 'A1', 'THC', '20''', 60, ''), ('R2', 'S2', 'A1', 'THC', '20''', 60, ''), " +
+                "('R3', 'S3', 'A3', 'BAF', '20''', 30, '')");
             var f = new frmSAddOnFeeMng2 { mode = mode, id = id };
             f.Show();
             return f;
@@ -43,7 +43,7 @@ namespace DormeVan.CRM.Tests
             Assert.Equal("新增杂费", f.Text);
             Assert.Equal("保存", TestApp.Get<UltraButton>(f, "UBSave").Text);
             Assert.Equal(new Point(56, 20), TestApp.Get<ComboBoxHz2Py>(f, "UCLine").Location);
-            UltraGrid grid = Search(f, null, "DEHAM", "40");
+            UltraGrid grid = Search(f, null, "DEHAM", "40'");
             Assert.Equal("A2", grid.Rows.Single().Cells["SAddOnFeeID"].Value);
             Assert.Equal("码头操作费", grid.Rows[0].Cells["FeeTypeID"].Text);
             Assert.Equal(2, Search(f, "EUR", null, null).Rows.Count);
@@ -73,7 +73,7 @@ namespace DormeVan.CRM.Tests
             var f = Open("N");
             Click(f, "UBSave");
             Assert.Contains("柜型不能为空!", TestApp.Messages);
-            TestApp.Get<ComboBoxHz2Py>(f, "UCContainerSize").Value = "20";
+            TestApp.Get<ComboBoxHz2Py>(f, "UCContainerSize").Value = "20'";
             Click(f, "UBSave");
             Assert.Contains("港口和航线必须填写一项!", TestApp.Messages);
         }

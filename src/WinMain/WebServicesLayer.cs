@@ -20,7 +20,7 @@ namespace DormeVan.WinMain
 
         public static DateTime GetSysTime()
         {
-            return (DateTime)Server.Scalar("SELECT localtimestamp");
+            return (DateTime)Server.Scalar("SELECT date_trunc('second', localtimestamp)");
         }
 
         public static string GetSysParmValueBySysParmID(string sysParmID)

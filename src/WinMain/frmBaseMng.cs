@@ -20,12 +20,11 @@ namespace DormeVan.WinMain
             UTM = new UltraToolbarsManager();
             UBSave = new UltraButton { Name = "UBSave", Text = "保存", Location = new Point(560, 6), Size = new Size(70, 24), Anchor = AnchorStyles.Top | AnchorStyles.Right };
             UBClose = new UltraButton { Name = "UBClose", Text = "关闭", Location = new Point(640, 6), Size = new Size(70, 24), Anchor = AnchorStyles.Top | AnchorStyles.Right };
-            UBSave.Click += (s, e) => UBSave_Click(s, e);
             Controls.Add(UBSave);
             Controls.Add(UBClose);
         }
 
-        /// <summary>The save of the screen; screens that save override it or handle UBSave's click.</summary>
+        /// <summary>The save of the screen: a screen that overrides it wires UBSave's click to it.</summary>
         public virtual void UBSave_Click(object sender, EventArgs e)
         {
         }
