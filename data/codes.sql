@@ -66,7 +66,7 @@ INSERT INTO RoleSecu VALUES
   ('Sales', 'frmSalesMng', 'Analysis', 'SaleID=''{OperatorID}'''), ('Sales', 'frmSalesMng', 'SMission', 'SaleID=''{OperatorID}'''),
   ('Sales', 'frmSalesMng', 'Resource', 'SaleID=''{OperatorID}'''), ('Sales', 'frmSalesMng', 'RoutingOrder', 'SaleID=''{OperatorID}'''),
   ('Sales', 'frmSalesMng', 'Opportunity', 'SaleID=''{OperatorID}'''), ('Sales', 'frmMarketingMng', 'RateSea', '1=1'),
-  ('Sales', 'frmMarketingMng', 'Quote', 'SaleID=''{OperatorID}''');
+  ('Sales', 'frmMarketingMng', 'Quote', 'CreateID=''{OperatorID}''');
 
 CREATE TABLE Coagent (
   CoagentID varchar PRIMARY KEY,
@@ -104,7 +104,7 @@ CREATE TABLE ContainerSize (
   ContainerSizeDefEN varchar,
   TEU numeric
 );
-INSERT INTO ContainerSize VALUES ('20', '20''', '20''', 1), ('40', '40''', '40''', 2), ('40HQ', '40HQ', '40HQ', 2), ('40HQRF', '40HQRF', '40HQRF', 2), ('45HQ', '45HQ', '45HQ', 2);
+INSERT INTO ContainerSize VALUES ('20''', '20''', '20''', 1), ('40''', '40''', '40''', 2), ('40HQ', '40HQ', '40HQ', 2), ('40HQRF', '40HQRF', '40HQRF', 2), ('45HQ', '45HQ', '45HQ', 2);
 
 CREATE TABLE MoneyType (
   ID varchar PRIMARY KEY,
@@ -374,6 +374,21 @@ INSERT INTO SAnalysisContent VALUES ('SClue', '线索', 'Clue'), ('SCustomer', '
 -- frmSalesMng applies its Analysis and SMission conditions to the Operator table (and the analysis views)
 UPDATE RoleSecu SET Condition = 'OperatorID=''{OperatorID}''' WHERE RoleID = 'Sales' AND FormName = 'frmSalesMng' AND SecuName IN ('Analysis', 'SMission');
 
+-- issue 11: a bill's direction (Income / Payout) and the branches' bank accounts (frmCRMAccountList)
+CREATE TABLE BalanceDirection (
+  ID varchar PRIMARY KEY,
+  DefCN varchar,
+  DefEN varchar
+);
+INSERT INTO BalanceDirection VALUES ('Income', '应收', 'Income'), ('Payout', '应付', 'Payout');
+
+CREATE TABLE BranchBank (
+  BranchBankID varchar PRIMARY KEY,
+  BranchID varchar,
+  BranchBankName varchar,
+  BankAccount varchar
+);
+INSERT INTO BranchBank VALUES ('SH-BOC-RMB', 'SH', '中国银行上海分行 人民币户', '4567 0000 0001'), ('SH-BOC-USD', 'SH', '中国银行上海分行 美元户', '4567 0000 0002');
 -- issue 8: the code values the lead, customer-track and routing-order screens set as defaults
 INSERT INTO SClueStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SResourceStatus VALUES ('Normal', '正常', 'Normal');

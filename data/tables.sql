@@ -21,178 +21,128 @@ CREATE TABLE RemindItem (
   Memo varchar
 );
 
--- issue 4: quotes from sea rates (frmSQuoteMng), the customers they are made for (frmSCustomerMng)
-CREATE TABLE SRateSea (
-  SRateSeaID varchar PRIMARY KEY,
-  SContractID varchar,
+-- issue 11
+-- Jobs (WinCargo.frmJobMng saves them); frmCRMJobList lists a sales' jobs (view CRMJobHis), frmCRMAccountList their bills
+CREATE TABLE Job (
+  JobID varchar PRIMARY KEY,
+  JobNO varchar,
+  SalesID varchar,
+  BranchID varchar,
+  CustomerID varchar,
+  ShipperID varchar,
+  ConsigneeID varchar,
   CarrierID varchar,
+  JobModeID varchar,
+  TransitTypeID varchar,
+  TransitItemID varchar,
+  HousePayModeID varchar,
+  MasterPayModeID varchar,
+  CustomModeID varchar,
+  TruckModeID varchar,
+  TransitModeID varchar,
+  JobBLTypeID varchar,
+  VesselName varchar,
+  ShippingLine varchar,
+  SO varchar,
+  ClosingDate timestamp,
+  ETD timestamp,
+  ETA timestamp,
   POL varchar,
   POD varchar,
-  RegionID varchar,
-  CargoID varchar,
-  ContainerSizeID1 varchar,
-  Price1 numeric,
-  Profit1 numeric,
-  Profit1A numeric,
-  PriceDesc1 varchar,
-  ContainerSizeID2 varchar,
-  Price2 numeric,
-  Profit2 numeric,
-  Profit2A numeric,
-  PriceDesc2 varchar,
-  ContainerSizeID3 varchar,
-  Price3 numeric,
-  Profit3 numeric,
-  Profit3A numeric,
-  PriceDesc3 varchar,
-  ContainerSizeID4 varchar,
-  Price4 numeric,
-  Profit4 numeric,
-  Profit4A numeric,
-  PriceDesc4 varchar,
-  ContainerSizeID5 varchar,
-  Price5 numeric,
-  Profit5 numeric,
-  Profit5A numeric,
-  PriceDesc5 varchar,
-  ContainerSizeID6 varchar,
-  Price6 numeric,
-  Profit6 numeric,
-  Profit6A numeric,
-  PriceDesc6 varchar,
-  SellDesc varchar,
-  DeliveryWeek varchar,
-  ClosingWeek varchar,
-  TransitTime varchar,
-  EffDate timestamp,
-  ExpDate timestamp,
-  SRateStatusID varchar,
-  SRateLevelID varchar,
-  IsAuditing smallint,
-  AuditID varchar,
-  AuditTime timestamp,
-  BranchID varchar,
-  CreateID varchar,
-  CreateTime timestamp,
+  MasterBLNo varchar,
+  HouseBLNo varchar,
+  FinalDestination varchar,
+  Principal varchar,
+  ReferenceNo varchar,
+  OtherNo varchar,
+  Volume varchar,
+  ContainerInfo varchar,
+  GrossProfit numeric,
   Memo varchar
 );
 
-CREATE TABLE SRateSeaAddOnFee (
-  SRateSeaAddOnFeeID varchar PRIMARY KEY,
-  SRateSeaID varchar,
-  ContainerSizeID varchar,
-  AddOnFeeType varchar,
-  AddOnFee numeric
-);
-
-CREATE TABLE SCustomer (
-  SCustomerID varchar PRIMARY KEY,
-  SCustomerName varchar,
-  SCustomerNameEN varchar,
-  Address varchar,
-  Tel varchar,
-  Fax varchar,
-  Email varchar,
-  SaleID varchar,
-  BranchID varchar,
-  CreateID varchar,
-  CreateTime timestamp,
-  Memo varchar,
-  SCustomerShort varchar,
+-- A job's fee rows (frmJobFeeDetail shows them)
+CREATE TABLE JobBalance (
+  JobBalanceID varchar PRIMARY KEY,
+  JobID varchar,
+  BalanceDirectionID varchar,
   CoagentID varchar,
-  SLastCallTime timestamp,
-  SNextCallTime timestamp,
-  SClueID varchar,
-  AgentID varchar,
-  SCustomerTypeID varchar,
-  SCustomerStageID varchar,
-  SCustomerStatusID varchar,
-  SLevelTypeID varchar,
-  SAreaID varchar,
-  GoodsDesc varchar,
-  RegionDesc varchar,
-  PODDesc varchar,
-  CarrierDesc varchar
-);
-
-CREATE TABLE SCustomerContact (
-  SCustomerContactID varchar PRIMARY KEY,
-  SCustomerID varchar,
-  ContactName varchar,
-  Tel varchar,
-  Email varchar,
-  FuncDesc varchar,
-  ContactPhone varchar,
-  ContactMobile varchar,
-  ContactFax varchar,
-  ContactMSN varchar,
-  ContactEmail varchar,
-  Memo varchar,
-  IsDefault smallint
-);
-
-CREATE TABLE SOpportunity (
-  SOpportunityID varchar PRIMARY KEY,
-  SCustomerID varchar,
-  POD varchar,
-  SaleID varchar,
-  OpportunityDesc varchar,
-  SOpportunityResultID varchar,
-  NextCallTime timestamp,
-  CreateTime timestamp,
-  POL varchar,
-  ContainerSizeID1 varchar,
-  ContainerSizeID2 varchar,
-  ContainerSizeID3 varchar,
-  BranchID varchar,
-  CreateID varchar
-);
-
-CREATE TABLE SQuote (
-  SQuoteID varchar PRIMARY KEY,
-  SQuoteTypeID varchar,
-  SCustomerID varchar,
-  CustomerPIC varchar,
-  SOpportunityID varchar,
-  SRateSeaID varchar,
-  CarrierID varchar,
-  QuoteDate timestamp,
-  POL varchar,
-  POD varchar,
-  RegionID varchar,
-  ContainerSizeID varchar,
-  Price numeric,
-  PriceDesc varchar,
-  BranchID varchar,
-  CreateID varchar,
-  CreateTime timestamp,
-  SQuoteStatusID varchar,
+  FeeTypeID varchar,
+  MoneyTypeID varchar,
+  UnitNumber numeric,
+  UnitPrice numeric,
+  Amount numeric,
   Memo varchar
 );
 
-CREATE TABLE SQuoteAddOnFee (
-  SQuoteAddOnFeeID varchar PRIMARY KEY,
-  SQuoteID varchar,
-  AddOnFeeType varchar,
-  AddOnFee numeric
+-- A job's bills to or from a coagent; FundID names the fund record that settled the bill
+CREATE TABLE Account (
+  AccountID varchar PRIMARY KEY,
+  JobID varchar,
+  CoagentID varchar,
+  BalanceDirectionID varchar,
+  AccountMoneyTypeID varchar,
+  AccountAmount numeric,
+  InvoiceNo varchar,
+  InvoiceAmount numeric,
+  TaxInvoiceNo varchar,
+  SettleFlagDate timestamp,
+  FundID varchar,
+  Memo varchar
 );
 
--- The print data of a quote (FileSQuoteData): one row a quote, never stored.
-CREATE TABLE File (
-  SCustomerID varchar,
-  CustomerPIC varchar,
-  SQuoteType varchar,
-  CarrierID varchar,
+-- Money received or paid (WinFinance.frmFundMng)
+CREATE TABLE Fund (
+  FundID varchar PRIMARY KEY,
+  CoagentID varchar,
+  BalanceDirectionID varchar,
+  FundDate timestamp,
+  FundMoneyTypeID varchar,
+  FundAmount numeric,
+  BranchBankID varchar,
+  CheckNo varchar,
+  Memo varchar
+);
+
+-- The print data of frmCRMAccountList (FileCRMAccountData, its table named "File" as the screen reads it; the
+-- quote's FileSQuoteData has other columns): one row a bill, never stored.
+CREATE TABLE FileCRMAccount (
+  AccountID varchar,
+  JobID varchar,
+  SaleID varchar,
+  Coagent varchar,
+  BalanceDirectionID varchar,
+  AccountMoneyTypeID varchar,
+  AccountAmount numeric,
+  InvoiceNo varchar,
+  InvoiceAmount numeric,
+  TaxInvoiceNo varchar,
+  SettleFlagDate timestamp,
+  FundID varchar,
+  FundDate timestamp,
+  FundMoneyTypeID varchar,
+  FundAmount numeric,
+  BranchBankID varchar,
+  CheckNo varchar,
+  ETD timestamp,
+  ETA timestamp,
   POL varchar,
   POD varchar,
-  RegionID varchar,
-  ContainerSizeID varchar,
-  Price varchar,
-  PriceDesc varchar,
-  AllPrice varchar,
-  ClosingWeek varchar,
-  TransitTime varchar,
+  FinalDestination varchar,
+  VesselName varchar,
+  ShippingLine varchar,
+  SO varchar,
+  MBNo varchar,
+  HBNo varchar,
+  Principal varchar,
+  ReferenceNo varchar,
+  OtherNo varchar,
+  ContainerInfo varchar,
+  ContainerVolume varchar,
+  GrossProfit numeric,
   Memo varchar,
+  SumIncome varchar,
+  SumPayout varchar,
   CompanyName varchar,
   BranchShort varchar,
   BranchName varchar,
@@ -214,9 +164,78 @@ CREATE TABLE File (
   PrintDate varchar
 );
 
--- The text of the quote mail (Helper.GetFormattedText("SQuote", ...)); <%...%> are filled in.
-INSERT INTO SysParm VALUES ('MailTemplate.SQuote', E'To: <%SCustomer%>\r\nAttn: <%SCustomerPIC%>\r\nDate: <%Date%>\r\n\r\nDear <%SCustomerPIC%>,\r\nPlease find our quotation below.\r\n\r\n<%QuoteContent%>\r\nBest regards,\r\n<%Creater%> (Tel: <%CreaterTel%>)\r\n<%CompanyNameEN%> <%Branch%>\r\n');
+-- issue 6: LCL rates, add-on fees and destination fees
+CREATE TABLE SAddOnFee (
+  SAddOnFeeID varchar PRIMARY KEY,
+  LineID varchar,
+  PortID varchar,
+  ContainerSizeID varchar,
+  FeeTypeID varchar,
+  AddOnFee numeric,
+  Memo varchar
+);
 
+CREATE TABLE SRateSeaAddOnFee (
+  SRateSeaAddOnFeeID varchar PRIMARY KEY,
+  SRateSeaID varchar,
+  SAddOnFeeID varchar,
+  FeeTypeID varchar,
+  ContainerSizeID varchar,
+  AddOnFee numeric,
+  Memo varchar,
+  AddOnFeeType varchar
+);
+
+CREATE TABLE SRateLCL (
+  SRateLCLID varchar PRIMARY KEY,
+  POD varchar,
+  POL varchar,
+  CoagentID varchar,
+  AgentID varchar,
+  Destination varchar,
+  Amount numeric,
+  SRateLCLFee numeric,
+  Profit1 numeric,
+  Profit2 numeric,
+  SRateLevelID varchar,
+  IsAuditing smallint,
+  SellDesc varchar,
+  ClosingWeek varchar,
+  DeliveryWeek varchar,
+  TransitTime varchar,
+  EffDate timestamp,
+  ExpDate timestamp,
+  Memo varchar,
+  CreateID varchar,
+  CreateTime timestamp,
+  BranchID varchar,
+  SRateStatusID varchar,
+  AuditID varchar,
+  AuditTime timestamp
+);
+
+CREATE TABLE SDestinationFee (
+  SDestinationFeeID varchar PRIMARY KEY,
+  POD varchar,
+  Destination varchar
+);
+
+CREATE TABLE SDestinationFeeDetail (
+  SDestinationFeeDetailID varchar PRIMARY KEY,
+  SDestinationFeeID varchar,
+  Destination varchar,
+  Amount numeric,
+  Memo varchar
+);
+
+-- the destinations frmSRateLCLNew lists for choosing (a DataSet of the screen; never written)
+CREATE TABLE SelectDestination (
+  Checked smallint,
+  SDestinationFeeDetailID varchar,
+  SDestinationFeeID varchar,
+  Destination varchar,
+  Amount numeric
+);
 -- issue 8: leads, customers, their contacts and activities, opportunities, routing orders
 CREATE TABLE SResource (
   SResourceID varchar PRIMARY KEY,
@@ -257,6 +276,52 @@ CREATE TABLE SClue (
   OtherDesc varchar
 );
 
+CREATE TABLE SCustomer (
+  SCustomerID varchar PRIMARY KEY,
+  SCustomerName varchar,
+  SCustomerShort varchar,
+  CoagentID varchar,
+  SaleID varchar,
+  BranchID varchar,
+  SLastCallTime timestamp,
+  SNextCallTime timestamp,
+  SCustomerNameEN varchar,
+  Address varchar,
+  Tel varchar,
+  Fax varchar,
+  Email varchar,
+  CreateID varchar,
+  CreateTime timestamp,
+  Memo varchar,
+  SClueID varchar,
+  AgentID varchar,
+  SCustomerTypeID varchar,
+  SCustomerStageID varchar,
+  SCustomerStatusID varchar,
+  SLevelTypeID varchar,
+  SAreaID varchar,
+  GoodsDesc varchar,
+  RegionDesc varchar,
+  PODDesc varchar,
+  CarrierDesc varchar
+);
+
+CREATE TABLE SCustomerContact (
+  SCustomerContactID varchar PRIMARY KEY,
+  SCustomerID varchar,
+  FuncDesc varchar,
+  ContactName varchar,
+  ContactPhone varchar,
+  ContactMobile varchar,
+  ContactFax varchar,
+  ContactMSN varchar,
+  ContactEmail varchar,
+  Memo varchar,
+  IsDefault smallint,
+  Tel varchar,
+  Email varchar
+);
+
 CREATE TABLE SCustomerActivity (
   SCustomerActivityID varchar PRIMARY KEY,
   SCustomerID varchar,
@@ -276,6 +341,23 @@ CREATE TABLE SCustomerActivity (
   IsRead smallint,
   ReadTime timestamp,
   OperatorID varchar
+);
+
+CREATE TABLE SOpportunity (
+  SOpportunityID varchar PRIMARY KEY,
+  SCustomerID varchar,
+  OpportunityDesc varchar,
+  SOpportunityResultID varchar,
+  NextCallTime timestamp,
+  SaleID varchar,
+  CreateTime timestamp,
+  POD varchar,
+  POL varchar,
+  ContainerSizeID1 varchar,
+  ContainerSizeID2 varchar,
+  ContainerSizeID3 varchar,
+  BranchID varchar,
+  CreateID varchar
 );
 
 CREATE TABLE SPlans (
@@ -360,6 +442,138 @@ CREATE TABLE CoagentContact (
   IsDefault smallint
 );
 INSERT INTO SysParm VALUES ('MailTemplate.RoutingOrder', E'To: <%SCustomer%>\r\nAttn: <%SCustomerPIC%>\r\nDate: <%Date%>\r\n\r\nRouting Order <%ReferenceNo%> (<%SROStatus%>)\r\nShipper: <%Shipper%> <%ShipperPIC%> <%ShipperTEL%>\r\nConsignee: <%Consignee%> <%ConsigneePIC%> <%ConsigneeTEL%>\r\nCarrier: <%Carrier%> <%CarrierPIC%> <%CarrierTEL%>\r\n<%POL%> - <%POD%>, ETD <%ETD%>, ETA <%ETA%>, closing <%ClosingDate%>, ready <%ReadyDate%>\r\nCargo: <%GoodsDesc%> <%GoodsWeight%> KGS <%GoodsMeasurement%> CBM <%ContainerVolume%>\r\n<%RODesc%>\r\n<%Memo%>\r\n\r\n<%OperateContent%>\r\n\r\n<%OperaterName%>\r\n<%CompanyNameEN%>\r\n');
+
+-- issue 5: sea rates (six container sizes each), their add-on fees, the standard add-on fees, contracts
+CREATE TABLE SRateSea (
+  SRateSeaID varchar PRIMARY KEY,
+  SContractID varchar,
+  POL varchar,
+  POD varchar,
+  RegionID varchar,
+  CarrierID varchar,
+  CargoID varchar,
+  ContainerSizeID1 varchar,
+  ContainerSizeID2 varchar,
+  ContainerSizeID3 varchar,
+  ContainerSizeID4 varchar,
+  ContainerSizeID5 varchar,
+  ContainerSizeID6 varchar,
+  Price1 numeric,
+  Price2 numeric,
+  Price3 numeric,
+  Price4 numeric,
+  Price5 numeric,
+  Price6 numeric,
+  PriceDesc1 varchar,
+  PriceDesc2 varchar,
+  PriceDesc3 varchar,
+  PriceDesc4 varchar,
+  PriceDesc5 varchar,
+  PriceDesc6 varchar,
+  Profit1 numeric,
+  Profit2 numeric,
+  Profit3 numeric,
+  Profit4 numeric,
+  Profit5 numeric,
+  Profit6 numeric,
+  Profit1A numeric,
+  Profit2A numeric,
+  Profit3A numeric,
+  Profit4A numeric,
+  Profit5A numeric,
+  Profit6A numeric,
+  SRateLevelID varchar,
+  SRateStatusID varchar,
+  IsAuditing smallint,
+  AuditID varchar,
+  AuditTime timestamp,
+  SellDesc varchar,
+  ClosingWeek varchar,
+  DeliveryWeek varchar,
+  TransitTime varchar,
+  CreateID varchar,
+  CreateTime timestamp,
+  BranchID varchar,
+  EffDate timestamp,
+  ExpDate timestamp,
+  Memo varchar
+);
+
+CREATE TABLE SContract (
+  SContractID varchar PRIMARY KEY,
+  SContractNO varchar
+);
+
+-- issue 4: quotes from sea rates (frmSQuoteMng), the customers they are made for (frmSCustomerMng)
+
+CREATE TABLE SQuote (
+  SQuoteID varchar PRIMARY KEY,
+  SQuoteTypeID varchar,
+  SCustomerID varchar,
+  CustomerPIC varchar,
+  SOpportunityID varchar,
+  SRateSeaID varchar,
+  CarrierID varchar,
+  QuoteDate timestamp,
+  POL varchar,
+  POD varchar,
+  RegionID varchar,
+  ContainerSizeID varchar,
+  Price numeric,
+  PriceDesc varchar,
+  BranchID varchar,
+  CreateID varchar,
+  CreateTime timestamp,
+  SQuoteStatusID varchar,
+  Memo varchar
+);
+
+CREATE TABLE SQuoteAddOnFee (
+  SQuoteAddOnFeeID varchar PRIMARY KEY,
+  SQuoteID varchar,
+  AddOnFeeType varchar,
+  AddOnFee numeric
+);
+
+-- The print data of a quote (FileSQuoteData): one row a quote, never stored.
+CREATE TABLE File (
+  SCustomerID varchar,
+  CustomerPIC varchar,
+  SQuoteType varchar,
+  CarrierID varchar,
+  POL varchar,
+  POD varchar,
+  RegionID varchar,
+  ContainerSizeID varchar,
+  Price varchar,
+  PriceDesc varchar,
+  AllPrice varchar,
+  ClosingWeek varchar,
+  TransitTime varchar,
+  Memo varchar,
+  CompanyName varchar,
+  BranchShort varchar,
+  BranchName varchar,
+  BranchNameEN varchar,
+  BranchAddress varchar,
+  BranchAddressEN varchar,
+  BranchManager varchar,
+  BranchTel varchar,
+  BranchFax varchar,
+  BranchMobile varchar,
+  BranchEmail varchar,
+  OperatorID varchar,
+  OperatorName varchar,
+  OperatorTel varchar,
+  OperatorFax varchar,
+  OperatorMobile varchar,
+  OperatorEmail varchar,
+  OperatorMsn varchar,
+  PrintDate varchar
+);
+
+-- The text of the quote mail (Helper.GetFormattedText("SQuote", ...)); <%...%> are filled in.
+INSERT INTO SysParm VALUES ('MailTemplate.SQuote', E'To: <%SCustomer%>\r\nAttn: <%SCustomerPIC%>\r\nDate: <%Date%>\r\n\r\nDear <%SCustomerPIC%>,\r\nPlease find our quotation below.\r\n\r\n<%QuoteContent%>\r\nBest regards,\r\n<%Creater%> (Tel: <%CreaterTel%>)\r\n<%CompanyNameEN%> <%Branch%>\r\n');
 
 -- issue 9: frmSalesMng and the forms it opens
 CREATE TABLE SOpportunityActivity (

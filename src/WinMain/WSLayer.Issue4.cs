@@ -6,16 +6,6 @@ namespace DormeVan.WinMain
 {
     public partial class WSLayer
     {
-        public static DataSet GetSRateSeaByCondition(string condition)
-        {
-            return Server.Select(new SRateSeaData(), "SRateSea", condition);
-        }
-
-        public static DataSet GetSRateSeaAddOnFeeByCondition(string condition)
-        {
-            return Server.Select(new SRateSeaAddOnFeeData(), "SRateSeaAddOnFee", condition);
-        }
-
         public static DataSet GetSQuoteByCondition(string condition)
         {
             return Server.Select(new SQuoteData(), "SQuote", condition);
