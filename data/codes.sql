@@ -148,7 +148,7 @@ CREATE TABLE SRateLevel (
   DefCN varchar,
   DefEN varchar
 );
-INSERT INTO SRateLevel VALUES ('A', 'A级', 'A'), ('B', 'B级', 'B'), ('C', 'C级', 'C');
+INSERT INTO SRateLevel VALUES ('SRL001', 'A级', 'A'), ('SRL002', 'B级', 'B'), ('SRL003', 'C级', 'C');
 
 CREATE TABLE SArea (
   ID varchar PRIMARY KEY,

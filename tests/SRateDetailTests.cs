@@ -15,7 +15,7 @@ namespace DormeVan.CRM.Tests
             Server.Execute("INSERT INTO SContract VALUES ('K1', 'SC-001')");
             Server.Execute("INSERT INTO SRateSea (SRateSeaID, SContractID, POL, POD, RegionID, CarrierID, ContainerSizeID1, ContainerSizeID2, Price1, Price2, " +
                 "PriceDesc1, PriceDesc2, Profit1, Profit2, Profit1A, Profit2A, SRateLevelID, SRateStatusID, IsAuditing, CreateID, CreateTime, BranchID, EffDate, TransitTime) " +
-                "VALUES ('R1', 'K1', 'CNSHA', 'JPTYO', 'AS', 'COSCO', '20', '40', 1200, 2000, '+燃油附加费+码头操作费', '+燃油附加费', 300, 400, 100, 200, 'B', 'Normal', 1, " +
+                "VALUES ('R1', 'K1', 'CNSHA', 'JPTYO', 'AS', 'COSCO', '20', '40', 1200, 2000, '+燃油附加费+码头操作费', '+燃油附加费', 300, 400, 100, 200, 'SRL002', 'Normal', 1, " +
                 "'admin', '2026-12-01', 'SH', '2026-12-01', '3')");
             Server.Execute("INSERT INTO SRateSeaAddOnFee (SRateSeaAddOnFeeID, SRateSeaID, ContainerSizeID, AddOnFeeType, AddOnFee, Memo, SAddOnFeeID) VALUES ('A1', 'R1', '20', '燃油附加费', 150, '', 'F1'), ('A2', 'R1', '20', '码头操作费', 80, '', 'F3'), " +
                 "('A3', 'R1', '40', '燃油附加费', 300, '', 'F2')");
