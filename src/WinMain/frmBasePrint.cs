@@ -21,7 +21,7 @@ namespace DormeVan.WinMain
 
         public frmBasePrint()
         {
-            UDDBPrint = new UltraButton { Name = "UDDBPrint", Text = "打印", Location = new Point(480, 6), Size = new Size(70, 24), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+            UDDBPrint = new UltraButton { Name = "UDDBPrint", Text = "打印", Location = new Point(480, 6), Size = new Size(70, 24) };
             UDDBPrint.Click += (s, e) => Print();
             Controls.Add(UDDBPrint);
         }
