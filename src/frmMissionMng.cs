@@ -35,6 +35,7 @@ namespace DormeVan.WinCRM
             UDTEBeginTime = (UltraDateTimeEditor)Put("开始时间", new UltraDateTimeEditor { Name = "UDTEBeginTime" }, 120);
             UDTEEndTime = (UltraDateTimeEditor)Put("结束时间", new UltraDateTimeEditor { Name = "UDTEEndTime" }, 120);
             UCSMissionStatus = (ComboBoxHz2Py)Put("状态", new ComboBoxHz2Py { Name = "UCSMissionStatus" });
+            UBSave.Click += UBSave_Click;
             UBClose.Click += (s, e) => Close();
             Load += frmMissionMng_Load;
         }

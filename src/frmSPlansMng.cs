@@ -33,6 +33,7 @@ namespace DormeVan.WinCRM
             UDTEVisitedTime = (UltraDateTimeEditor)Put("巡访时间", new UltraDateTimeEditor { Name = "UDTEVisitedTime" }, 120);
             UCSActivityWay = (ComboBoxHz2Py)Put("巡访方式", new ComboBoxHz2Py { Name = "UCSActivityWay" }, 160);
             UTEContent = (UltraTextEditor)Put("内容", new UltraTextEditor { Name = "UTEContent" }, 600);
+            UBSave.Click += UBSave_Click;
             UBClose.Click += (s, e) => Close();
             Load += frmSPlansMng_Load;
         }

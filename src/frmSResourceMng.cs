@@ -33,6 +33,7 @@ namespace DormeVan.WinCRM
             UCSTrade = (ComboBoxHz2Py)Put("行业", new ComboBoxHz2Py { Name = "UCSTrade" }, 160);
             UCSArea = (ComboBoxHz2Py)Put("区域", new ComboBoxHz2Py { Name = "UCSArea" }, 160);
             UTESResourceDesc = (UltraTextEditor)Put("描述", new UltraTextEditor { Name = "UTESResourceDesc" }, 600);
+            UBSave.Click += UBSave_Click;
             UBClose.Click += (s, e) => Close();
             Load += frmSResourceMng_Load;
         }
