@@ -102,7 +102,8 @@ namespace DormeVan.CRM.Tests
             Assert.Equal("Plans", tabs.SelectedTab.Key);
             Assert.True(Grid(f, "UGPlans8").Parent == tabs.SelectedTab.TabPage);
             Assert.Empty(TestApp.Messages);
-            f.Close();
+            Click(f, "UTBClose");
+            Assert.True(f.IsDisposed);
         }
     
         [Fact]
@@ -178,8 +179,13 @@ namespace DormeVan.CRM.Tests
             Assert.Equal("NP", add.type);
             add.Close();
             Click(f, "UTBBeginToSale0");
-            Assert.Equal("O1", Opened<frmSOpportunityTrack>().id);
-            Opened<frmSOpportunityTrack>().Close();
+            frmSOpportunityTrack track = Opened<frmSOpportunityTrack>();
+            Assert.Equal("O1", track.id);
+            TestApp.Get<UltraTextEditor>(track, "UTEActivityDesc").Text = "客户要求报价";
+            TestApp.Get<UltraButton>(track, "UBSave").PerformClick();
+            Assert.Equal("客户要求报价", Server.Scalar("SELECT ActivityDesc FROM SOpportunityActivity WHERE SOpportunityID='O1'"));
+            Assert.Equal(1, TestApp.Get<UltraGrid>(track, "UGActivity").Rows.Count);
+            track.Close();
             f.Close();
         }
 
@@ -236,6 +242,27 @@ namespace DormeVan.CRM.Tests
             Assert.Equal("NP", mode);
             Assert.Equal("L1", id);
             Assert.Equal("每月20柜", Server.Scalar("SELECT OtherDesc FROM SClue WHERE SClueID='L1'"));
+            f.Close();
+        }
+
+        [Fact]
+        public void SetHidesTheColumnsUnticked()
+        {
+            frmSalesMng f = Open();
+            Section(f, "Clue");
+            Server.Execute("INSERT INTO SClue (SClueID, CustomerName, SClueStatusID, SaleID) VALUES ('L1', '苏州电子', 'Normal', 'admin')");
+            Click(f, "UTBSearch4");
+            OnDialog<Form>(d =>
+            {
+                CheckedListBox list = d.Controls.OfType<CheckedListBox>().Single();
+                list.SetItemChecked(list.Items.IndexOf("CustomerTel"), false);
+                d.Controls.OfType<Button>().First(b => b.DialogResult == DialogResult.OK).PerformClick();
+            }, d => d.Name == "frmUGSet");
+            Click(f, "UTBSetResource4");
+            Assert.True(Grid(f, "UGClue4").DisplayLayout.Bands[0].Columns["CustomerTel"].Hidden);
+            Assert.False(Grid(f, "UGClue4").DisplayLayout.Bands[0].Columns["CustomerName"].Hidden);
+            Click(f, "UBExport4");
+            Assert.Contains("导出", TestApp.Messages);
             f.Close();
         }
 
@@ -345,6 +372,10 @@ namespace DormeVan.CRM.Tests
             UltraGrid grid = Grid(f, "UGPlans8");
             Assert.Equal("上海纺织", grid.Rows.Single().Cells["SCustomerName"].Value);
             grid.ActiveRow = grid.Rows[0];
+            Click(f, "UTBModify8");
+            Assert.Equal("M", Opened<frmSPlansMng>().mode);
+            Assert.Equal(grid.Rows[0].Cells["SPlansID"].Value, Opened<frmSPlansMng>().id);
+            Opened<frmSPlansMng>().Close();
             Click(f, "UBExecute8");
             Assert.Equal(grid.Rows[0].Cells["SPlansID"].Value, Opened<frmSCustomerTrack>().Pid);
             Opened<frmSCustomerTrack>().Close();
@@ -371,6 +402,11 @@ namespace DormeVan.CRM.Tests
             Get<UltraDateTimeEditor>(f, "UDTEEndDate9").Value = System.DateTime.Now.AddDays(1);
             Click(f, "UBSearch9");
             Assert.Equal("本月拜访十家客户", Grid(f, "UGSMission9").Rows.Single().Cells["SMissionDEC"].Value);
+            Grid(f, "UGSMission9").ActiveRow = Grid(f, "UGSMission9").Rows[0];
+            Click(f, "UBModify9");
+            Assert.Equal("M", Opened<frmMissionMng>().mode);
+            Assert.Equal("本月拜访十家客户", TestApp.Get<UltraTextEditor>(Opened<frmMissionMng>(), "UTESMissionDEC").Text);
+            Opened<frmMissionMng>().Close();
             Section(f, "Task");
             Click(f, "UBMissionComplete7");
             frmMissionInfo info = Opened<frmMissionInfo>();

@@ -32,6 +32,7 @@ namespace DormeVan.WinMain
             AddScreen(crm, "询盘记录", () => new DormeVan.WinCRM.frmSFreightApplyMng());
             AddScreen(crm, "作业查询", () => new DormeVan.WinCRM.frmCRMJobList());
             AddScreen(crm, "帐单查询", () => new DormeVan.WinCRM.frmCRMAccountList());
+            AddScreen(crm, "客户管理", () => new DormeVan.WinCRM.frmSalesMng());
             MainMenuStrip = menu;
             Controls.Add(menu);
         }
