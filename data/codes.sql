@@ -107,11 +107,12 @@ CREATE TABLE ContainerSize (
 INSERT INTO ContainerSize VALUES ('20', '20''', '20''', 1), ('40', '40''', '40''', 2), ('40HQ', '40HQ', '40HQ', 2), ('40HQRF', '40HQRF', '40HQRF', 2), ('45HQ', '45HQ', '45HQ', 2);
 
 CREATE TABLE MoneyType (
-  ID varchar PRIMARY KEY,
-  DefCN varchar,
-  DefEN varchar
+  MoneyTypeID varchar PRIMARY KEY,
+  MoneyTypeDefCN varchar,
+  MoneyTypeDefEN varchar,
+  IsSettle smallint
 );
-INSERT INTO MoneyType VALUES ('RMB', '人民币', 'RMB'), ('USD', '美元', 'USD'), ('EUR', '欧元', 'EUR');
+INSERT INTO MoneyType VALUES ('RMB', '人民币', 'RMB', 1), ('Dollar', '美元', 'USD', 1), ('EUR', '欧元', 'EUR', 1);
 
 CREATE TABLE RemindItemTypeValue (
   RemindItemTypeValueID varchar PRIMARY KEY,
@@ -366,3 +367,7 @@ CREATE TABLE OrderFormStatus (
   DefEN varchar
 );
 INSERT INTO OrderFormStatus VALUES ('New', '新建', 'New'), ('Audited', '已审核', 'Audited');
+
+-- issue 10: the order form's statuses; coagents' status (the order form lists Normal customers only)
+INSERT INTO OrderFormStatus VALUES ('Normal', '正常', 'Normal'), ('Finish', '完成', 'Finish');
+ALTER TABLE Coagent ADD COLUMN CoagentStatusID varchar DEFAULT 'Normal';

@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 
 using DormeVan.Common;
-using DormeVan.Common.Interface;
 using DormeVan.WinMain;
 
 namespace DormeVan.WinCRM
@@ -325,9 +324,9 @@ namespace DormeVan.WinCRM
             e.Layout.Bands[0].Columns["UpdateID"].ValueList = e.Layout.ValueLists["Operator"];
             e.Layout.Bands[0].Columns["BranchID"].ValueList = e.Layout.ValueLists["Branch"];
 
-            e.Layout.Bands[0].Columns["FeeTypeID"].Style = ColumnStyle.DropDownList;
-            e.Layout.Bands[0].Columns["MoneyTypeID"].Style = ColumnStyle.DropDownList;
-            e.Layout.Bands[0].Columns["CoagentID"].Style = ColumnStyle.DropDownList;
+            e.Layout.Bands[0].Columns["FeeTypeID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
+            e.Layout.Bands[0].Columns["MoneyTypeID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
+            e.Layout.Bands[0].Columns["CoagentID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
 
             e.Layout.Bands[0].Columns["CreateID"].DefaultCellValue = frmMain.operatorID;
             e.Layout.Bands[0].Columns["CreateTime"].DefaultCellValue = Helper.GetSysTime();
@@ -348,9 +347,9 @@ namespace DormeVan.WinCRM
             e.Layout.Bands[0].Columns["UpdateID"].ValueList = e.Layout.ValueLists["Operator"];
             e.Layout.Bands[0].Columns["BranchID"].ValueList = e.Layout.ValueLists["Branch"];
 
-            e.Layout.Bands[0].Columns["FeeTypeID"].Style = ColumnStyle.DropDownList;
-            e.Layout.Bands[0].Columns["MoneyTypeID"].Style = ColumnStyle.DropDownList;
-            e.Layout.Bands[0].Columns["CoagentID"].Style = ColumnStyle.DropDownList;
+            e.Layout.Bands[0].Columns["FeeTypeID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
+            e.Layout.Bands[0].Columns["MoneyTypeID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
+            e.Layout.Bands[0].Columns["CoagentID"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
 
             e.Layout.Bands[0].Columns["CreateID"].DefaultCellValue = frmMain.operatorID;
             e.Layout.Bands[0].Columns["CreateTime"].DefaultCellValue = Helper.GetSysTime();

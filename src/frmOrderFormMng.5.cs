@@ -4,7 +4,6 @@ using System.Data;
 using LHHComLib;
 using DormeVan.Common;
 using DormeVan.WinMain;
-using DormeVan.WinFinance;
 using Infragistics.Win.UltraWinEditors;
 using DormeVan.WinCargo;
 

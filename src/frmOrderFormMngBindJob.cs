@@ -1,4 +1,3 @@
-using DormeVan.WinFinance;
 using System;
 using System.Drawing;
 using System.ComponentModel;

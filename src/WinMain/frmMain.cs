@@ -15,6 +15,8 @@ namespace DormeVan.WinMain
         public static DataSet memoryDB;
         public static string operatorID, operatorName, branchID, companyName, companyNameEN, startupPath;
         public static DataRow rowOperator, rowBranch;
+        /// <summary>Tells open screens which code table of memoryDB changed.</summary>
+        public static OMemoryDB omdb = new OMemoryDB();
 
         public frmMain()
         {
@@ -27,6 +29,7 @@ namespace DormeVan.WinMain
             var crm = new ToolStripMenuItem("客户关系管理");
             menu.Items.Add(crm);
             AddScreen(crm, "注意事项", () => new DormeVan.WinCRM.frmRemindItem());
+            AddScreen(crm, "订单", () => new DormeVan.WinCRM.frmOrderFormMng { mode = "N" });
             MainMenuStrip = menu;
             Controls.Add(menu);
         }
