@@ -125,7 +125,7 @@ namespace DormeVan.WinCRM
 			this.ultraTabPageControl2.Controls.Add(this.UGFeeIncome);
 			this.ultraTabPageControl2.Controls.Add(this.UGFeePayout);
 			this.ultraTabPageControl2.Controls.Add(this.UDDPayer);
-			Put(this.ultraTabPageControl2, "毛利币种", this.UCProfitMoneyType = new ComboBoxHz2Py(), 4, 560);
+			Put(this.ultraTabPageControl2, "毛利币种", this.UCProfitMoneyType = new ComboBoxHz2Py { Value = "Dollar" }, 4, 560);
 			this.ULProfile = new UltraLabel { Text = "毛利", Location = new Point(250, 563), Size = new Size(40, 16) };
 			this.UTEProfit = new UltraTextEditor { ReadOnly = true, Location = new Point(292, 560), Size = new Size(160, 21) };
 			this.ultraTabPageControl2.Controls.Add(this.ULProfile);

@@ -160,7 +160,8 @@ namespace DormeVan.CRM.Tests
             var f = SavedOrder();
             WithDialog<Form>(() => Click(f, "UBToJob"), YesToMessage);
             var job = main.MdiChildren.OfType<DormeVan.WinCargo.frmJobMng>().Single();
-            Assert.Equal("NP", job.mode == "M" ? "NP" : job.mode);
+            Assert.Equal("OF", job.parm1);
+            Assert.Equal("OF000001", ((DataSet)job.parm2).Tables["OrderForm"].Rows[0]["OrderFormID"]);
             Assert.Equal("作业(JOB000001)", job.Text);
             Assert.True(f.IsDisposed);
             Assert.Equal("OF000001", Server.Scalar("SELECT OrderFormID FROM Job WHERE JobID='JOB000001'"));
@@ -185,6 +186,8 @@ namespace DormeVan.CRM.Tests
             });
             var job = main.MdiChildren.OfType<DormeVan.WinCargo.frmJobMng>().Single();
             Assert.Equal("作业(J9)", job.Text);
+            Assert.Equal("OF", job.parm4);
+            Assert.Equal(true, job.parm1);
             Assert.True(f.IsDisposed);
             Assert.Equal("OF000001", Server.Scalar("SELECT OrderFormID FROM Job WHERE JobID='J9'"));
             Assert.Equal(80m, Server.Scalar("SELECT Amount FROM JobBalance WHERE JobID='J9' AND FeeTypeID='BAF'"));
@@ -198,6 +201,104 @@ namespace DormeVan.CRM.Tests
             WithDialog<frmOrderFormMngBindJob>(() => Click(f, "UBBindJob"), d => TestApp.Get<UltraButton>(d, "UBCancel").PerformClick());
             Assert.Empty(main.MdiChildren.OfType<DormeVan.WinCargo.frmJobMng>());
             Assert.False(f.IsDisposed);
+            f.Close();
+        }
+
+        [Fact]
+        public void ASavedOrderOpensWithItsFeesAndPickInfoAndRefreshReadsItAgain()
+        {
+            SavedOrder().Close();
+            var f = new frmOrderFormMng { mode = "M", id = "OF000001", MdiParent = main };
+            f.Show();
+            Assert.Equal("订单(OF000001)", f.Text);
+            Assert.Equal("C001", C<ComboBoxCoagent>(f, "UCCustomer").Value);
+            Assert.Equal(1, C<UltraGrid>(f, "UGFeeIncome").Rows.Count);
+            Assert.Equal(1, C<UltraGrid>(f, "UGPickInfo").Rows.Count);
+            C<UltraTextEditor>(f, "UTEMemo").Text = "未保存";
+            WithDialog<Form>(() => Click(f, "UBRefresh"), YesToMessage);
+            Assert.Equal("", C<UltraTextEditor>(f, "UTEMemo").Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void CopyFromAnEarlierOrderOfTheCustomerTakesItsFeesAndPickInfo()
+        {
+            SavedOrder().Close();
+            main.MdiChildren.ToList().ForEach(x => x.Close());
+            var f = new frmOrderFormMng { mode = "N", MdiParent = main };
+            f.Show();
+            C<ComboBoxCoagent>(f, "UCCustomer").Value = "C001";
+            WithDialog<frmOrderFormHistory>(() => TestApp.Invoke(f, "UCCustomer_Leave"), d =>
+            {
+                d.UCEIsCopyBalance.Checked = true;
+                TestApp.Get<UltraButton>(d, "UBOK").PerformClick();
+            });
+            Assert.Equal("DEHAM", C<ComboBoxHz2Py>(f, "UCPOD").Value);
+            Assert.Equal(1, C<UltraGrid>(f, "UGFeeIncome").Rows.Count);
+            Assert.Equal(1, C<UltraGrid>(f, "UGPickInfo").Rows.Count);
+            Click(f, "UBSave");
+            Assert.Equal(100m, Server.Scalar("SELECT Amount FROM OrderFormBalance WHERE OrderFormID='OF000002'"));
+            Assert.Equal(1L, Server.Scalar("SELECT count(*) FROM OrderFormPickInfo WHERE OrderFormID='OF000002'"));
+            f.Close();
+        }
+
+        [Fact]
+        public void SavePICWritesTheCustomersContact()
+        {
+            var f = Open();
+            C<ComboBoxCoagent>(f, "UCCustomer").Value = "C002";
+            C<ComboBoxHz2Py>(f, "UCCustomerPIC").Text = "吴先生";
+            C<UltraTextEditor>(f, "UTECustomerTel").Text = "0574-1234";
+            Click(f, "UBSavePICCustomer");
+            Assert.Contains("保存成功！", TestApp.Messages);
+            Assert.Equal("0574-1234", Server.Scalar("SELECT ContactPhone FROM CoagentContact WHERE CoagentID='C002' AND ContactName='吴先生'"));
+            f.Close();
+        }
+
+        [Fact]
+        public void PickInfoRowSavedAsAFactoryOfTheCustomer()
+        {
+            var f = Open();
+            C<ComboBoxCoagent>(f, "UCCustomer").Value = "C002";
+            DataTable pick = C<DataSet>(f, "dsOrderFormPickInfo").Tables[0];
+            DataRow r = pick.NewRow();
+            r["FactoryName"] = "远东二厂";
+            r["FactoryTel"] = "0574-5555";
+            pick.Rows.Add(r);
+            UltraGrid grid = C<UltraGrid>(f, "UGPickInfo");
+            typeof(frmOrderFormMng).GetMethod("UGPickInfo_ClickCellButton", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(f, new object[] { grid, new CellEventArgs(grid.Rows[0].Cells["SaveThis"]) });
+            Assert.Equal("0574-5555", Server.Scalar("SELECT ContactPhone FROM CoagentFactory WHERE CoagentID='C002' AND FactoryName='远东二厂'"));
+            f.Close();
+        }
+
+        [Fact]
+        public void AuditPassStampsTheAuditorAndNeedsAPrincipalToSave()
+        {
+            var f = Open();
+            C<UltraOptionSet>(f, "UOSAuditResult").Value = "Pass";
+            Assert.Equal("admin", C<ComboBoxHz2Py>(f, "UCAuditID").Value);
+            Assert.True(C<ComboBoxHz2Py>(f, "UCPrincipal").Enabled);
+            Click(f, "UBSave");
+            Assert.Contains("请指定跟单操作！", TestApp.Messages);
+            Assert.Equal(0L, Server.Scalar("SELECT count(*) FROM OrderForm"));
+            C<ComboBoxHz2Py>(f, "UCPrincipal").Value = "sales1";
+            Click(f, "UBSave");
+            Assert.Equal("Pass", Server.Scalar("SELECT AuditResultID FROM OrderForm"));
+            Assert.Equal("sales1", Server.Scalar("SELECT OperatorIDTo FROM Notice"));
+            C<UltraOptionSet>(f, "UOSAuditResult").Value = "Reject";
+            Assert.False(C<ComboBoxHz2Py>(f, "UCPrincipal").Enabled);
+            f.Close();
+        }
+
+        [Fact]
+        public void TransitModeLCLSwitchesFromContainersToWeightAndMeasurement()
+        {
+            var f = Open();
+            Assert.True(C<Panel>(f, "PNLFCL").Enabled);
+            C<UltraOptionSet>(f, "UOSTransitMode").Value = "LCL";
+            Assert.False(C<Panel>(f, "PNLFCL").Enabled);
+            Assert.True(C<Panel>(f, "PNLLCL").Enabled);
             f.Close();
         }
     }

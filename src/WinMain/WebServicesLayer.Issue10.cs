@@ -76,7 +76,7 @@ namespace DormeVan.WinMain
                 foreach (DataRow r in t.Rows)
                     if (r.RowState != DataRowState.Deleted)
                     {
-                        if (r[t.PrimaryKey[0]] == DBNull.Value) r[t.PrimaryKey[0]] = Guid.NewGuid().ToString("N");
+                        if (r[t.TableName + "ID"] == DBNull.Value) r[t.TableName + "ID"] = Guid.NewGuid().ToString("N");
                         if (!Equals(r["OrderFormID"], orderFormID)) r["OrderFormID"] = orderFormID;
                     }
                 all.Merge(ds);
