@@ -100,12 +100,12 @@ namespace DormeVan.WinCRM
 			Put(g, "提单类型", this.UOSJobBLType = Options(new[] { "CargoBL", "货代提单", "CarrierBL", "船东提单" }), 248, 152);
 			Put(g, "报关", this.UOSCustomMode = Options(new[] { "Self", "自报", "Consign", "委托" }), 488, 152);
 			Put(g, "拖车", this.UOSEBTruckMode = Options(new[] { "Self", "自拖", "Consign", "委托" }), 728, 152);
-			this.UCEIsAllowDispart = new UltraCheckEditor { Text = "允许分批", Location = new Point(8, 180), Size = new Size(90, 20) };
-			this.UCEIsAllowTransfer = new UltraCheckEditor { Text = "允许转运", Location = new Point(100, 180), Size = new Size(90, 20) };
+			this.UCEIsAllowDispart = new UltraCheckEditor { Text = "允许分批", Location = new Point(8, 192), Size = new Size(90, 20) };
+			this.UCEIsAllowTransfer = new UltraCheckEditor { Text = "允许转运", Location = new Point(100, 192), Size = new Size(90, 20) };
 			g.Controls.Add(this.UCEIsAllowDispart);
 			g.Controls.Add(this.UCEIsAllowTransfer);
-			Put(g, "货物描述", this.UTEComDescribe = new UltraTextEditor { Multiline = true }, 8, 206, 400, 76);
-			Put(g, "备注", this.UTEMemo = new UltraTextEditor { Multiline = true }, 488, 206, 400, 76);
+			Put(g, "货物描述", this.UTEComDescribe = new UltraTextEditor { Multiline = true }, 8, 216, 400, 66);
+			Put(g, "备注", this.UTEMemo = new UltraTextEditor { Multiline = true }, 488, 216, 400, 66);
 
 			// the audit
 			this.GBAudit = new GroupBox { Text = "审核", Location = new Point(4, 490), Size = new Size(976, 80) };
@@ -114,7 +114,7 @@ namespace DormeVan.WinCRM
 			Put(this.GBAudit, "审核结果", this.UOSAuditResult = Options(new[] { "Pass", "通过", "Reject", "驳回" }), 248, 18);
 			Put(this.GBAudit, "跟单操作", this.UCPrincipal = new ComboBoxHz2Py(), 488, 18);
 			Put(this.GBAudit, "审核人", this.UCAuditID = new ComboBoxHz2Py { ReadOnly = true }, 8, 46);
-			Put(this.GBAudit, "审核时间", this.UDTEAuditTime = new UltraDateTimeEditor(), 248, 46);
+			Put(this.GBAudit, "审核时间", this.UDTEAuditTime = new UltraDateTimeEditor(), 488, 46);
 
 			// the fees
 			this.UGFeeIncome = new UltraGrid { Name = "UGFeeIncome", Location = new Point(4, 4), Size = new Size(976, 270) };
@@ -147,10 +147,10 @@ namespace DormeVan.WinCRM
 			Put(g, "运输项目", this.UCEBTransitItem = new ComboBoxHz2Py(), 248, 18);
 			Put(g, "运输类型", this.UOSEBTransitType = Options(new[] { "Sea", "海运", "Air", "空运" }), 488, 18);
 			Put(g, "业务类型", this.UOSEBJobMode = Options(new[] { "Export", "出口", "Import", "进口" }), 728, 18);
-			Put(g, "发货人", this.UTEShipperInfo = new UltraTextEditor { Multiline = true }, 8, 48, 400, 70);
-			Put(g, "收货人", this.UTEConsigneeInfo = new UltraTextEditor { Multiline = true }, 488, 48, 400, 70);
-			Put(g, "通知人", this.UTENotifyPartyInfo = new UltraTextEditor { Multiline = true }, 8, 124, 400, 70);
-			Put(g, "唛头", this.UTEShippingMark = new UltraTextEditor { Multiline = true }, 488, 124, 400, 70);
+			Put(g, "发货人", this.UTEShipperInfo = new UltraTextEditor { Multiline = true }, 8, 58, 400, 70);
+			Put(g, "收货人", this.UTEConsigneeInfo = new UltraTextEditor { Multiline = true }, 488, 58, 400, 70);
+			Put(g, "通知人", this.UTENotifyPartyInfo = new UltraTextEditor { Multiline = true }, 8, 134, 400, 70);
+			Put(g, "唛头", this.UTEShippingMark = new UltraTextEditor { Multiline = true }, 488, 134, 400, 70);
 
 			// handlers
 			this.Load += new System.EventHandler(this.frmOrderFormMng_Load);
@@ -209,8 +209,9 @@ namespace DormeVan.WinCRM
 		static void Put(Control parent, string caption, Control c, int x, int y, int width = 150, int height = 21)
 		{
 			if (caption != "") parent.Controls.Add(new Label { Text = caption, Location = new Point(x, y + 3), Size = new Size(60, 16) });
-			c.SetBounds(x + (caption != "" ? 62 : 0), y, width, height);
+			c.SetBounds(x + (caption != "" ? 62 : 0), y, c is UltraOptionSet ? 176 : width, c is UltraOptionSet ? 36 : height);
 			parent.Controls.Add(c);
+			if (c is UltraOptionSet) ((UltraOptionSet)c).EndInit();
 		}
 
 		static UltraOptionSet Options(string[] items)
