@@ -15,6 +15,8 @@ namespace DormeVan.WinMain
         public static DataSet memoryDB;
         public static string operatorID, operatorName, branchID, companyName, companyNameEN, startupPath;
         public static DataRow rowOperator, rowBranch;
+        /// <summary>Tells open screens which code table of memoryDB changed.</summary>
+        public static OMemoryDB omdb = new OMemoryDB();
 
         public frmMain()
         {
@@ -33,6 +35,7 @@ namespace DormeVan.WinMain
             AddScreen(crm, "作业查询", () => new DormeVan.WinCRM.frmCRMJobList());
             AddScreen(crm, "帐单查询", () => new DormeVan.WinCRM.frmCRMAccountList());
             AddScreen(crm, "客户管理", () => new DormeVan.WinCRM.frmSalesMng());
+            AddScreen(crm, "订单", () => new DormeVan.WinCRM.frmOrderFormMng { mode = "N" });
             MainMenuStrip = menu;
             Controls.Add(menu);
         }
