@@ -366,3 +366,11 @@ CREATE TABLE OrderFormStatus (
   DefEN varchar
 );
 INSERT INTO OrderFormStatus VALUES ('New', '新建', 'New'), ('Audited', '已审核', 'Audited');
+
+-- issue 7: the kinds of rate files (frmMarketingMng section 5, frmFileImport)
+CREATE TABLE OfficialFileType (
+  ID varchar PRIMARY KEY,
+  DefCN varchar,
+  DefEN varchar
+);
+INSERT INTO OfficialFileType VALUES ('Text', '文本', 'Text'), ('Table', '表格', 'Table'), ('Graph', '图示', 'Graph');

@@ -99,5 +99,25 @@ CREATE TABLE SAddOnFee (
 
 CREATE TABLE SContract (
   SContractID varchar PRIMARY KEY,
-  SContractNO varchar
+  SContractNO varchar,
+  SContractStatusID varchar,
+  Carrier varchar,
+  RegionID varchar,
+  EffDate timestamp,
+  ExpDate timestamp,
+  Memo varchar,
+  CreateID varchar,
+  CreateTime timestamp,
+  BranchID varchar
+);
+
+-- issue 7: rate files (section 5 of frmMarketingMng; FileContent is the file gzip-compressed); SContract's columns above
+CREATE TABLE OfficialFile (
+  OfficialFileID varchar PRIMARY KEY,
+  FileName varchar,
+  FileDesc varchar,
+  OfficialFileTypeID varchar,
+  FileContent bytea,
+  Creator varchar,
+  CreateTime timestamp
 );

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using DormeVan.WinCargo;
 using DormeVan.WinMain;
 
 namespace DormeVan.WinCRM

@@ -1,0 +1,4 @@
+namespace DormeVan.Common.Data
+{
+    public class OfficialFileData : TypedData { public OfficialFileData() : base("OfficialFile") { } }
+}
