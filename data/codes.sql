@@ -390,3 +390,10 @@ CREATE TABLE OfficialFileType (
   DefEN varchar
 );
 INSERT INTO OfficialFileType VALUES ('Text', '文本', 'Text'), ('Table', '表格', 'Table'), ('Graph', '图示', 'Graph');
+-- issue 8: the code values the lead, customer-track and routing-order screens set as defaults
+INSERT INTO SClueStatus VALUES ('Normal', '正常', 'Normal');
+INSERT INTO SResourceStatus VALUES ('Normal', '正常', 'Normal');
+INSERT INTO SROStatus VALUES ('Normal', '正常', 'Normal');
+INSERT INTO SActivityWay VALUES ('SAW001', '电话拜访', 'Call');
+INSERT INTO SActivityStatus VALUES ('Custo', '客户联系', 'Customer');
+INSERT INTO SOpportunityResult VALUES ('Normal', '跟进中', 'Following');
