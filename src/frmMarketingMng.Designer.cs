@@ -105,12 +105,13 @@ namespace DormeVan.WinCRM
             UCPOD2 = Put(p, new ComboBoxHz2Py(), "UCPOD2", "目的港", 2);
             UDTEBeginDate = Put(p, new UltraDateTimeEditor(), "UDTEBeginDate", "开始日期", 3);
             UDTEEndDate = Put(p, new UltraDateTimeEditor(), "UDTEEndDate", "结束日期", 4);
-            UOSTimeManner = new UltraOptionSet { Name = "UOSTimeManner", Location = new Point(10, 40), Size = new Size(150, 24) };
+            UOSTimeManner = new UltraOptionSet { Name = "UOSTimeManner", Location = new Point(10, 40), Size = new Size(175, 24) };
             UOSTimeManner.Items.Add("All", "全部");
             UOSTimeManner.Items.Add("Span", "时间段");
             UOSTimeManner.ValueChanged += UOSTimeManner_ValueChanged;
             p.Controls.Add(UOSTimeManner);
             UOSTimeManner.CheckedIndex = 0;
+            UOSTimeManner.EndInit();
             UTBSearch2 = Button(p, "UTBSearch2", "查询", 2, UTBSearch2_Click);
             UTBQuote2 = Button(p, "UTBQuote2", "报价", 3, UTBQuote2_Click);
             UTBSet2 = Button(p, "UTBSet2", "设置", 4, UTBSet2_Click);
@@ -151,11 +152,12 @@ namespace DormeVan.WinCRM
             UGOfficialFile5.InitializeLayout += UGOfficialFile5_InitializeLayout;
             UGOfficialFile5.DoubleClick += UGOfficialFile5_DoubleClick;
             UTEFileDescription5 = Put(p, new UltraTextEditor(), "UTEFileDescription5", "文件说明", 0);
-            UOSFileType5 = new UltraOptionSet { Name = "UOSFileType5", Location = new Point(270, 10), Size = new Size(220, 24) };
+            UOSFileType5 = new UltraOptionSet { Name = "UOSFileType5", Location = new Point(180, 8), Size = new Size(260, 24) };
             foreach (DataRow r in DormeVan.WinMain.frmMain.memoryDB.Tables["OfficialFileType"].Rows)
                 UOSFileType5.Items.Add(r["ID"], r["DefCN"].ToString());
             UOSFileType5.CheckedIndex = 0;
             p.Controls.Add(UOSFileType5);
+            UOSFileType5.EndInit();
             UTBSearch5 = Button(p, "UTBSearch5", "查询", 2, UTBSearch5_Click);
             UBImport5 = Button(p, "UBImport5", "导入", 3, UBImport5_Click);
             UTBDeleted5 = Button(p, "UTBDeleted5", "删除", 4, UTBDeleted5_Click);

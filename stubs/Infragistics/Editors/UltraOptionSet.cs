@@ -129,18 +129,21 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 ValueListItem it = c.Tag as ValueListItem;
                 if (it != null && c.Text != it.DisplayText) c.Text = it.DisplayText;
-                Size ps = c.GetPreferredSize(Size.Empty);
+                Size ps = ItemSize(c);
                 total += ps.Width + 4; h = Math.Max(h, ps.Height);
             }
             bool across = total <= ClientSize.Width;
             int x = 0, y = 0, rowH = Math.Max(12, across ? ClientSize.Height : Math.Min(h + 4, ClientSize.Height / n));
             foreach (Control c in Controls)
             {
-                Size ps = c.GetPreferredSize(Size.Empty);
+                Size ps = ItemSize(c);
                 c.Bounds = across ? new Rectangle(x, 0, ps.Width + 4, rowH) : new Rectangle(0, y, Math.Max(ps.Width + 4, ClientSize.Width), rowH);
                 x += ps.Width + 4; y += rowH;
             }
         }
+
+        // The radio's text plus its circle (Mono's GetPreferredSize gives a radio's current size, which grew each layout).
+        static Size ItemSize(Control c) { Size t = TextRenderer.MeasureText(c.Text, c.Font); return new Size(t.Width + 20, Math.Max(t.Height + 4, 16)); }
 
         public void BeginInit() { }
         public void EndInit() { Rebuild(); PerformLayout(); }
