@@ -66,7 +66,7 @@ INSERT INTO RoleSecu VALUES
   ('Sales', 'frmSalesMng', 'Analysis', 'SaleID=''{OperatorID}'''), ('Sales', 'frmSalesMng', 'SMission', 'SaleID=''{OperatorID}'''),
   ('Sales', 'frmSalesMng', 'Resource', 'SaleID=''{OperatorID}'''), ('Sales', 'frmSalesMng', 'RoutingOrder', 'SaleID=''{OperatorID}'''),
   ('Sales', 'frmSalesMng', 'Opportunity', 'SaleID=''{OperatorID}'''), ('Sales', 'frmMarketingMng', 'RateSea', '1=1'),
-  ('Sales', 'frmMarketingMng', 'Quote', 'SaleID=''{OperatorID}''');
+  ('Sales', 'frmMarketingMng', 'Quote', 'CreateID=''{OperatorID}''');
 
 CREATE TABLE Coagent (
   CoagentID varchar PRIMARY KEY,
@@ -104,7 +104,7 @@ CREATE TABLE ContainerSize (
   ContainerSizeDefEN varchar,
   TEU numeric
 );
-INSERT INTO ContainerSize VALUES ('20', '20''', '20''', 1), ('40', '40''', '40''', 2), ('40HQ', '40HQ', '40HQ', 2), ('40HQRF', '40HQRF', '40HQRF', 2), ('45HQ', '45HQ', '45HQ', 2);
+INSERT INTO ContainerSize VALUES ('20''', '20''', '20''', 1), ('40''', '40''', '40''', 2), ('40HQ', '40HQ', '40HQ', 2), ('40HQRF', '40HQRF', '40HQRF', 2), ('45HQ', '45HQ', '45HQ', 2);
 
 CREATE TABLE MoneyType (
   ID varchar PRIMARY KEY,
@@ -382,14 +382,6 @@ CREATE TABLE BranchBank (
   BankAccount varchar
 );
 INSERT INTO BranchBank VALUES ('SH-BOC-RMB', 'SH', '中国银行上海分行 人民币户', '4567 0000 0001'), ('SH-BOC-USD', 'SH', '中国银行上海分行 美元户', '4567 0000 0002');
-
--- issue 7: the kinds of rate files (frmMarketingMng section 5, frmFileImport)
-CREATE TABLE OfficialFileType (
-  ID varchar PRIMARY KEY,
-  DefCN varchar,
-  DefEN varchar
-);
-INSERT INTO OfficialFileType VALUES ('Text', '文本', 'Text'), ('Table', '表格', 'Table'), ('Graph', '图示', 'Graph');
 -- issue 8: the code values the lead, customer-track and routing-order screens set as defaults
 INSERT INTO SClueStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SResourceStatus VALUES ('Normal', '正常', 'Normal');
@@ -400,3 +392,11 @@ INSERT INTO SOpportunityResult VALUES ('Normal', '跟进中', 'Following');
 -- issue 4: the status and type frmSQuoteMng gives a new quote (SQuoteStatusID 'Normal', SQuoteTypeID 'SQT001')
 INSERT INTO SQuoteStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SQuoteType VALUES ('SQT001', '海运整箱报价', 'FCL sea quote');
+
+-- issue 7: the kinds of rate files (frmMarketingMng section 5, frmFileImport)
+CREATE TABLE OfficialFileType (
+  ID varchar PRIMARY KEY,
+  DefCN varchar,
+  DefEN varchar
+);
+INSERT INTO OfficialFileType VALUES ('Text', '文本', 'Text'), ('Table', '表格', 'Table'), ('Graph', '图示', 'Graph');

@@ -164,189 +164,7 @@ CREATE TABLE FileCRMAccount (
   PrintDate varchar
 );
 
--- issue 4: quotes from sea rates (frmSQuoteMng), the customers they are made for (frmSCustomerMng)
-CREATE TABLE SRateSea (
-  SRateSeaID varchar PRIMARY KEY,
-  SContractID varchar,
-  CarrierID varchar,
-  POL varchar,
-  POD varchar,
-  RegionID varchar,
-  CargoID varchar,
-  ContainerSizeID1 varchar,
-  Price1 numeric,
-  Profit1 numeric,
-  Profit1A numeric,
-  PriceDesc1 varchar,
-  ContainerSizeID2 varchar,
-  Price2 numeric,
-  Profit2 numeric,
-  Profit2A numeric,
-  PriceDesc2 varchar,
-  ContainerSizeID3 varchar,
-  Price3 numeric,
-  Profit3 numeric,
-  Profit3A numeric,
-  PriceDesc3 varchar,
-  ContainerSizeID4 varchar,
-  Price4 numeric,
-  Profit4 numeric,
-  Profit4A numeric,
-  PriceDesc4 varchar,
-  ContainerSizeID5 varchar,
-  Price5 numeric,
-  Profit5 numeric,
-  Profit5A numeric,
-  PriceDesc5 varchar,
-  ContainerSizeID6 varchar,
-  Price6 numeric,
-  Profit6 numeric,
-  Profit6A numeric,
-  PriceDesc6 varchar,
-  SellDesc varchar,
-  DeliveryWeek varchar,
-  ClosingWeek varchar,
-  TransitTime varchar,
-  EffDate timestamp,
-  ExpDate timestamp,
-  SRateStatusID varchar,
-  SRateLevelID varchar,
-  IsAuditing smallint,
-  AuditID varchar,
-  AuditTime timestamp,
-  BranchID varchar,
-  CreateID varchar,
-  CreateTime timestamp,
-  Memo varchar
-);
-
-CREATE TABLE SRateSeaAddOnFee (
-  SRateSeaAddOnFeeID varchar PRIMARY KEY,
-  SRateSeaID varchar,
-  ContainerSizeID varchar,
-  AddOnFeeType varchar,
-  AddOnFee numeric,
-  Memo varchar,
-  SAddOnFeeID varchar,
-  FeeTypeID varchar
-);
-
-CREATE TABLE SCustomer (
-  SCustomerID varchar PRIMARY KEY,
-  SCustomerName varchar,
-  SCustomerNameEN varchar,
-  Address varchar,
-  Tel varchar,
-  Fax varchar,
-  Email varchar,
-  SaleID varchar,
-  BranchID varchar,
-  CreateID varchar,
-  CreateTime timestamp,
-  Memo varchar,
-  SCustomerShort varchar,
-  CoagentID varchar,
-  SLastCallTime timestamp,
-  SNextCallTime timestamp
-);
-
-CREATE TABLE SCustomerContact (
-  SCustomerContactID varchar PRIMARY KEY,
-  SCustomerID varchar,
-  ContactName varchar,
-  Tel varchar,
-  Email varchar,
-  FuncDesc varchar,
-  ContactPhone varchar,
-  ContactMobile varchar,
-  ContactFax varchar,
-  ContactMSN varchar,
-  ContactEmail varchar,
-  Memo varchar,
-  IsDefault smallint
-);
-
-CREATE TABLE SOpportunity (
-  SOpportunityID varchar PRIMARY KEY,
-  SCustomerID varchar,
-  POD varchar,
-  SaleID varchar,
-  OpportunityDesc varchar,
-  SOpportunityResultID varchar,
-  NextCallTime timestamp,
-  CreateTime timestamp
-);
-
-CREATE TABLE SQuote (
-  SQuoteID varchar PRIMARY KEY,
-  SQuoteTypeID varchar,
-  SCustomerID varchar,
-  CustomerPIC varchar,
-  SOpportunityID varchar,
-  SRateSeaID varchar,
-  CarrierID varchar,
-  QuoteDate timestamp,
-  POL varchar,
-  POD varchar,
-  RegionID varchar,
-  ContainerSizeID varchar,
-  Price numeric,
-  PriceDesc varchar,
-  BranchID varchar,
-  CreateID varchar,
-  CreateTime timestamp,
-  SQuoteStatusID varchar,
-  Memo varchar
-);
-
-CREATE TABLE SQuoteAddOnFee (
-  SQuoteAddOnFeeID varchar PRIMARY KEY,
-  SQuoteID varchar,
-  AddOnFeeType varchar,
-  AddOnFee numeric
-);
-
--- The print data of a quote (FileSQuoteData): one row a quote, never stored.
-CREATE TABLE File (
-  SCustomerID varchar,
-  CustomerPIC varchar,
-  SQuoteType varchar,
-  CarrierID varchar,
-  POL varchar,
-  POD varchar,
-  RegionID varchar,
-  ContainerSizeID varchar,
-  Price varchar,
-  PriceDesc varchar,
-  AllPrice varchar,
-  ClosingWeek varchar,
-  TransitTime varchar,
-  Memo varchar,
-  CompanyName varchar,
-  BranchShort varchar,
-  BranchName varchar,
-  BranchNameEN varchar,
-  BranchAddress varchar,
-  BranchAddressEN varchar,
-  BranchManager varchar,
-  BranchTel varchar,
-  BranchFax varchar,
-  BranchMobile varchar,
-  BranchEmail varchar,
-  OperatorID varchar,
-  OperatorName varchar,
-  OperatorTel varchar,
-  OperatorFax varchar,
-  OperatorMobile varchar,
-  OperatorEmail varchar,
-  OperatorMsn varchar,
-  PrintDate varchar
-);
-
--- The text of the quote mail (Helper.GetFormattedText("SQuote", ...)); <%...%> are filled in.
-INSERT INTO SysParm VALUES ('MailTemplate.SQuote', E'To: <%SCustomer%>\r\nAttn: <%SCustomerPIC%>\r\nDate: <%Date%>\r\n\r\nDear <%SCustomerPIC%>,\r\nPlease find our quotation below.\r\n\r\n<%QuoteContent%>\r\nBest regards,\r\n<%Creater%> (Tel: <%CreaterTel%>)\r\n<%CompanyNameEN%> <%Branch%>\r\n');
-
--- issue 5: sea rates (six container sizes each), their add-on fees, the standard add-on fees, contracts
+-- issue 6: LCL rates, add-on fees and destination fees
 CREATE TABLE SAddOnFee (
   SAddOnFeeID varchar PRIMARY KEY,
   LineID varchar,
@@ -357,21 +175,17 @@ CREATE TABLE SAddOnFee (
   Memo varchar
 );
 
-CREATE TABLE SContract (
-  SContractID varchar PRIMARY KEY,
-  SContractNO varchar,
-  SContractStatusID varchar,
-  Carrier varchar,
-  RegionID varchar,
-  EffDate timestamp,
-  ExpDate timestamp,
+CREATE TABLE SRateSeaAddOnFee (
+  SRateSeaAddOnFeeID varchar PRIMARY KEY,
+  SRateSeaID varchar,
+  SAddOnFeeID varchar,
+  FeeTypeID varchar,
+  ContainerSizeID varchar,
+  AddOnFee numeric,
   Memo varchar,
-  CreateID varchar,
-  CreateTime timestamp,
-  BranchID varchar
+  AddOnFeeType varchar
 );
 
--- issue 6: LCL rates, add-on fees and destination fees (SAddOnFee, SRateSeaAddOnFee: see issue 5)
 CREATE TABLE SRateLCL (
   SRateLCLID varchar PRIMARY KEY,
   POD varchar,
@@ -422,17 +236,6 @@ CREATE TABLE SelectDestination (
   Destination varchar,
   Amount numeric
 );
-
--- issue 7: rate files (section 5 of frmMarketingMng; FileContent is the file gzip-compressed); SContract's columns above
-CREATE TABLE OfficialFile (
-  OfficialFileID varchar PRIMARY KEY,
-  FileName varchar,
-  FileDesc varchar,
-  OfficialFileTypeID varchar,
-  FileContent bytea,
-  Creator varchar,
-  CreateTime timestamp
-);
 -- issue 8: leads, customers, their contacts and activities, opportunities, routing orders
 CREATE TABLE SResource (
   SResourceID varchar PRIMARY KEY,
@@ -467,6 +270,41 @@ CREATE TABLE SClue (
   OtherDesc varchar
 );
 
+CREATE TABLE SCustomer (
+  SCustomerID varchar PRIMARY KEY,
+  SCustomerName varchar,
+  SCustomerShort varchar,
+  CoagentID varchar,
+  SaleID varchar,
+  BranchID varchar,
+  SLastCallTime timestamp,
+  SNextCallTime timestamp,
+  SCustomerNameEN varchar,
+  Address varchar,
+  Tel varchar,
+  Fax varchar,
+  Email varchar,
+  CreateID varchar,
+  CreateTime timestamp,
+  Memo varchar
+);
+
+CREATE TABLE SCustomerContact (
+  SCustomerContactID varchar PRIMARY KEY,
+  SCustomerID varchar,
+  FuncDesc varchar,
+  ContactName varchar,
+  ContactPhone varchar,
+  ContactMobile varchar,
+  ContactFax varchar,
+  ContactMSN varchar,
+  ContactEmail varchar,
+  Memo varchar,
+  IsDefault smallint,
+  Tel varchar,
+  Email varchar
+);
+
 CREATE TABLE SCustomerActivity (
   SCustomerActivityID varchar PRIMARY KEY,
   SCustomerID varchar,
@@ -486,6 +324,17 @@ CREATE TABLE SCustomerActivity (
   IsRead smallint,
   ReadTime timestamp,
   OperatorID varchar
+);
+
+CREATE TABLE SOpportunity (
+  SOpportunityID varchar PRIMARY KEY,
+  SCustomerID varchar,
+  OpportunityDesc varchar,
+  SOpportunityResultID varchar,
+  NextCallTime timestamp,
+  SaleID varchar,
+  CreateTime timestamp,
+  POD varchar
 );
 
 CREATE TABLE SPlans (
@@ -566,3 +415,155 @@ CREATE TABLE CoagentContact (
   IsDefault smallint
 );
 INSERT INTO SysParm VALUES ('MailTemplate.RoutingOrder', E'To: <%SCustomer%>\r\nAttn: <%SCustomerPIC%>\r\nDate: <%Date%>\r\n\r\nRouting Order <%ReferenceNo%> (<%SROStatus%>)\r\nShipper: <%Shipper%> <%ShipperPIC%> <%ShipperTEL%>\r\nConsignee: <%Consignee%> <%ConsigneePIC%> <%ConsigneeTEL%>\r\nCarrier: <%Carrier%> <%CarrierPIC%> <%CarrierTEL%>\r\n<%POL%> - <%POD%>, ETD <%ETD%>, ETA <%ETA%>, closing <%ClosingDate%>, ready <%ReadyDate%>\r\nCargo: <%GoodsDesc%> <%GoodsWeight%> KGS <%GoodsMeasurement%> CBM <%ContainerVolume%>\r\n<%RODesc%>\r\n<%Memo%>\r\n\r\n<%OperateContent%>\r\n\r\n<%OperaterName%>\r\n<%CompanyNameEN%>\r\n');
+
+-- issue 5: sea rates (six container sizes each), their add-on fees, the standard add-on fees, contracts
+CREATE TABLE SRateSea (
+  SRateSeaID varchar PRIMARY KEY,
+  SContractID varchar,
+  POL varchar,
+  POD varchar,
+  RegionID varchar,
+  CarrierID varchar,
+  CargoID varchar,
+  ContainerSizeID1 varchar,
+  ContainerSizeID2 varchar,
+  ContainerSizeID3 varchar,
+  ContainerSizeID4 varchar,
+  ContainerSizeID5 varchar,
+  ContainerSizeID6 varchar,
+  Price1 numeric,
+  Price2 numeric,
+  Price3 numeric,
+  Price4 numeric,
+  Price5 numeric,
+  Price6 numeric,
+  PriceDesc1 varchar,
+  PriceDesc2 varchar,
+  PriceDesc3 varchar,
+  PriceDesc4 varchar,
+  PriceDesc5 varchar,
+  PriceDesc6 varchar,
+  Profit1 numeric,
+  Profit2 numeric,
+  Profit3 numeric,
+  Profit4 numeric,
+  Profit5 numeric,
+  Profit6 numeric,
+  Profit1A numeric,
+  Profit2A numeric,
+  Profit3A numeric,
+  Profit4A numeric,
+  Profit5A numeric,
+  Profit6A numeric,
+  SRateLevelID varchar,
+  SRateStatusID varchar,
+  IsAuditing smallint,
+  AuditID varchar,
+  AuditTime timestamp,
+  SellDesc varchar,
+  ClosingWeek varchar,
+  DeliveryWeek varchar,
+  TransitTime varchar,
+  CreateID varchar,
+  CreateTime timestamp,
+  BranchID varchar,
+  EffDate timestamp,
+  ExpDate timestamp,
+  Memo varchar
+);
+
+CREATE TABLE SContract (
+  SContractID varchar PRIMARY KEY,
+  SContractNO varchar,
+  SContractStatusID varchar,
+  Carrier varchar,
+  RegionID varchar,
+  EffDate timestamp,
+  ExpDate timestamp,
+  Memo varchar,
+  CreateID varchar,
+  CreateTime timestamp,
+  BranchID varchar
+);
+
+-- issue 4: quotes from sea rates (frmSQuoteMng), the customers they are made for (frmSCustomerMng)
+
+CREATE TABLE SQuote (
+  SQuoteID varchar PRIMARY KEY,
+  SQuoteTypeID varchar,
+  SCustomerID varchar,
+  CustomerPIC varchar,
+  SOpportunityID varchar,
+  SRateSeaID varchar,
+  CarrierID varchar,
+  QuoteDate timestamp,
+  POL varchar,
+  POD varchar,
+  RegionID varchar,
+  ContainerSizeID varchar,
+  Price numeric,
+  PriceDesc varchar,
+  BranchID varchar,
+  CreateID varchar,
+  CreateTime timestamp,
+  SQuoteStatusID varchar,
+  Memo varchar
+);
+
+CREATE TABLE SQuoteAddOnFee (
+  SQuoteAddOnFeeID varchar PRIMARY KEY,
+  SQuoteID varchar,
+  AddOnFeeType varchar,
+  AddOnFee numeric
+);
+
+-- The print data of a quote (FileSQuoteData): one row a quote, never stored.
+CREATE TABLE File (
+  SCustomerID varchar,
+  CustomerPIC varchar,
+  SQuoteType varchar,
+  CarrierID varchar,
+  POL varchar,
+  POD varchar,
+  RegionID varchar,
+  ContainerSizeID varchar,
+  Price varchar,
+  PriceDesc varchar,
+  AllPrice varchar,
+  ClosingWeek varchar,
+  TransitTime varchar,
+  Memo varchar,
+  CompanyName varchar,
+  BranchShort varchar,
+  BranchName varchar,
+  BranchNameEN varchar,
+  BranchAddress varchar,
+  BranchAddressEN varchar,
+  BranchManager varchar,
+  BranchTel varchar,
+  BranchFax varchar,
+  BranchMobile varchar,
+  BranchEmail varchar,
+  OperatorID varchar,
+  OperatorName varchar,
+  OperatorTel varchar,
+  OperatorFax varchar,
+  OperatorMobile varchar,
+  OperatorEmail varchar,
+  OperatorMsn varchar,
+  PrintDate varchar
+);
+
+-- The text of the quote mail (Helper.GetFormattedText("SQuote", ...)); <%...%> are filled in.
+INSERT INTO SysParm VALUES ('MailTemplate.SQuote', E'To: <%SCustomer%>\r\nAttn: <%SCustomerPIC%>\r\nDate: <%Date%>\r\n\r\nDear <%SCustomerPIC%>,\r\nPlease find our quotation below.\r\n\r\n<%QuoteContent%>\r\nBest regards,\r\n<%Creater%> (Tel: <%CreaterTel%>)\r\n<%CompanyNameEN%> <%Branch%>\r\n');
+
+-- issue 7: rate files (section 5 of frmMarketingMng; FileContent is the file gzip-compressed); SContract's columns above
+CREATE TABLE OfficialFile (
+  OfficialFileID varchar PRIMARY KEY,
+  FileName varchar,
+  FileDesc varchar,
+  OfficialFileTypeID varchar,
+  FileContent bytea,
+  Creator varchar,
+  CreateTime timestamp
+);

@@ -34,6 +34,7 @@ namespace DormeVan.WinCRM
             for (int i = 0; i < 3; i++)
                 Controls.Add(new Label { Text = captions[i], Location = new Point(10, 44 + i * 32), Size = new Size(70, 20) });
             Controls.AddRange(new Control[] { UTEFileName, UTEFileDesc, UOSFileType });
+            UBSave.Click += UBSave_Click;
             UBClose.Click += (s, e) => Close();
         }
 

@@ -34,6 +34,7 @@ namespace DormeVan.WinCRM
             UDTEExpDate = Put(new UltraDateTimeEditor(), "失效日期", 1, 2);
             UTEMemo = Put(new UltraTextEditor(), "备注", 0, 3);
             UTEMemo.Width = 520;
+            UBSave.Click += UBSave_Click;
             UBClose.Click += (s, e) => Close();
             Load += frmSContractMng_Load;
         }

@@ -26,9 +26,9 @@ namespace DormeVan.CRM.Tests
         static void Seed()
         {
             var customer = new SCustomerData();
-            customer.Tables[0].Rows.Add("K1", "华纺测试", "Huafang Test", null, null, null, null, "admin", "SH");
+            Add(customer, "SCustomerID", "K1", "SCustomerName", "华纺测试", "SCustomerNameEN", "Huafang Test", "SaleID", "admin", "BranchID", "SH");
             var contact = new SCustomerContactData();
-            contact.Tables[0].Rows.Add("P1", "K1", "王先生");
+            Add(contact, "SCustomerContactID", "P1", "SCustomerID", "K1", "ContactName", "王先生");
             var rates = new SRateSeaData();
             foreach (string id in new[] { "R1", "R2" })
             {
@@ -42,9 +42,16 @@ namespace DormeVan.CRM.Tests
                 rates.Tables[0].Rows.Add(r);
             }
             var fees = new SRateSeaAddOnFeeData();
-            fees.Tables[0].Rows.Add("F1", "R1", "40HQ", "BAF", 200m);
-            fees.Tables[0].Rows.Add("F2", "R1", "40HQ", "CAF", 50m);
+            Add(fees, "SRateSeaAddOnFeeID", "F1", "SRateSeaID", "R1", "ContainerSizeID", "40HQ", "AddOnFeeType", "BAF", "AddOnFee", 200m);
+            Add(fees, "SRateSeaAddOnFeeID", "F2", "SRateSeaID", "R1", "ContainerSizeID", "40HQ", "AddOnFeeType", "CAF", "AddOnFee", 50m);
             foreach (DataSet ds in new DataSet[] { customer, contact, rates, fees }) Server.Save(ds);
+        }
+
+        static void Add(DataSet ds, params object[] namesAndValues)
+        {
+            DataRow r = ds.Tables[0].NewRow();
+            for (int i = 0; i < namesAndValues.Length; i += 2) r[(string)namesAndValues[i]] = namesAndValues[i + 1];
+            ds.Tables[0].Rows.Add(r);
         }
 
         /// <summary>The quote screen as frmSCustomerTrack's Quote button opens it, for customer K1.</summary>

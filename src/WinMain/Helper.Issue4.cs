@@ -9,20 +9,11 @@ namespace DormeVan.WinMain
 {
     public partial class Helper
     {
-        /// <summary>The field of the code-table row whose key column holds id; "" when there is none.</summary>
-        static string CodeField(string table, string keyColumn, object id, string field)
-        {
-            string key = GetDBString(id);
-            if (key == "") return "";
-            DataRow[] rows = Code(table).Select(keyColumn + "='" + key.Replace("'", "''") + "'");
-            return rows.Length == 0 ? "" : GetDBString(rows[0][field]);
-        }
-
-        public static string GetCodeTableDefEN(string table, object id) { return CodeField(table, "ID", id, "DefEN"); }
-        public static string GetCoagentShort(string coagentID) { return CodeField("Coagent", "CoagentID", coagentID, "CoagentShort"); }
-        public static string GetCoagentNameEN(string coagentID) { return CodeField("Coagent", "CoagentID", coagentID, "CoagentNameEN"); }
-        public static string GetBranchNameEN(string branchID) { return CodeField("Branch", "BranchID", branchID, "BranchNameEN"); }
-        public static string GetContainerSizeDefCN(string containerSizeID) { return CodeField("ContainerSize", "ContainerSizeID", containerSizeID, "ContainerSizeDefCN"); }
+        public static string GetCodeTableDefEN(string table, object id) { return CodeText(table, "ID", id, "DefEN"); }
+        public static string GetCoagentShort(string coagentID) { return CodeText("Coagent", "CoagentID", coagentID, "CoagentShort"); }
+        public static string GetCoagentNameEN(string coagentID) { return CodeText("Coagent", "CoagentID", coagentID, "CoagentNameEN"); }
+        public static string GetBranchNameEN(string branchID) { return CodeText("Branch", "BranchID", branchID, "BranchNameEN"); }
+        public static string GetContainerSizeDefCN(string containerSizeID) { return CodeText("ContainerSize", "ContainerSizeID", containerSizeID, "ContainerSizeDefCN"); }
 
         /// <summary>The mail template named templateName (system parameter MailTemplate.name) with each
         /// placeholder of parms (such as &lt;%Date%&gt;) replaced by its value.</summary>
