@@ -79,7 +79,8 @@ CREATE TABLE Coagent (
   IsShipper smallint,
   IsConsignee smallint,
   Address varchar,
-  TEL varchar
+  TEL varchar,
+  CoagentStatusID varchar DEFAULT 'Normal'
 );
 INSERT INTO Coagent VALUES
   ('C001', '华纺', '华纺进出口有限公司', 'Huafang Import & Export Co.', 1, 0, 0, 1, 0, '上海市长宁区1号', '021-60000001'),
@@ -107,11 +108,12 @@ CREATE TABLE ContainerSize (
 INSERT INTO ContainerSize VALUES ('20''', '20''', '20''', 1), ('40''', '40''', '40''', 2), ('40HQ', '40HQ', '40HQ', 2), ('40HQRF', '40HQRF', '40HQRF', 2), ('45HQ', '45HQ', '45HQ', 2);
 
 CREATE TABLE MoneyType (
-  ID varchar PRIMARY KEY,
-  DefCN varchar,
-  DefEN varchar
+  MoneyTypeID varchar PRIMARY KEY,
+  MoneyTypeDefCN varchar,
+  MoneyTypeDefEN varchar,
+  IsSettle smallint
 );
-INSERT INTO MoneyType VALUES ('RMB', '人民币', 'RMB'), ('USD', '美元', 'USD'), ('EUR', '欧元', 'EUR');
+INSERT INTO MoneyType VALUES ('RMB', '人民币', 'RMB', 1), ('Dollar', '美元', 'USD', 1), ('EUR', '欧元', 'EUR', 1);
 
 CREATE TABLE RemindItemTypeValue (
   RemindItemTypeValueID varchar PRIMARY KEY,
@@ -400,3 +402,5 @@ CREATE TABLE OfficialFileType (
   DefEN varchar
 );
 INSERT INTO OfficialFileType VALUES ('Text', '文本', 'Text'), ('Table', '表格', 'Table'), ('Graph', '图示', 'Graph');
+-- issue 10: the order form's statuses
+INSERT INTO OrderFormStatus VALUES ('Normal', '正常', 'Normal'), ('Finish', '完成', 'Finish');

@@ -18,12 +18,12 @@ namespace DormeVan.CRM.Tests
             Server.Execute("INSERT INTO Job (JobID, JobNO, SalesID, CustomerID, POL, POD, ETD) VALUES " +
                 "('J1', 'SE001', 'admin', 'C001', 'CNSHA', 'DEHAM', '2026-11-05'), ('J2', 'SE002', 'sales1', 'C002', 'CNSHA', 'JPTYO', '2026-11-06')");
             Server.Execute("INSERT INTO Fund (FundID, CoagentID, BalanceDirectionID, FundDate, FundMoneyTypeID, FundAmount, BranchBankID, CheckNo) " +
-                "VALUES ('F1', 'C001', 'Income', '2026-11-20', 'USD', 100, 'SH-BOC-USD', 'CK001')");
+                "VALUES ('F1', 'C001', 'Income', '2026-11-20', 'Dollar', 100, 'SH-BOC-USD', 'CK001')");
             Server.Execute("INSERT INTO Account (AccountID, JobID, CoagentID, BalanceDirectionID, AccountMoneyTypeID, AccountAmount, FundID) VALUES " +
-                "('A1', 'J1', 'C001', 'Income', 'USD', 100, 'F1'), ('A2', 'J1', 'C001', 'Income', 'USD', 50, NULL), " +
-                "('A3', 'J1', 'COSCO', 'Payout', 'RMB', 300, NULL), ('A4', 'J2', 'C002', 'Income', 'USD', 70, NULL)");
+                "('A1', 'J1', 'C001', 'Income', 'Dollar', 100, 'F1'), ('A2', 'J1', 'C001', 'Income', 'Dollar', 50, NULL), " +
+                "('A3', 'J1', 'COSCO', 'Payout', 'RMB', 300, NULL), ('A4', 'J2', 'C002', 'Income', 'Dollar', 70, NULL)");
             Server.Execute("INSERT INTO JobBalance (JobBalanceID, JobID, BalanceDirectionID, CoagentID, FeeTypeID, MoneyTypeID, Amount) VALUES " +
-                "('B1', 'J1', 'Income', 'C001', 'BAF', 'USD', 150), ('B2', 'J1', 'Payout', 'COSCO', 'THC', 'RMB', 300), ('B3', 'J2', 'Income', 'C002', 'DOC', 'USD', 70)");
+                "('B1', 'J1', 'Income', 'C001', 'BAF', 'Dollar', 150), ('B2', 'J1', 'Payout', 'COSCO', 'THC', 'RMB', 300), ('B3', 'J2', 'Income', 'C002', 'DOC', 'Dollar', 70)");
             return CooperateMarketingTests.OpenFromMenu(main, "帐单查询");
         }
 

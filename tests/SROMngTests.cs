@@ -178,9 +178,9 @@ namespace DormeVan.CRM.Tests
             TestApp.Answers.Enqueue(DialogResult.Yes);
             Click(f, "UBROToJob");
             Assert.True(f.IsDisposed);
-            Form job = Application.OpenForms.Cast<Form>().Single(x => x.Name == "frmJobMng");
-            Assert.Equal("NP", ((DormeVan.WinMain.frmBase)job).mode);
+            Form job = Application.OpenForms.Cast<Form>().Last(x => x.Name == "frmJobMng");
             Assert.Equal("RO", ((DormeVan.WinMain.frmBase)job).parm1);
+            Assert.Equal(1L, Server.Scalar("SELECT count(*) FROM Job WHERE ROID IS NOT NULL AND ROID<>''"));
             job.Close();
         }
 

@@ -14,8 +14,8 @@ namespace DormeVan.WinMain
         }
 
         public static string GetCodeTableDefCN(string table, object id) { return CodeText(table, "ID", id, "DefCN"); }
-        public static string GetMoneyTypeDefCN(object moneyTypeID) { return CodeText("MoneyType", "ID", moneyTypeID, "DefCN"); }
-        public static string GetMoneyTypeDefEN(object moneyTypeID) { return CodeText("MoneyType", "ID", moneyTypeID, "DefEN"); }
+        public static string GetMoneyTypeDefCN(object moneyTypeID) { return CodeText("MoneyType", "MoneyTypeID", moneyTypeID, "MoneyTypeDefCN"); }
+        public static string GetMoneyTypeDefEN(object moneyTypeID) { return CodeText("MoneyType", "MoneyTypeID", moneyTypeID, "MoneyTypeDefEN"); }
         public static string GetPortName(object portID) { return CodeText("Port", "PortID", portID, "PortName"); }
         public static string GetOperatorName(object operatorID) { return CodeText("Operator", "OperatorID", operatorID, "OperatorName"); }
         public static string GetCoagentNameCN(object coagentID) { return CodeText("Coagent", "CoagentID", coagentID, "CoagentNameCN"); }

@@ -15,6 +15,8 @@ namespace DormeVan.WinMain
         public static DataSet memoryDB;
         public static string operatorID, operatorName, branchID, companyName, companyNameEN, startupPath;
         public static DataRow rowOperator, rowBranch;
+        /// <summary>Tells open screens which code table of memoryDB changed.</summary>
+        public static OMemoryDB omdb = new OMemoryDB();
 
         public frmMain()
         {
@@ -32,6 +34,7 @@ namespace DormeVan.WinMain
             AddScreen(crm, "询盘记录", () => new DormeVan.WinCRM.frmSFreightApplyMng());
             AddScreen(crm, "作业查询", () => new DormeVan.WinCRM.frmCRMJobList());
             AddScreen(crm, "帐单查询", () => new DormeVan.WinCRM.frmCRMAccountList());
+            AddScreen(crm, "订单", () => new DormeVan.WinCRM.frmOrderFormMng { mode = "N" });
             MainMenuStrip = menu;
             Controls.Add(menu);
         }
