@@ -35,6 +35,7 @@ namespace DormeVan.WinMain
             AddScreen(crm, "作业查询", () => new DormeVan.WinCRM.frmCRMJobList());
             AddScreen(crm, "帐单查询", () => new DormeVan.WinCRM.frmCRMAccountList());
             AddScreen(crm, "订单", () => new DormeVan.WinCRM.frmOrderFormMng { mode = "N" });
+            AddScreen(crm, "运价管理", () => new DormeVan.WinCRM.frmMarketingMng());
             MainMenuStrip = menu;
             Controls.Add(menu);
         }
