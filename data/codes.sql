@@ -401,5 +401,13 @@ INSERT INTO SOpportunityResult VALUES ('Normal', '跟进中', 'Following');
 -- issue 4: the status and type frmSQuoteMng gives a new quote (SQuoteStatusID 'Normal', SQuoteTypeID 'SQT001')
 INSERT INTO SQuoteStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SQuoteType VALUES ('SQT001', '海运整箱报价', 'FCL sea quote');
+
+-- issue 7: the kinds of rate files (frmMarketingMng section 5, frmFileImport)
+CREATE TABLE OfficialFileType (
+  ID varchar PRIMARY KEY,
+  DefCN varchar,
+  DefEN varchar
+);
+INSERT INTO OfficialFileType VALUES ('Text', '文本', 'Text'), ('Table', '表格', 'Table'), ('Graph', '图示', 'Graph');
 -- issue 10: the order form's statuses
 INSERT INTO OrderFormStatus VALUES ('Normal', '正常', 'Normal'), ('Finish', '完成', 'Finish');

@@ -257,7 +257,7 @@ namespace DormeVan.CRM.Tests
                 CheckedListBox list = d.Controls.OfType<CheckedListBox>().Single();
                 list.SetItemChecked(list.Items.IndexOf("CustomerTel"), false);
                 d.Controls.OfType<Button>().First(b => b.DialogResult == DialogResult.OK).PerformClick();
-            }, d => d.Name == "frmUGSet");
+            }, d => d.Controls.OfType<CheckedListBox>().Any());
             Click(f, "UTBSetResource4");
             Assert.True(Grid(f, "UGClue4").DisplayLayout.Bands[0].Columns["CustomerTel"].Hidden);
             Assert.False(Grid(f, "UGClue4").DisplayLayout.Bands[0].Columns["CustomerName"].Hidden);

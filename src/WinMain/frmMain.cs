@@ -36,6 +36,7 @@ namespace DormeVan.WinMain
             AddScreen(crm, "帐单查询", () => new DormeVan.WinCRM.frmCRMAccountList());
             AddScreen(crm, "客户管理", () => new DormeVan.WinCRM.frmSalesMng());
             AddScreen(crm, "订单", () => new DormeVan.WinCRM.frmOrderFormMng { mode = "N" });
+            AddScreen(crm, "运价管理", () => new DormeVan.WinCRM.frmMarketingMng());
             MainMenuStrip = menu;
             Controls.Add(menu);
         }
