@@ -63,7 +63,7 @@ INSERT INTO RoleSecu VALUES
   ('Manager', 'frmSalesMng', 'SMission', '1=1'), ('Manager', 'frmSalesMng', 'Resource', '1=1'), ('Manager', 'frmSalesMng', 'RoutingOrder', '1=1'),
   ('Manager', 'frmSalesMng', 'Opportunity', '1=1'), ('Manager', 'frmMarketingMng', 'RateSea', '1=1'), ('Manager', 'frmMarketingMng', 'Quote', '1=1'),
   ('Sales', 'frmSalesMng', 'Customer', 'SaleID=''{OperatorID}'''), ('Sales', 'frmSalesMng', 'Clue', 'SaleID=''{OperatorID}'''),
-  ('Sales', 'frmSalesMng', 'Analysis', 'SaleID=''{OperatorID}'''), ('Sales', 'frmSalesMng', 'SMission', 'SaleID=''{OperatorID}'''),
+  ('Sales', 'frmSalesMng', 'Analysis', 'OperatorID=''{OperatorID}'''), ('Sales', 'frmSalesMng', 'SMission', 'OperatorID=''{OperatorID}'''),
   ('Sales', 'frmSalesMng', 'Resource', 'SaleID=''{OperatorID}'''), ('Sales', 'frmSalesMng', 'RoutingOrder', 'SaleID=''{OperatorID}'''),
   ('Sales', 'frmSalesMng', 'Opportunity', 'SaleID=''{OperatorID}'''), ('Sales', 'frmMarketingMng', 'RateSea', '1=1'),
   ('Sales', 'frmMarketingMng', 'Quote', 'CreateID=''{OperatorID}''');
@@ -373,8 +373,6 @@ INSERT INTO OrderFormStatus VALUES ('New', '新建', 'New'), ('Audited', '已审
 INSERT INTO SClueStatus VALUES ('ToCus', '已转客户', 'To customer'), ('Deleted', '已删除', 'Deleted');
 INSERT INTO SCustomerStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SAnalysisContent VALUES ('SClue', '线索', 'Clue'), ('SCustomer', '客户', 'Customer');
--- frmSalesMng applies its Analysis and SMission conditions to the Operator table (and the analysis views)
-UPDATE RoleSecu SET Condition = 'OperatorID=''{OperatorID}''' WHERE RoleID = 'Sales' AND FormName = 'frmSalesMng' AND SecuName IN ('Analysis', 'SMission');
 
 -- issue 11: a bill's direction (Income / Payout) and the branches' bank accounts (frmCRMAccountList)
 CREATE TABLE BalanceDirection (

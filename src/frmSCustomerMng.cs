@@ -8,7 +8,8 @@ using Infragistics.Win.UltraWinEditors;
 namespace DormeVan.WinCRM
 {
     /// <summary>
-    /// One customer (SCustomer): mode "N" (or none) makes a new one, mode "M" edits the one of id.
+    /// One customer (SCustomer): mode "N" (or none) makes a new one, "NP" a new one from the clue of id,
+    /// mode "M" edits the one of id.
     /// </summary>
     public class frmSCustomerMng : frmBaseMng
     {
@@ -57,7 +58,15 @@ namespace DormeVan.WinCRM
                 dr["BranchID"] = frmMain.branchID;
                 dr["CreateID"] = frmMain.operatorID;
                 dr["CreateTime"] = Helper.GetSysTime();
+                dr["SCustomerStatusID"] = "Normal";
                 dscustomer.Tables["SCustomer"].Rows.Add(dr);
+                if (mode == "NP")
+                {
+                    DataRow clue = WSLayer.GetSClueBySClueID(id).Tables["SClue"].Rows[0];
+                    UTESCustomerName.Value = clue["CustomerName"];
+                    UTETel.Value = clue["CustomerTel"];
+                    dr["SaleID"] = clue["SaleID"];
+                }
             }
         }
 

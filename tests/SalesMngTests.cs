@@ -237,10 +237,11 @@ namespace DormeVan.CRM.Tests
             Grid(f, "UGGlean3").ActiveRow = Grid(f, "UGGlean3").Rows[0];
             Get<UltraTextEditor>(f, "UTEOtherDesc3").Text = "每月20柜";
             string mode = null, id = null;
-            OnDialog<frmSCustomerMng>(d => { mode = d.mode; id = d.id; d.Close(); });
+            OnDialog<frmSCustomerMng>(d => { mode = d.mode; id = d.id; d.UBSave_Click(d, System.EventArgs.Empty); d.Close(); });
             Click(f, "UBCreateCustomer3");
             Assert.Equal("NP", mode);
             Assert.Equal("L1", id);
+            Assert.Equal("Normal", Server.Scalar("SELECT SCustomerStatusID FROM SCustomer WHERE SCustomerName='苏州电子'"));
             Assert.Equal("每月20柜", Server.Scalar("SELECT OtherDesc FROM SClue WHERE SClueID='L1'"));
             f.Close();
         }
