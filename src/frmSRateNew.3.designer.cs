@@ -833,6 +833,7 @@ namespace DormeVan.WinCRM
             UTETransitTime.Size = new System.Drawing.Size(120, 21);
 
             UTETransitTime.TabIndex = 145;
+            UTETransitTime.ValueChanged += new System.EventHandler(this.UTETransitTime_ValueChanged);
 
 //
 
