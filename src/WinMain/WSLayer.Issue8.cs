@@ -65,9 +65,7 @@ namespace DormeVan.WinMain
         /// <summary>A save whose DataSet comes back as stored (ref): its rows are then unchanged.</summary>
         static bool Saved(DataSet ds)
         {
-            bool ok = Server.Save(ds);
-            if (ok) ds.AcceptChanges();
-            return ok;
+            return WebServicesLayer.Saved(Server.Save(ds), ds);
         }
     }
 }

@@ -112,7 +112,7 @@ namespace DormeVan.WinMain
         }
 
         /// <summary>What the server's answer to a save does to the client's sets: they hold the saved state.</summary>
-        static bool Saved(bool ok, params DataSet[] sets)
+        internal static bool Saved(bool ok, params DataSet[] sets)
         {
             if (ok) foreach (DataSet ds in sets) if (ds != null) ds.AcceptChanges();
             return ok;

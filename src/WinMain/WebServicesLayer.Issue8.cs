@@ -13,9 +13,7 @@ namespace DormeVan.WinMain
 
         public static bool SaveCoagentContact(ref DataSet ds)
         {
-            bool ok = Server.Save(ds);
-            if (ok) ds.AcceptChanges();
-            return ok;
+            return Saved(Server.Save(ds), ds);
         }
     }
 }
