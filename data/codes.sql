@@ -369,12 +369,12 @@ CREATE TABLE OrderFormStatus (
 );
 INSERT INTO OrderFormStatus VALUES ('New', '新建', 'New'), ('Audited', '已审核', 'Audited');
 
--- issue 9: the status values frmSalesMng reads
+-- The status values frmSalesMng reads
 INSERT INTO SClueStatus VALUES ('ToCus', '已转客户', 'To customer'), ('Deleted', '已删除', 'Deleted');
 INSERT INTO SCustomerStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SAnalysisContent VALUES ('SClue', '线索', 'Clue'), ('SCustomer', '客户', 'Customer');
 
--- issue 11: a bill's direction (Income / Payout) and the branches' bank accounts (frmCRMAccountList)
+-- A bill's direction (Income / Payout) and the branches' bank accounts (frmCRMAccountList)
 CREATE TABLE BalanceDirection (
   ID varchar PRIMARY KEY,
   DefCN varchar,
@@ -389,23 +389,23 @@ CREATE TABLE BranchBank (
   BankAccount varchar
 );
 INSERT INTO BranchBank VALUES ('SH-BOC-RMB', 'SH', '中国银行上海分行 人民币户', '4567 0000 0001'), ('SH-BOC-USD', 'SH', '中国银行上海分行 美元户', '4567 0000 0002');
--- issue 8: the code values the lead, customer-track and routing-order screens set as defaults
+-- The code values the lead, customer-track and routing-order screens set as defaults
 INSERT INTO SClueStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SResourceStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SROStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SActivityWay VALUES ('SAW001', '电话拜访', 'Call');
 INSERT INTO SActivityStatus VALUES ('Custo', '客户联系', 'Customer');
 INSERT INTO SOpportunityResult VALUES ('Normal', '跟进中', 'Following');
--- issue 4: the status and type frmSQuoteMng gives a new quote (SQuoteStatusID 'Normal', SQuoteTypeID 'SQT001')
+-- The status and type frmSQuoteMng gives a new quote (SQuoteStatusID 'Normal', SQuoteTypeID 'SQT001')
 INSERT INTO SQuoteStatus VALUES ('Normal', '正常', 'Normal');
 INSERT INTO SQuoteType VALUES ('SQT001', '海运整箱报价', 'FCL sea quote');
 
--- issue 7: the kinds of rate files (frmMarketingMng section 5, frmFileImport)
+-- The kinds of rate files (frmMarketingMng section 5, frmFileImport)
 CREATE TABLE OfficialFileType (
   ID varchar PRIMARY KEY,
   DefCN varchar,
   DefEN varchar
 );
 INSERT INTO OfficialFileType VALUES ('Text', '文本', 'Text'), ('Table', '表格', 'Table'), ('Graph', '图示', 'Graph');
--- issue 10: the order form's statuses
+-- The order form's statuses
 INSERT INTO OrderFormStatus VALUES ('Normal', '正常', 'Normal'), ('Finish', '完成', 'Finish');

@@ -21,7 +21,6 @@ CREATE TABLE RemindItem (
   Memo varchar
 );
 
--- issue 11
 -- Jobs (WinCargo.frmJobMng saves them); frmCRMJobList lists a sales' jobs (view CRMJobHis), frmCRMAccountList their bills
 CREATE TABLE Job (
   JobID varchar PRIMARY KEY,
@@ -178,7 +177,7 @@ CREATE TABLE FileCRMAccount (
   PrintDate varchar
 );
 
--- issue 6: LCL rates, add-on fees and destination fees
+-- LCL rates, add-on fees and destination fees
 CREATE TABLE SAddOnFee (
   SAddOnFeeID varchar PRIMARY KEY,
   LineID varchar,
@@ -250,7 +249,7 @@ CREATE TABLE SelectDestination (
   Destination varchar,
   Amount numeric
 );
--- issue 8: leads, customers, their contacts and activities, opportunities, routing orders
+-- Leads, customers, their contacts and activities, opportunities, routing orders
 CREATE TABLE SResource (
   SResourceID varchar PRIMARY KEY,
   SResourceName varchar,
@@ -459,7 +458,7 @@ CREATE TABLE CoagentContact (
 );
 INSERT INTO SysParm VALUES ('MailTemplate.RoutingOrder', E'To: <%SCustomer%>\r\nAttn: <%SCustomerPIC%>\r\nDate: <%Date%>\r\n\r\nRouting Order <%ReferenceNo%> (<%SROStatus%>)\r\nShipper: <%Shipper%> <%ShipperPIC%> <%ShipperTEL%>\r\nConsignee: <%Consignee%> <%ConsigneePIC%> <%ConsigneeTEL%>\r\nCarrier: <%Carrier%> <%CarrierPIC%> <%CarrierTEL%>\r\n<%POL%> - <%POD%>, ETD <%ETD%>, ETA <%ETA%>, closing <%ClosingDate%>, ready <%ReadyDate%>\r\nCargo: <%GoodsDesc%> <%GoodsWeight%> KGS <%GoodsMeasurement%> CBM <%ContainerVolume%>\r\n<%RODesc%>\r\n<%Memo%>\r\n\r\n<%OperateContent%>\r\n\r\n<%OperaterName%>\r\n<%CompanyNameEN%>\r\n');
 
--- issue 5: sea rates (six container sizes each), their add-on fees, the standard add-on fees, contracts
+-- Sea rates (six container sizes each), their add-on fees, the standard add-on fees, contracts
 CREATE TABLE SRateSea (
   SRateSeaID varchar PRIMARY KEY,
   SContractID varchar,
@@ -529,7 +528,7 @@ CREATE TABLE SContract (
   BranchID varchar
 );
 
--- issue 4: quotes from sea rates (frmSQuoteMng), the customers they are made for (frmSCustomerMng)
+-- Quotes from sea rates (frmSQuoteMng), the customers they are made for (frmSCustomerMng)
 
 CREATE TABLE SQuote (
   SQuoteID varchar PRIMARY KEY,
@@ -600,7 +599,7 @@ CREATE TABLE File (
 -- The text of the quote mail (Helper.GetFormattedText("SQuote", ...)); <%...%> are filled in.
 INSERT INTO SysParm VALUES ('MailTemplate.SQuote', E'To: <%SCustomer%>\r\nAttn: <%SCustomerPIC%>\r\nDate: <%Date%>\r\n\r\nDear <%SCustomerPIC%>,\r\nPlease find our quotation below.\r\n\r\n<%QuoteContent%>\r\nBest regards,\r\n<%Creater%> (Tel: <%CreaterTel%>)\r\n<%CompanyNameEN%> <%Branch%>\r\n');
 
--- issue 7: rate files (section 5 of frmMarketingMng; FileContent is the file gzip-compressed); SContract's columns above
+-- Rate files (section 5 of frmMarketingMng; FileContent is the file gzip-compressed); SContract's columns above
 CREATE TABLE OfficialFile (
   OfficialFileID varchar PRIMARY KEY,
   FileName varchar,
@@ -610,7 +609,7 @@ CREATE TABLE OfficialFile (
   Creator varchar,
   CreateTime timestamp
 );
--- issue 10: order forms (frmOrderFormMng), the jobs made from them (WinCargo.frmJobMng) and what they read
+-- Order forms (frmOrderFormMng), the jobs made from them (WinCargo.frmJobMng) and what they read
 CREATE TABLE OrderForm (
   OrderFormID varchar PRIMARY KEY,
   OrderFormStatusID varchar,
@@ -818,7 +817,7 @@ CREATE TABLE EBooking (
 -- Jobs (WinCargo.frmJobMng), made from an order form or a routing order; frmCRMJobList lists them
 CREATE SEQUENCE JobNo;
 
--- issue 9: frmSalesMng and the forms it opens
+-- FrmSalesMng and the forms it opens
 CREATE TABLE SOpportunityActivity (
   SOpportunityActivityID varchar PRIMARY KEY,
   SOpportunityID varchar,

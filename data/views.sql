@@ -1,7 +1,7 @@
 -- Views the screens read (VSRO, VSCustomer, VSClue, VSOpportunity ...).
 SELECT 1;
 
--- issue 9
+-- opportunities and routing orders with their customer's name (frmSalesMng)
 CREATE VIEW VSOpportunity AS
   SELECT o.*, c.SCustomerName FROM SOpportunity o LEFT JOIN SCustomer c ON c.SCustomerID = o.SCustomerID;
 
@@ -16,7 +16,6 @@ CREATE VIEW VSClue AS
 CREATE VIEW VSCustomer AS
   SELECT SaleID, SaleID AS OperatorID, BranchID, date_trunc('day', CreateTime) AS CreateTime, count(*) AS CustomerAmount
   FROM SCustomer GROUP BY SaleID, BranchID, date_trunc('day', CreateTime);
--- issue 11
 -- frmCRMJobList: the jobs, as the history of a sales' shipments
 CREATE VIEW CRMJobHis AS SELECT * FROM Job;
 

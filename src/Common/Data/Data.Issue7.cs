@@ -1,4 +1,0 @@
-namespace DormeVan.Common.Data
-{
-    public class OfficialFileData : TypedData { public OfficialFileData() : base("OfficialFile") { } }
-}
