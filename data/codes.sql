@@ -64,7 +64,7 @@ INSERT INTO RoleSecu VALUES
   ('Manager', 'frmSalesMng', 'Opportunity', '1=1'), ('Manager', 'frmMarketingMng', 'RateSea', '1=1'), ('Manager', 'frmMarketingMng', 'Quote', '1=1'),
   ('Sales', 'frmSalesMng', 'Customer', 'SaleID=''{OperatorID}'''), ('Sales', 'frmSalesMng', 'Clue', 'SaleID=''{OperatorID}'''),
   ('Sales', 'frmSalesMng', 'Analysis', 'OperatorID=''{OperatorID}'''), ('Sales', 'frmSalesMng', 'SMission', 'OperatorID=''{OperatorID}'''),
-  ('Sales', 'frmSalesMng', 'Resource', 'SaleID=''{OperatorID}'''), ('Sales', 'frmSalesMng', 'RoutingOrder', 'SaleID=''{OperatorID}'''),
+  ('Sales', 'frmSalesMng', 'Resource', 'SaleID=''{OperatorID}'''), ('Sales', 'frmSalesMng', 'RoutingOrder', 'CreateID=''{OperatorID}'''),
   ('Sales', 'frmSalesMng', 'Opportunity', 'SaleID=''{OperatorID}'''), ('Sales', 'frmMarketingMng', 'RateSea', '1=1'),
   ('Sales', 'frmMarketingMng', 'Quote', 'CreateID=''{OperatorID}''');
 
@@ -325,7 +325,6 @@ CREATE TABLE SAnalysisContent (
   DefCN varchar,
   DefEN varchar
 );
-INSERT INTO SAnalysisContent VALUES ('Customer', '客户', 'Customer'), ('Quote', '报价', 'Quote');
 
 CREATE TABLE PayMode (
   ID varchar PRIMARY KEY,

@@ -18,10 +18,8 @@ namespace DormeVan.WinCRM
 		{
 			InitControl();
 			SetDefaultValue();
-            // The check button stays off until the name is edited. A lead that is opened for
-            // editing and left unchanged therefore cannot be saved, because IsChecked is never
-            // set.
             UBCheckName.Enabled = false;
+            IsChecked = mode == "M";
 		}
 
         private void InitControl()
@@ -221,8 +219,8 @@ namespace DormeVan.WinCRM
 
         private void UBSave2_Click(object sender, System.EventArgs e)
         {
-            // IsChecked is set only by a clean name check and cleared by any edit to the name, so
-            // a save always follows a check of the current name.
+            // IsChecked is set by a clean name check or by loading a lead to edit, and cleared by
+            // any edit to the name, so a save always follows a check of a changed name.
             if (!IsChecked)
             {
                 Helper.MsgInformation("请先检测客户名称!");
@@ -267,6 +265,7 @@ namespace DormeVan.WinCRM
                         UCResource.Text = "";
                         UTEWeb.Text = "";
                         UTECustomerName.Text = "";
+                        UTECustomerDesc.Text = "";
                         UTEPhone.Text = "";
                         UTEFax.Text = "";
                         UCResource2.Text = "";

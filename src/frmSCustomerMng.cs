@@ -13,19 +13,20 @@ namespace DormeVan.WinCRM
     /// </summary>
     public class frmSCustomerMng : frmBaseMng
     {
-        DataSet dscustomer;
-        UltraTextEditor UTESCustomerName, UTESCustomerNameEN, UTEAddress, UTETel, UTEEmail;
+        DataSet dscustomer, dsclue;
+        UltraTextEditor UTESCustomerName, UTESCustomerNameEN, UTEAddress, UTETel, UTEEmail, UTESCustomerShort;
 
         public frmSCustomerMng()
         {
             Text = "客户资料";
             UBSave.Click += UBSave_Click;
-            ClientSize = new Size(720, 200);
+            ClientSize = new Size(720, 230);
             UTESCustomerName = AddField("客户名称：", 40);
             UTESCustomerNameEN = AddField("英文名称：", 70);
             UTEAddress = AddField("地址：", 100);
             UTETel = AddField("电话：", 130);
             UTEEmail = AddField("EMail：", 160);
+            UTESCustomerShort = AddField("客户简称：", 190);
             UBClose.Click += (s, e) => Close();
             Load += frmSCustomerMng_Load;
         }
@@ -49,6 +50,7 @@ namespace DormeVan.WinCRM
                 UTEAddress.Value = dr["Address"];
                 UTETel.Value = dr["Tel"];
                 UTEEmail.Value = dr["Email"];
+                UTESCustomerShort.Value = dr["SCustomerShort"];
             }
             else
             {
@@ -62,10 +64,13 @@ namespace DormeVan.WinCRM
                 dscustomer.Tables["SCustomer"].Rows.Add(dr);
                 if (mode == "NP")
                 {
-                    DataRow clue = WSLayer.GetSClueBySClueID(id).Tables["SClue"].Rows[0];
+                    dsclue = WSLayer.GetSClueBySClueID(id);
+                    DataRow clue = dsclue.Tables["SClue"].Rows[0];
                     UTESCustomerName.Value = clue["CustomerName"];
+                    UTESCustomerShort.Value = clue["CustomerName"];
                     UTETel.Value = clue["CustomerTel"];
                     dr["SaleID"] = clue["SaleID"];
+                    dr["SClueID"] = clue["SClueID"];
                 }
             }
         }
@@ -79,10 +84,16 @@ namespace DormeVan.WinCRM
             dr["Address"] = Helper.GetControlValue(UTEAddress);
             dr["Tel"] = Helper.GetControlValue(UTETel);
             dr["Email"] = Helper.GetControlValue(UTEEmail);
+            dr["SCustomerShort"] = Helper.GetControlValue(UTESCustomerShort);
             if (WSLayer.SaveSCustomer(dscustomer))
             {
                 dscustomer.AcceptChanges();
                 id = Helper.GetDBString(dr["SCustomerID"]);
+                if (mode == "NP")
+                {
+                    dsclue.Tables["SClue"].Rows[0]["SClueStatusID"] = "ToCus";
+                    WSLayer.SaveSClue(ref dsclue);
+                }
                 mode = "M";
                 Helper.MsgInformation("保存成功！");
             }

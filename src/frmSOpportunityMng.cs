@@ -69,6 +69,8 @@ namespace DormeVan.WinCRM
             row["SOpportunityResultID"] = Helper.GetControlValue(UCOpportunityResult);
             row["NextCallTime"] = Helper.GetControlValue(UDTENextCallTime);
             row["SaleID"] = frmMain.operatorID;
+            row["BranchID"] = frmMain.branchID;
+            row["CreateID"] = frmMain.operatorID;
             row["CreateTime"] = Helper.GetSysTime();
             if (WSLayer.SaveSOpportunity(ref dsOpportunity))
             {

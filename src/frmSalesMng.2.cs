@@ -421,7 +421,18 @@ namespace DormeVan.WinCRM
 
 		private void UTBDelete5_Click(object sender, System.EventArgs e)
 		{
-			
+			if (this.UGResource5.Rows.Count != 0)
+			{
+				if (DialogResult.Yes == Helper.MsgConfirm("是否要删除此资源?"))
+				{
+					id = this.UGResource5.ActiveRow.Cells["SResourceID"].Value.ToString();
+					dsresource.Tables["SResource"].Select("SResourceID='" + id + "'")[0].Delete();
+					WSLayer.SaveSResource(ref dsresource);
+					UTBSearch5_Click(sender,e);
+				}
+			}
+			else
+				Helper.MsgInformation("请选择要删除的数据!");
 		}
 
 		private void UTBSave5_Click(object sender, System.EventArgs e)

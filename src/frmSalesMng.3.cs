@@ -330,7 +330,7 @@ namespace DormeVan.WinCRM
 			if(this.UDTEGleanDate3.Value == System.DBNull.Value || this.UDTEGleanDate3.Value == null)
 				where4 = "1=1";
 			else
-				where4 = string.Format("{0} = '{1:1:yyyy-MM-dd}'", "CreateTime",Helper.GetControlValue(this.UDTEGleanDate3));
+				where4 = string.Format("{0} = '{1:yyyy-MM-dd}'", "CreateTime",Helper.GetControlValue(this.UDTEGleanDate3));
 
             wherecondition = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND ({3})",
                 where1, where2, where3, where4);

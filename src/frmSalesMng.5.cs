@@ -258,7 +258,7 @@ namespace DormeVan.WinCRM
             if (UDTENextCallTime0.Value == DBNull.Value || UDTENextCallTime0.Value == null)
                 strNextCallTime = "1=1";
             else
-                strNextCallTime = string.Format("{0} = '{1:1:yyyy-MM-dd}'", "NextCallTime", DormeVan.WinMain.Helper.GetControlValue(UDTENextCallTime0));
+                strNextCallTime = string.Format("{0} = '{1:yyyy-MM-dd}'", "NextCallTime", DormeVan.WinMain.Helper.GetControlValue(UDTENextCallTime0));
 
             if (UCOpportunityResult0.Value == DBNull.Value || UCOpportunityResult0.Value == null)
                 strSOpportunityResultID = "1=1";

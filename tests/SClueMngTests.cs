@@ -75,8 +75,26 @@ namespace DormeVan.CRM.Tests
             Assert.Equal("sales1", TestApp.Get<ComboBoxHz2Py>(f, "UCSales").Value);
             Assert.True(TestApp.Get<UltraCheckEditor>(f, "IsPublic").Checked);
             Assert.False(TestApp.Get<UltraButton>(f, "UBCheckName").Enabled);
+            Text(f, "UTEPhone").Text = "0571-2";
+            Click(f, "UBSave2");
+            Assert.Equal("0571-2", Server.Scalar("SELECT CustomerTel FROM SClue WHERE SClueID='L1'"));
             Click(f, "UBClosed");
             Assert.True(f.IsDisposed);
+        }
+
+        [Fact]
+        public void ContinueNewClearsTheDescriptionToo()
+        {
+            TestApp.Start();
+            var f = Open("N");
+            Text(f, "UTECustomerName").Text = "新星贸易";
+            Text(f, "UTECustomerDesc").Text = "纺织品出口";
+            Click(f, "UBCheckName");
+            TestApp.Answers.Enqueue(DialogResult.Yes);
+            Click(f, "UBSave2");
+            Assert.Equal("纺织品出口", Server.Scalar("SELECT CustomerDesc FROM SClue"));
+            Assert.Equal("", Text(f, "UTECustomerDesc").Text);
+            f.Close();
         }
 
         [Fact]

@@ -24,7 +24,7 @@ namespace DormeVan.CRM.Tests
             TestApp.Get<ComboBoxHz2Py>(f, "UCSCustomer").Value = "SC1";
             TestApp.Get<UltraButton>(f, "UBSave").PerformClick();
             Assert.True(f.IsDisposed);
-            Assert.Equal("SC1", Server.Scalar("SELECT SCustomerID FROM SOpportunity WHERE OpportunityDesc='拼箱到东京' AND SaleID='admin' AND SOpportunityResultID='Normal'"));
+            Assert.Equal("SC1", Server.Scalar("SELECT SCustomerID FROM SOpportunity WHERE OpportunityDesc='拼箱到东京' AND SaleID='admin' AND SOpportunityResultID='Normal' AND BranchID='SH' AND CreateID='admin'"));
         }
 
         [Fact]

@@ -171,6 +171,8 @@ namespace DormeVan.CRM.Tests
             Server.Execute(Customers);
             Server.Execute("INSERT INTO SOpportunity (SOpportunityID, SCustomerID, OpportunityDesc, SOpportunityResultID, SaleID) VALUES " +
                 "('O1', 'C1', '美线整箱', 'Win', 'admin'), ('O2', 'C2', '已删', 'Deleted', 'admin')");
+            Server.Execute("UPDATE SOpportunity SET NextCallTime='2026-12-20'");
+            Get<UltraDateTimeEditor>(f, "UDTENextCallTime0").Value = new System.DateTime(2026, 12, 20);
             Get<UltraTextEditor>(f, "UTESCustomer0").Text = "纺织";
             Click(f, "UTBSearch0");
             Assert.Equal("上海纺织", Grid(f, "UGOpportunity0").Rows.Single().Cells["SCustomerName"].Value);
@@ -209,11 +211,27 @@ namespace DormeVan.CRM.Tests
         }
 
         [Fact]
+        public void SalesmanFindsTheRoutingOrderHeMade()
+        {
+            frmSalesMng f = Open("sales1");
+            Section(f, "RoutingOrder");
+            Server.Execute(Customers);
+            Click(f, "UTBAdd1");
+            TestApp.Get<LHHComLib.ComboBoxHz2Py>(Opened<frmSROMng>(), "UCAgent").Value = "C1";
+            TestApp.Get<UltraButton>(Opened<frmSROMng>(), "UBSave").PerformClick();
+            Opened<frmSROMng>().Close();
+            Click(f, "UTBSearch1");
+            Assert.Equal("上海纺织", Grid(f, "UGRoutingOrder1").Rows.Single().Cells["SCustomerName"].Value);
+            f.Close();
+        }
+
+        [Fact]
         public void GleanedClueIsShownEditedWithTheLeftArrowsAndSaved()
         {
             frmSalesMng f = Open();
             Section(f, "Glean");
-            Server.Execute("INSERT INTO SClue (SClueID, CustomerName, CustomerTel, SClueStatusID, SaleID, GoodsDesc) VALUES ('L1', '苏州电子', '0512-1', 'Normal', 'admin', '电子')");
+            Server.Execute("INSERT INTO SClue (SClueID, CustomerName, CustomerTel, SClueStatusID, SaleID, GoodsDesc, CreateTime) VALUES ('L1', '苏州电子', '0512-1', 'Normal', 'admin', '电子', current_date)");
+            Get<UltraDateTimeEditor>(f, "UDTEGleanDate3").Value = System.DateTime.Today;
             Click(f, "UTBSearch3");
             SelectRow(f, "UGGlean3", 0, "UGGlean3_AfterSelectChange");
             Assert.Equal("0512-1", Get<UltraTextEditor>(f, "UTEPhone3").Text);
@@ -237,11 +255,22 @@ namespace DormeVan.CRM.Tests
             Grid(f, "UGGlean3").ActiveRow = Grid(f, "UGGlean3").Rows[0];
             Get<UltraTextEditor>(f, "UTEOtherDesc3").Text = "每月20柜";
             string mode = null, id = null;
-            OnDialog<frmSCustomerMng>(d => { mode = d.mode; id = d.id; d.UBSave_Click(d, System.EventArgs.Empty); d.Close(); });
+            string shortName = null;
+            OnDialog<frmSCustomerMng>(d =>
+            {
+                mode = d.mode; id = d.id;
+                UltraTextEditor shortEditor = TestApp.Get<UltraTextEditor>(d, "UTESCustomerShort");
+                shortName = shortEditor.Text;
+                shortEditor.Text = "苏电";
+                d.UBSave_Click(d, System.EventArgs.Empty); d.Close();
+            });
             Click(f, "UBCreateCustomer3");
             Assert.Equal("NP", mode);
             Assert.Equal("L1", id);
-            Assert.Equal("Normal", Server.Scalar("SELECT SCustomerStatusID FROM SCustomer WHERE SCustomerName='苏州电子'"));
+            Assert.Equal("苏州电子", shortName);
+            Assert.Equal("Normal", Server.Scalar("SELECT SCustomerStatusID FROM SCustomer WHERE SCustomerName='苏州电子' AND SClueID='L1' AND SCustomerShort='苏电'"));
+            Assert.Equal("ToCus", Server.Scalar("SELECT SClueStatusID FROM SClue WHERE SClueID='L1'"));
+            Assert.Equal(0, Grid(f, "UGGlean3").Rows.Count);
             Assert.Equal("每月20柜", Server.Scalar("SELECT OtherDesc FROM SClue WHERE SClueID='L1'"));
             f.Close();
         }
@@ -315,6 +344,11 @@ namespace DormeVan.CRM.Tests
             Assert.Equal("M", mode);
             Assert.Equal("秋季广交会", Server.Scalar("SELECT SResourceName FROM SResource WHERE SResourceID=@p0", id));
             Assert.Equal("秋季广交会", grid.Rows.Single().Cells["SResourceName"].Value);
+            grid.ActiveRow = grid.Rows[0];
+            AnswerYes();
+            Click(f, "UTBDelete5");
+            Assert.Equal(0L, Server.Scalar("SELECT count(*) FROM SResource"));
+            Assert.Equal(0, grid.Rows.Count);
             f.Close();
         }
 
@@ -344,6 +378,7 @@ namespace DormeVan.CRM.Tests
         {
             frmSalesMng f = Open();
             Section(f, "Task");
+            Assert.Equal(new[] { "SClue", "SCustomer" }, Get<LHHComLib.ComboBoxHz2Py>(f, "UCContent7").Rows.Select(r => (string)r.Cells["ID"].Value).OrderBy(x => x));
             Get<LHHComLib.ComboBoxHz2Py>(f, "UCContent7").Value = "SCustomer";
             Get<UltraDateTimeEditor>(f, "UDTEEndDate7").Value = null;
             Click(f, "UBSearch7");
@@ -353,8 +388,8 @@ namespace DormeVan.CRM.Tests
             Get<UltraDateTimeEditor>(f, "UDTEEndDate7").Value = new System.DateTime(2026, 12, 31);
             Click(f, "UBSearch7");
             UltraGrid grid = Grid(f, "UGAnalysis7");
-            Assert.Equal(3, grid.Rows.Count);
-            Assert.Equal(2m, grid.Rows.Cast<UltraGridRow>().Where(r => (string)r.Cells["SalesID"].Value == "sales1").Sum(r => (decimal)r.Cells["Amount"].Value));
+            Assert.Equal(2, grid.Rows.Count);
+            Assert.Equal(2m, grid.Rows.Cast<UltraGridRow>().Single(r => (string)r.Cells["SalesID"].Value == "sales1").Cells["Amount"].Value);
             f.Close();
         }
 

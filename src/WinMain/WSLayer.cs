@@ -273,8 +273,15 @@ namespace DormeVan.WinMain
         public static bool SaveSOpportunityActivity(ref DataSet ds) { return Server.Save(ds); }
 
         public static DataSet GetVSROByCondition(string condition) { return Server.Select(new DataSet(), "VSRO", condition); }
-        public static DataSet GetVSClueByCondition(string condition) { return Server.Select(new DataSet(), "VSClue", condition); }
-        public static DataSet GetVSCustomerByCondition(string condition) { return Server.Select(new DataSet(), "VSCustomer", condition); }
+        /// <summary>The clues / customers of each salesman and branch: the amounts of the view's days the condition selects, summed.</summary>
+        public static DataSet GetVSClueByCondition(string condition)
+        {
+            return Server.Fill(new DataSet(), "VSClue", "SELECT SaleID, BranchID, sum(ClueAmount) AS ClueAmount FROM VSClue " + condition + " GROUP BY SaleID, BranchID");
+        }
+        public static DataSet GetVSCustomerByCondition(string condition)
+        {
+            return Server.Fill(new DataSet(), "VSCustomer", "SELECT SaleID, BranchID, sum(CustomerAmount) AS CustomerAmount FROM VSCustomer " + condition + " GROUP BY SaleID, BranchID");
+        }
 
         public static DataSet GetSPlansByCondition(string condition) { return Server.Select(new SPlansData(), "SPlans", condition); }
 
