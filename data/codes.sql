@@ -339,7 +339,7 @@ CREATE TABLE JobMode (
   DefCN varchar,
   DefEN varchar
 );
-INSERT INTO JobMode VALUES ('FCL', '整箱', 'FCL'), ('LCL', '拼箱', 'LCL');
+INSERT INTO JobMode VALUES ('Export', '出口', 'Export'), ('Import', '进口', 'Import');
 
 CREATE TABLE JobBLType (
   ID varchar PRIMARY KEY,

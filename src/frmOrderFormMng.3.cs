@@ -511,5 +511,14 @@ namespace DormeVan.WinCRM
 				throw ex;
 			}
 		}
+
+		private void UBRemindItem_Click(object sender, System.EventArgs e)
+		{
+			// The reminders are kept under the OrderFormID, so an order not saved yet is saved first.
+			if(this.mode!="M")
+				UBSave_Click(null,null);
+			if(this.mode=="M")
+				new frmRemindItem { parm1 = id }.ShowDialog(this);
+		}
 	}
 }

@@ -10,6 +10,8 @@ namespace DormeVan.WinCRM
 {
 	public partial class frmOrderFormMng
 	{
+		private UltraButton UBRemindItem;
+
 		/// <summary>
 		/// Creates the controls the screen's code uses, on three tabs (order, fees, pick info and e-booking), and
 		/// wires their handlers.
@@ -27,6 +29,7 @@ namespace DormeVan.WinCRM
 			this.UBFeeInput = Button("UBFeeInput", "费用录入", 330);
 			this.UBToJob = Button("UBToJob", "转作业", 410);
 			this.UBBindJob = Button("UBBindJob", "关联作业", 490);
+			this.UBRemindItem = Button("UBRemindItem", "注意事项", 570);
 			this.UBSave.Location = new Point(840, 6);
 			this.UBClose.Location = new Point(920, 6);
 
@@ -161,6 +164,7 @@ namespace DormeVan.WinCRM
 			this.UBFeeInput.Click += new System.EventHandler(this.UBFeeInput_Click);
 			this.UBToJob.Click += new System.EventHandler(this.UBToJob_Click);
 			this.UBBindJob.Click += new System.EventHandler(this.UBBindJob_Click);
+			this.UBRemindItem.Click += new System.EventHandler(this.UBRemindItem_Click);
 			this.UBSavePICCustomer.Click += new System.EventHandler(this.UBSavePICCustomer_Click);
 			this.UBSavePICCargo.Click += new System.EventHandler(this.UBSavePICCargo_Click);
 			this.UBSavePICCarrier.Click += new System.EventHandler(this.UBSavePICCarrier_Click);

@@ -28,12 +28,14 @@ namespace DormeVan.CRM.Tests
             Assert.Equal(from.AddMonths(1), TestApp.Get<UltraDateTimeEditor>(f, "UDTEEndTime").Value);
             Server.Execute("INSERT INTO Job (JobID, JobNO, SalesID, CustomerID, POL, ETD) VALUES ('J1', 'SE001', 'admin', 'C001', 'CNSHA', @p0), " +
                 "('J2', 'SE002', 'admin', 'C002', 'CNSHA', @p1), ('J3', 'SE003', 'sales1', 'C001', 'CNSHA', @p0)", from.AddDays(10), from.AddMonths(1).AddDays(3));
+            Server.Execute("UPDATE Job SET JobModeID='Export' WHERE JobID='J1'");
             TestApp.Get<UltraButton>(f, "UBQuery").PerformClick();
             UltraGrid grid = TestApp.Get<UltraGrid>(f, "UGJobHis");
             Assert.Equal(1, grid.Rows.Count);
             Assert.Equal("J1", grid.Rows[0].Cells["JobID"].Value);
             Assert.Equal("华纺", grid.Rows[0].Cells["CustomerID"].Text);
             Assert.Equal("SHANGHAI", grid.Rows[0].Cells["POL"].Text);
+            Assert.Equal("出口", grid.Rows[0].Cells["JobModeID"].Text);
             TestApp.Get<UltraButton>(f, "UBClose").PerformClick();
             Assert.True(f.IsDisposed);
         }

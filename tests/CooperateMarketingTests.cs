@@ -14,19 +14,32 @@ namespace DormeVan.CRM.Tests
             main.Show();
             var menu = (ToolStripMenuItem)main.MainMenuStrip.Items[0];
             menu.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == text).PerformClick();
-            return main.MdiChildren.Last();
+            return main.MdiChildren.LastOrDefault();
+        }
+
+        /// <summary>Opens a dialog from frmMain's menu and presses its 关闭 while it shows; returns the closed dialog.</summary>
+        public static T DialogFromMenu<T>(frmMain main, string text) where T : Form
+        {
+            T dialog = null;
+            OrderFormMngTests.WithDialog<T>(() => OpenFromMenu(main, text), d =>
+            {
+                dialog = d;
+                TestApp.Get<Infragistics.Win.Misc.UltraButton>(d, "UBClose").PerformClick();
+            });
+            return dialog;
         }
 
         [Fact]
-        public void OpensWithItsLayoutAndCloses()
+        public void OpensAsADialogWithItsLayoutThatItsCloseEnds()
         {
             frmMain main = TestApp.Start();
-            Form f = OpenFromMenu(main, "合作营销");
-            Assert.IsType<global::WinCRM.frmCooperateMarketing>(f);
+            var f = DialogFromMenu<global::WinCRM.frmCooperateMarketing>(main, "合作营销");
             Assert.Equal(6, TestApp.Get<UltraGrid>(f, "UGPOD").DisplayLayout.Bands[0].Columns.Count);
-            TestApp.Get<Infragistics.Win.Misc.UltraButton>(f, "UBClose").PerformClick();
-            f.Close();
-            Assert.True(f.IsDisposed);
+            Assert.Equal(DialogResult.Cancel, f.DialogResult);
+            Assert.False(f.Visible);
+            Assert.Empty(TestApp.Messages); // the test's dialog closer did not have to close it
+            Assert.Empty(main.MdiChildren);
+            f.Dispose();
             main.Close();
         }
     }

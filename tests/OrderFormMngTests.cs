@@ -32,7 +32,7 @@ namespace DormeVan.CRM.Tests
         static void Click(object f, string button) { C<UltraButton>(f, button).PerformClick(); }
 
         /// <summary>Runs open, which shows a modal T; fill gets the dialog (and closes it) when it shows.</summary>
-        static void WithDialog<T>(Action open, Action<T> fill) where T : Form
+        internal static void WithDialog<T>(Action open, Action<T> fill) where T : Form
         {
             var appTimer = (Timer)typeof(TestApp).GetField("timer", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             appTimer.Stop();
@@ -169,6 +169,10 @@ namespace DormeVan.CRM.Tests
             Assert.Equal("admin", Server.Scalar("SELECT SalesID FROM Job"));
             Assert.Equal(new DateTime(2026, 12, 20), Server.Scalar("SELECT ETD FROM Job"));
             Assert.Equal(100m, Server.Scalar("SELECT Amount FROM JobBalance WHERE JobID='JOB000001' AND FeeTypeID='THC'"));
+            Assert.Equal("20x2  ", Server.Scalar("SELECT Volume FROM Job"));
+            C<ComboBoxHz2Py>(job, "UCPOD").Value = "USLAX";
+            Click(job, "UBSave");
+            Assert.Equal("USLAX", Server.Scalar("SELECT POD FROM Job"));
         }
 
         [Fact]

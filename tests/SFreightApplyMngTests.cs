@@ -9,10 +9,11 @@ namespace DormeVan.CRM.Tests
     public class SFreightApplyMngTests
     {
         [Fact]
-        public void LoadBindsRegionCarrierPortAndOperatorCombos()
+        public void OpensAsADialogThatItsCloseEndsWithItsCombosBound()
         {
             frmMain main = TestApp.Start();
-            Form f = CooperateMarketingTests.OpenFromMenu(main, "询盘记录");
+            var f = CooperateMarketingTests.DialogFromMenu<DormeVan.WinCRM.frmSFreightApplyMng>(main, "询盘记录");
+            Assert.False(f.Visible);
             Assert.Equal(3, TestApp.Get<ComboBoxHz2Py>(f, "UCRegion").Rows.Count);
             var carriers = TestApp.Get<ComboBoxHz2Py>(f, "UCExpectedCarrier");
             Assert.Equal(new[] { "COSCO", "MSK" }, carriers.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>()
@@ -25,7 +26,7 @@ namespace DormeVan.CRM.Tests
             sales.Value = "sales1";
             Assert.Equal("张三", sales.Text);
             Assert.False(((frmBase)f).isLoading);
-            f.Close();
+            f.Dispose();
             main.Close();
         }
     }

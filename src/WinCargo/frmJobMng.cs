@@ -24,6 +24,7 @@ namespace DormeVan.WinCargo
         ComboBoxHz2Py UCSales = new ComboBoxHz2Py(), UCPOL = new ComboBoxHz2Py(), UCPOD = new ComboBoxHz2Py();
         UltraDateTimeEditor UDTEETD = new UltraDateTimeEditor();
         UltraGrid UGJobBalance = new UltraGrid();
+        Infragistics.Win.Misc.UltraButton UBRemindItem = new Infragistics.Win.Misc.UltraButton { Text = "注意事项", Location = new Point(480, 6), Size = new Size(70, 24) };
 
         public frmJobMng()
         {
@@ -46,6 +47,9 @@ namespace DormeVan.WinCargo
             UGJobBalance.Size = new Size(725, 340);
             UGJobBalance.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             Controls.Add(UGJobBalance);
+            Controls.Add(UBRemindItem);
+            UBRemindItem.Click += (s, e) => new DormeVan.WinCRM.frmRemindItem { parm2 = id }.ShowDialog(this);
+            UBSave.Click += UBSave_Click;
             UBClose.Click += (s, e) => Close();
             Load += frmJobMng_Load;
         }
@@ -72,7 +76,7 @@ namespace DormeVan.WinCargo
                 {
                     dsOrderForm = (DataSet)parm2;
                     job["FinalDestination"] = from["LdgPlace"];
-                    job["ContainerInfo"] = from["ContainerVolume"];
+                    job["Volume"] = from["ContainerVolume"];
                     CopyFees();
                 }
                 else if (from.Table.Columns.Contains("SROID"))

@@ -28,10 +28,9 @@ namespace DormeVan.WinMain
             var menu = new MenuStrip();
             var crm = new ToolStripMenuItem("客户关系管理");
             menu.Items.Add(crm);
-            AddScreen(crm, "注意事项", () => new DormeVan.WinCRM.frmRemindItem());
             AddScreen(crm, "杂费管理", () => new DormeVan.WinCRM.frmSAddOnFeeMng { mode = "N" });
-            AddScreen(crm, "合作营销", () => new global::WinCRM.frmCooperateMarketing());
-            AddScreen(crm, "询盘记录", () => new DormeVan.WinCRM.frmSFreightApplyMng());
+            crm.DropDownItems.Add("合作营销", null, (s, e) => new global::WinCRM.frmCooperateMarketing().ShowDialog(this));
+            crm.DropDownItems.Add("询盘记录", null, (s, e) => new DormeVan.WinCRM.frmSFreightApplyMng().ShowDialog(this));
             AddScreen(crm, "作业查询", () => new DormeVan.WinCRM.frmCRMJobList());
             AddScreen(crm, "帐单查询", () => new DormeVan.WinCRM.frmCRMAccountList());
             AddScreen(crm, "客户管理", () => new DormeVan.WinCRM.frmSalesMng());
