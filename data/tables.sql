@@ -184,7 +184,7 @@ CREATE TABLE SAddOnFee (
   PortID varchar,
   ContainerSizeID varchar,
   FeeTypeID varchar,
-  AddOnFee numeric,
+  AddOnFee integer,
   Memo varchar
 );
 
@@ -194,7 +194,7 @@ CREATE TABLE SRateSeaAddOnFee (
   SAddOnFeeID varchar,
   FeeTypeID varchar,
   ContainerSizeID varchar,
-  AddOnFee numeric,
+  AddOnFee integer,
   Memo varchar,
   AddOnFeeType varchar
 );
@@ -556,7 +556,7 @@ CREATE TABLE SQuoteAddOnFee (
   SQuoteAddOnFeeID varchar PRIMARY KEY,
   SQuoteID varchar,
   AddOnFeeType varchar,
-  AddOnFee numeric
+  AddOnFee integer
 );
 
 -- The print data of a quote (FileSQuoteData): one row a quote, never stored.

@@ -123,6 +123,9 @@ namespace DormeVan.WinCRM
             this.UCCargo2 = new LHHComLib.ComboBoxHz2Py();
             this.UCCargo = new LHHComLib.ComboBoxHz2Py();
             this.UCCarrier = new LHHComLib.ComboBoxCoagent(this.components);
+            this.groupBox1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.ultraGroupBox1.SuspendLayout();
             this.SuspendLayout();
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
@@ -197,6 +200,9 @@ namespace DormeVan.WinCRM
             this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
             this.UTETransitTime.ValueChanged += new System.EventHandler(this.UTETransitTime_ValueChanged);
             this.Load += new System.EventHandler(this.frmSRateModify_Load);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox2.ResumeLayout(false);
+            this.ultraGroupBox1.ResumeLayout(false);
             this.ResumeLayout(false);
         }
         #endregion

@@ -96,6 +96,8 @@ namespace DormeVan.CRM.Tests
             Assert.Equal("Normal", C<ComboBoxHz2Py>(f, "UCOrderFormStatus").Value);
             Assert.Equal("FCL", C<UltraOptionSet>(f, "UOSTransitMode").Value);
             Assert.Equal("Dollar", C<ComboBoxHz2Py>(f, "UCProfitMoneyType").Value);
+            UltraTextEditor describe = C<UltraTextEditor>(f, "UTEComDescribe");
+            Assert.Equal(describe.Height, describe.Controls.OfType<TextBox>().Single().Height); // 货物描述 shows its lines
             f.Close();
             main.Close();
         }

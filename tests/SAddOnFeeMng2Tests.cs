@@ -64,7 +64,7 @@ namespace DormeVan.CRM.Tests
             added.EndEdit();
             Click(f, "UBSave");
             Assert.Contains("保存成功!", TestApp.Messages);
-            Assert.Equal(120m, Server.Scalar("SELECT AddOnFee FROM SAddOnFee WHERE LineID='USA' AND PortID='USLAX' AND ContainerSizeID='40HQ' AND FeeTypeID='BAF'"));
+            Assert.Equal(120, Server.Scalar("SELECT AddOnFee FROM SAddOnFee WHERE LineID='USA' AND PortID='USLAX' AND ContainerSizeID='40HQ' AND FeeTypeID='BAF'"));
         }
 
         [Fact]
@@ -88,9 +88,9 @@ namespace DormeVan.CRM.Tests
             grid.Rows.Single().Cells["AddOnFee"].Value = 75m;
             Click(f, "UBSave");
             Assert.Contains("保存成功!", TestApp.Messages);
-            Assert.Equal(75m, Server.Scalar("SELECT AddOnFee FROM SAddOnFee WHERE SAddOnFeeID='A1'"));
+            Assert.Equal(75, Server.Scalar("SELECT AddOnFee FROM SAddOnFee WHERE SAddOnFeeID='A1'"));
             Assert.Equal(2L, Server.Scalar("SELECT count(*) FROM SRateSeaAddOnFee WHERE AddOnFee=75 AND SAddOnFeeID='A1'"));
-            Assert.Equal(30m, Server.Scalar("SELECT AddOnFee FROM SRateSeaAddOnFee WHERE SRateSeaAddOnFeeID='R3'"));
+            Assert.Equal(30, Server.Scalar("SELECT AddOnFee FROM SRateSeaAddOnFee WHERE SRateSeaAddOnFeeID='R3'"));
         }
 
         [Fact]

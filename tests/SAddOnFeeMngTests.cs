@@ -42,7 +42,7 @@ namespace DormeVan.CRM.Tests
             TestApp.Get<UltraButton>(f, "UBSave").PerformClick();
             Assert.Contains("保存成功,是否继续?", TestApp.Messages);
             Assert.True(f.IsDisposed);
-            Assert.Equal(150m, Server.Scalar("SELECT AddOnFee FROM SAddOnFee WHERE LineID='JPN' AND PortID='JPTYO' AND ContainerSizeID='20' AND FeeTypeID='BAF' AND Memo='东京燃油'"));
+            Assert.Equal(150, Server.Scalar("SELECT AddOnFee FROM SAddOnFee WHERE LineID='JPN' AND PortID='JPTYO' AND ContainerSizeID='20' AND FeeTypeID='BAF' AND Memo='东京燃油'"));
         }
 
         [Fact]
@@ -58,7 +58,7 @@ namespace DormeVan.CRM.Tests
             TestApp.Answers.Enqueue(DialogResult.No);
             TestApp.Get<UltraButton>(f, "UBSave").PerformClick();
             Assert.Equal(2L, Server.Scalar("SELECT count(*) FROM SAddOnFee WHERE PortID='DEHAM'"));
-            Assert.Equal(140m, Server.Scalar("SELECT sum(AddOnFee) FROM SAddOnFee WHERE PortID='DEHAM'"));
+            Assert.Equal(140L, Server.Scalar("SELECT sum(AddOnFee) FROM SAddOnFee WHERE PortID='DEHAM'"));
         }
 
         [Fact]
@@ -78,7 +78,7 @@ namespace DormeVan.CRM.Tests
             TestApp.Answers.Enqueue(DialogResult.No);
             TestApp.Get<UltraButton>(f, "UBSave").PerformClick();
             Assert.True(f.IsDisposed);
-            Assert.Equal(45m, Server.Scalar("SELECT AddOnFee FROM SAddOnFee WHERE SAddOnFeeID='A1'"));
+            Assert.Equal(45, Server.Scalar("SELECT AddOnFee FROM SAddOnFee WHERE SAddOnFeeID='A1'"));
             Assert.Equal(1L, Server.Scalar("SELECT count(*) FROM SAddOnFee"));
         }
     }

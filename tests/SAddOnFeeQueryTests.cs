@@ -80,7 +80,7 @@ namespace DormeVan.CRM.Tests
             Assert.Equal(1, chosen.Rows.Count);
             DataRow row = f.dsrateseaaddOnfee.Tables["SRateSeaAddOnFee"].Rows[0];
             Assert.Equal("码头操作费", row["AddOnFeeType"]);
-            Assert.Equal(80m, row["AddOnFee"]);
+            Assert.Equal(80, row["AddOnFee"]);
             Assert.Equal("F3", row["SAddOnFeeID"]);
             Assert.Equal("20", row["ContainerSizeID"]);
             Click(f, "UBSave");

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Drawing;
 using AppServer;
 using DormeVan.WinCRM;
 using Infragistics.Win.Misc;
@@ -85,6 +86,13 @@ namespace DormeVan.CRM.Tests
         public void SaveWithoutPODOrRowsSaysSoAndWritesNothing()
         {
             var f = Open();
+            // 保存 and 关闭 lie apart from 删除, on the form
+            foreach (string b in new[] { "UBSave", "UBClose" })
+            {
+                Rectangle r = TestApp.Get<UltraButton>(f, b).Bounds;
+                Assert.False(r.IntersectsWith(TestApp.Get<UltraButton>(f, "UBDelete").Bounds), b);
+                Assert.True(f.ClientRectangle.Contains(r), b);
+            }
             Click(f, "UBSave");
             Assert.Contains("目的港没有选择!", TestApp.Messages);
             Search(f, "CNSHA");

@@ -175,7 +175,7 @@ namespace DormeVan.CRM.Tests
             Assert.Contains("保存成功！", TestApp.Messages);
             object quoteID = Server.Scalar("SELECT SQuoteID FROM SQuote WHERE SCustomerID='K1' AND ContainerSizeID='40HQ' AND Price=1130 AND SRateSeaID='R1' AND CreateID='admin'");
             Assert.NotNull(quoteID);
-            Assert.Equal(250m, Server.Scalar("SELECT sum(AddOnFee) FROM SQuoteAddOnFee WHERE SQuoteID=@p0", quoteID));
+            Assert.Equal(250L, Server.Scalar("SELECT sum(AddOnFee) FROM SQuoteAddOnFee WHERE SQuoteID=@p0", quoteID));
             ShowTab(f, 1);
             TestApp.Get<UltraButton>(f, "UBSearch2").PerformClick();
             Assert.Equal(1, TestApp.Get<UltraGrid>(f, "UGQuote2").Rows.Count);

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -29,11 +30,15 @@ namespace DormeVan.CRM.Tests
             return f;
         }
 
+        /// <summary>Clicks the rate's row in the list, as the user picks it.</summary>
         static void Select(frmSRateModify f, string id)
         {
-            f.UGRateSea.Rows.First(r => (string)r.Cells["SRateSeaID"].Value == id).Activate();
-            typeof(frmSRateModify).GetMethod("UGRateSea_AfterSelectChange", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(f, new object[] { f.UGRateSea, new AfterSelectChangeEventArgs(typeof(UltraGridRow)) });
+            DataGridView dgv = f.UGRateSea.Controls.OfType<DataGridView>().Single();
+            Rectangle cell = dgv.GetCellDisplayRectangle(dgv.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, f.UGRateSea.Rows.First(r => (string)r.Cells["SRateSeaID"].Value == id).Index, false);
+            var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0);
+            foreach (string on in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(DataGridView).GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { click });
+            Application.DoEvents();
         }
 
         [Fact]
@@ -53,6 +58,11 @@ namespace DormeVan.CRM.Tests
             Select(f, "R2");
             Assert.Equal(1500m, Num(f, "UNEPrice1"));
             Assert.Equal(1500m + 200 + 100, Num(f, "UNTAll1"));
+            Select(f, "R1");
+            Assert.Equal(1200m + 300 + 150 + 80, Num(f, "UNTAll1"));
+            // 应用, 作废 and 备注 lie in their group boxes
+            foreach (string c in new[] { "UBCopy", "UBDelete2", "UTEMemo" })
+                Assert.True(Get<Control>(f, c).Parent.ClientRectangle.Contains(Get<Control>(f, c).Bounds), c);
             Click(f, "UBClose");
             Assert.True(f.IsDisposed);
         }
@@ -64,6 +74,7 @@ namespace DormeVan.CRM.Tests
             Click(f, "UBSave");
             Assert.Contains("数据未曾应用，请先应用再保存！是否应用？", TestApp.Messages);
             Assert.Contains("数据已完成应用！", TestApp.Messages);
+            Get<UltraNumericEditor>(f, "UNEPrice1").Value = 1250;
             Get<UltraNumericEditor>(f, "UNTProfit1").Value = 500;
             Get<UltraNumericEditor>(f, "UNTCAF1").Value = 0.05;
             Click(f, "UBCopy");
@@ -71,8 +82,13 @@ namespace DormeVan.CRM.Tests
             Assert.Contains("更新完成！", TestApp.Messages);
             Assert.Equal(500m, Server.Scalar("SELECT Profit1 FROM SRateSea WHERE SRateSeaID='R1'"));
             Assert.Equal("+燃油附加费+码头操作费+CAF", Server.Scalar("SELECT PriceDesc1 FROM SRateSea WHERE SRateSeaID='R1'"));
-            Assert.Equal(60m, Server.Scalar("SELECT AddOnFee FROM SRateSeaAddOnFee WHERE SRateSeaID='R1' AND AddOnFeeType='CAF'"));
+            Assert.Equal(62, Server.Scalar("SELECT AddOnFee FROM SRateSeaAddOnFee WHERE SRateSeaID='R1' AND AddOnFeeType='CAF'")); // 5% of 1250, whole
             Assert.Equal(4L, Server.Scalar("SELECT count(*) FROM SRateSeaAddOnFee WHERE SRateSeaID='R1'"));
+            f.UGRateSea.Rows[0].Activate();
+            Click(f, "UBContent");
+            frmSRateDetail d = Application.OpenForms.OfType<frmSRateDetail>().Single();
+            Assert.Equal(1250m + 500 + 150 + 80 + 62, Num(d, "UNTAll1"));
+            d.Close();
             f.Close();
         }
 

@@ -89,7 +89,7 @@ namespace DormeVan.CRM.Tests
             Assert.Equal("12", rate["TransitTime"]);
             Assert.Equal((short)1, rate["IsAuditing"]);
             Assert.Equal(2L, Server.Scalar("SELECT count(*) FROM SRateSeaAddOnFee WHERE SRateSeaID=@p0 AND ContainerSizeID='20'", rate["SRateSeaID"]));
-            Assert.Equal(60m, Server.Scalar("SELECT AddOnFee FROM SRateSeaAddOnFee WHERE AddOnFeeType='CAF'"));
+            Assert.Equal(60, Server.Scalar("SELECT AddOnFee FROM SRateSeaAddOnFee WHERE AddOnFeeType='CAF'"));
             f.Close();
         }
 

@@ -18,8 +18,8 @@ namespace DormeVan.WinMain
         public frmBaseMng()
         {
             UTM = new UltraToolbarsManager();
-            UBSave = new UltraButton { Name = "UBSave", Text = "保存", Location = new Point(560, 6), Size = new Size(70, 24) };
-            UBClose = new UltraButton { Name = "UBClose", Text = "关闭", Location = new Point(640, 6), Size = new Size(70, 24) };
+            UBSave = new UltraButton { Name = "UBSave", Text = "保存", Location = new Point(636, 6), Size = new Size(38, 24) };
+            UBClose = new UltraButton { Name = "UBClose", Text = "关闭", Location = new Point(678, 6), Size = new Size(38, 24) };
             Controls.Add(UBSave);
             Controls.Add(UBClose);
         }

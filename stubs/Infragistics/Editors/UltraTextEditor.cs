@@ -65,7 +65,9 @@ namespace Infragistics.Win.UltraWinEditors
         public void BeginInit() { }
         public void EndInit() { ApplyAppearance(); }
 
-        protected override void OnCreateControl() { base.OnCreateControl(); ApplyAppearance(); }
+        // Mono's TextBox takes back its first (one-line) height when its handle is made: a multi-line box is laid out
+        // again to fill the editor.
+        protected override void OnCreateControl() { base.OnCreateControl(); ApplyAppearance(); if (Multiline) PerformLayout(); }
 
         // Appearance colors may be changed at run time (e.g. ForeColor red for a loss): picked up when idle.
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Application.Idle += SyncColors; }

@@ -400,13 +400,28 @@ namespace Infragistics.Win.UltraWinGrid
             try { dgv.Rows[i].Selected = value; } finally { applying = a; }
         }
 
+        // The DataGridView raises SelectionChanged several times for one pick (the old row's cells and row off, the
+        // new ones on): AfterSelectChange is raised once after them, when the selection differs from the one before.
+        List<UltraGridRow> selectedBefore;
+
         void OnSelectionChanged(object sender, EventArgs e)
         {
             if (applying || !Realized) return;
             List<UltraGridRow> sel = new List<UltraGridRow>();
             foreach (DataGridViewRow gr in dgv.SelectedRows) { UltraGridRow r = RowAt(gr.Index); if (r != null) sel.Add(r); }
+            if (!quiet && AfterSelectChange != null && selectedBefore == null && IsHandleCreated)
+            {
+                selectedBefore = new List<UltraGridRow>(selected.Rows);
+                BeginInvoke((Action)RaiseAfterSelectChange);
+            }
             SetSelection(sel);
-            if (!quiet && AfterSelectChange != null)
+        }
+
+        void RaiseAfterSelectChange()
+        {
+            List<UltraGridRow> before = selectedBefore, sel = new List<UltraGridRow>(selected.Rows);
+            selectedBefore = null;
+            if (AfterSelectChange != null && (sel.Count != before.Count || !sel.TrueForAll(before.Contains)))
                 AfterSelectChange(this, new AfterSelectChangeEventArgs(sel.Count > 0 ? typeof(UltraGridRow) : typeof(UltraGridCell)));
         }
 
