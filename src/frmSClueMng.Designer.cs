@@ -103,7 +103,7 @@ namespace DormeVan.WinCRM
         static void Put(Control box, Control label, Control editor, int x, int y, int width)
         {
             if (label != null) box.Controls.Add(label);
-            if (width > 0) editor.SetBounds(x, y, width, editor is UltraButton ? 22 : 21);
+            if (width > 0) editor.SetBounds(x, y, width, editor is UltraButton ? 24 : 21);
             box.Controls.Add(editor);
         }
 

@@ -410,7 +410,7 @@ namespace DormeVan.WinCRM
 					//得到当前活动行
 					string SDestinationFeeDetailID=DormeVan.Common.GHelper.GetDBString(this.UGSDestinationFeeDetail.ActiveRow.Cells["SDestinationFeeDetailID"].Value);
 					string SDestinationFeeID=DormeVan.Common.GHelper.GetDBString(this.UGSDestinationFeeDetail.ActiveRow.Cells["SDestinationFeeID"].Value);
-					if (SDestinationFeeDetailID=="")
+					if (SDestinationFeeDetailID=="" || ((System.Data.DataRowView)this.UGSDestinationFeeDetail.ActiveRow.ListObject).Row.RowState==System.Data.DataRowState.Added)
 					{
 						DormeVan.WinMain.Helper.MsgInformation("所选行为新增行无须删除!");
 						return;

@@ -83,6 +83,21 @@ namespace DormeVan.CRM.Tests
         }
 
         [Fact]
+        public void DeleteOnARowNotYetSavedSaysSoAndWritesNothing()
+        {
+            var f = Open();
+            UltraGrid grid = Search(f, "DEHAM");
+            DataRowView added = ((DataView)grid.DataSource).AddNew();
+            added["Destination"] = "不来梅";
+            added.EndEdit();
+            grid.ActiveRow = grid.Rows[1];
+            Click(f, "UBDelete");
+            Assert.Contains("所选行为新增行无须删除!", TestApp.Messages);
+            Assert.Equal(2L, Server.Scalar("SELECT count(*) FROM SDestinationFeeDetail"));
+            Assert.Equal(2L, Server.Scalar("SELECT count(*) FROM SDestinationFee"));
+        }
+
+        [Fact]
         public void SaveWithoutPODOrRowsSaysSoAndWritesNothing()
         {
             var f = Open();

@@ -69,6 +69,14 @@ namespace Infragistics.Win.UltraWinEditors
         // again to fill the editor.
         protected override void OnCreateControl() { base.OnCreateControl(); ApplyAppearance(); if (Multiline) PerformLayout(); }
 
+        // Mono measures an editor anchored to no side against its parent's client size but lays it out in the parent's
+        // display area, so a group box's layout pass moves it: it stays where it was placed.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (specified == BoundsSpecified.None && Anchor == AnchorStyles.None) { x = Left; y = Top; }
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+
         // Appearance colors may be changed at run time (e.g. ForeColor red for a loss): picked up when idle.
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Application.Idle += SyncColors; }
         protected override void OnHandleDestroyed(EventArgs e) { Application.Idle -= SyncColors; base.OnHandleDestroyed(e); }

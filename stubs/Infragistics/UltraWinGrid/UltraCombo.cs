@@ -4,6 +4,8 @@
 // the list becomes the Value itself). UltraDropDown never shows: it serves as a column's value list.
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win;
 
@@ -25,6 +27,11 @@ namespace Infragistics.Win.UltraWinGrid
             box = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDown };
             Controls.Add(box);
             Height = box.Height;
+            // Mono's ComboBox makes its edit box as high as the combo's font and cuts the Chinese text drawn there
+            // from a fallback font: the edit box gets a font with Chinese glyphs, of the combo's size.
+            TextBox edit = typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box) as TextBox;
+            EventHandler chinese = (s, e) => { Font f = new Font("Droid Sans Fallback", box.Font.Size); if (!edit.Font.Equals(f)) edit.Font = f; };
+            if (edit != null) { edit.FontChanged += chinese; chinese(edit, EventArgs.Empty); }
             box.SelectedIndexChanged += (s, e) =>
             {
                 if (updating || box.SelectedIndex < 0) return;
