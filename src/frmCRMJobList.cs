@@ -543,7 +543,7 @@ namespace DormeVan.WinCRM
             
 				string strCondition=String.Empty;
 				strCondition = "WHERE SalesID='" + WinMain.frmMain.operatorID + "'";
-				strCondition += " AND ETD>'" + beginTime + "' AND ETD<'" + endTime +"'";
+				strCondition += " AND ETD>='" + beginTime + "' AND ETD<'" + endTime +"'";
 				strCondition += " ORDER BY ETD";
 				System.Data.DataSet ds = WebServicesLayer.GetCRMJobHisByCondition(strCondition);
 
