@@ -30,7 +30,7 @@ namespace DormeVan.WinCRM
 		{
 			try
 			{
-				if (UGContract1.Rows.Count != 0)
+				if (UGContract1.Rows.Count != 0 && UGContract1.ActiveRow != null)
 				{
 					frmSContractMng f = new frmSContractMng();	
 
