@@ -264,7 +264,7 @@ namespace DormeVan.WinCRM
                     "ExpDate", Helper.GetSysTime().Date, "ExpDate");
 
 			if (IsAuditing4.Checked)
-				strSearch = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5})",
+				strSearch = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5}) AND ({6})",
 					strPOD, strPOL, strCarrier, strAgent, strSRateStatusID, strSRateLevelID, strIsAuditing);
 			else
 				strSearch = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5}) AND ({6})",
