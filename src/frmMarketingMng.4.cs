@@ -25,7 +25,11 @@ namespace DormeVan.WinCRM
 					if(System.IO.Directory.Exists(path+"\\PTemp"))
 					{
 						string[] files = System.IO.Directory.GetFiles(path+"\\PTemp");
-						foreach(string file in files) System.IO.File.Delete(file);
+						foreach(string file in files)
+						{
+							try { System.IO.File.Delete(file); }
+							catch(System.IO.IOException) {}
+						}
 					} 
 					else System.IO.Directory.CreateDirectory(path+"\\PTemp");
 					string filename = path+"\\PTemp\\"+System.IO.Path.GetFileName(row["FileName"].ToString());
