@@ -253,7 +253,7 @@ namespace DormeVan.WinCRM
         private void UTBAllUpdate0_Click(object sender, System.EventArgs e)
         {
 
-            if (UGRateSea0.Rows.Count != 0)
+            if (UGRateSea0.Rows.Count != 0 && this.UGRateSea0.ActiveRow != null)
             {
 
                 frmSRateModify modiForm = new frmSRateModify();
@@ -619,7 +619,7 @@ namespace DormeVan.WinCRM
 
         private void UBChecked0_Click(object sender, System.EventArgs e)
         {
-            if (UGRateSea0.Rows.Count != 0)
+            if (UGRateSea0.Rows.Count != 0 && this.UGRateSea0.ActiveRow != null)
             {
                 frmSRateDetail modiForm = new frmSRateDetail();
                 modiForm.id = this.UGRateSea0.ActiveRow.Cells["SRateSeaID"].Value.ToString();
