@@ -328,6 +328,7 @@ namespace DormeVan.WinCRM
 					else if(mode == "B")
 					{
 						mode = "M";
+						UTEOrderFormID.Text = DormeVan.Common.GHelper.GetDBString(dsOrderForm.Tables["OrderForm"].Rows[0]["OrderFormID"]);
 						id = UTEOrderFormID.Text;
 						this.Text = "订单" +  "(" + id + ")";
 
