@@ -410,7 +410,7 @@ namespace DormeVan.WinCRM
 
                 // Marks the current pickup rows as deleted before the source order's rows are
                 // added. Rows that were only Added are removed outright by Delete.
-                foreach (DataRow drow in dsOrderFormPickInfo.Tables["OrderFormPickInfo"].Rows)
+                foreach (DataRow drow in dsOrderFormPickInfo.Tables["OrderFormPickInfo"].Select())
                     drow.Delete();
 
                 DataSet ds = WSLayer.GetOrderFormPickInfoByCondition(string.Format(" WHERE OrderFormID='{0}'", EscapeSqlValue(orderFormID)));
