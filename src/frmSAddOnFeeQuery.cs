@@ -885,7 +885,7 @@ namespace DormeVan.WinCRM
             {
                 // An empty search result makes the add do nothing. The active row of the result
                 // grid is the one copied.
-                if (UGAddOnFee.Rows.Count != 0)
+                if (UGAddOnFee.Rows.Count != 0 && UGAddOnFee.ActiveRow != null)
                 {
                     // FeeTypeID is turned into its code-table text here because that text is what
                     // gets stored in AddOnFeeType.
@@ -898,7 +898,7 @@ namespace DormeVan.WinCRM
                         // AddOnFeeType holds that text rather than an ID. This reads Tables[0], so
                         // the rate table must be the first table in the set.
                         foreach (DataRow dtRow in dsrateseaaddOnfee.Tables[0].Rows) 
-                            if (DormeVan.Common.GHelper.GetDBString(dtRow["AddOnFeeType"]) == FeeType) 
+                            if (dtRow.RowState != DataRowState.Deleted && DormeVan.Common.GHelper.GetDBString(dtRow["AddOnFeeType"]) == FeeType) 
                             { 
                                 DormeVan.WinMain.Helper.MsgInformation("所选费用已在列表中!"); 
                                 return; 
@@ -919,8 +919,10 @@ namespace DormeVan.WinCRM
                     LoadUGRateSeaAddOnFee();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                DormeVan.WinMain.WebServicesLayer.ReportException("Operator:" + DormeVan.WinMain.frmMain.operatorID + ex.ToString());
+                DormeVan.WinMain.Helper.MsgInformation(ex.Message);
             }
         }
 
