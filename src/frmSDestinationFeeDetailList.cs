@@ -405,7 +405,7 @@ namespace DormeVan.WinCRM
 			try
 			{
 		
-				if(this.UGSDestinationFeeDetail.Rows.Count != 0)
+				if(this.UGSDestinationFeeDetail.Rows.Count != 0 && this.UGSDestinationFeeDetail.ActiveRow != null)
 				{
 					//得到当前活动行
 					string SDestinationFeeDetailID=DormeVan.Common.GHelper.GetDBString(this.UGSDestinationFeeDetail.ActiveRow.Cells["SDestinationFeeDetailID"].Value);
@@ -424,7 +424,19 @@ namespace DormeVan.WinCRM
 					r1.Delete();
 
 					if (WSLayer.SaveSDestinationFee(dsSDestitaionFee,dsSDestinationFeeDetail))
+					{
+						foreach(System.Data.DataRow dr in dsdestinationFeeDetail.Tables["SDestinationFeeDetail"].Select("SDestinationFeeDetailID='" + SDestinationFeeDetailID + "'"))
+						{
+							dr.Delete();
+							dr.AcceptChanges();
+						}
+						foreach(System.Data.DataRow dr in dsdestinationFee.Tables["SDestinationFee"].Select("SDestinationFeeID='" + SDestinationFeeID + "'"))
+						{
+							dr.Delete();
+							dr.AcceptChanges();
+						}
 						DormeVan.WinMain.Helper.MsgInformation("删除成功!");
+					}
 						
 				}
 				else
