@@ -432,7 +432,7 @@ namespace DormeVan.WinCRM
 			{
 				if(istrue)
 				{
-					if(this.UGRateSea.Rows.Count != 0)
+					if(this.UGRateSea.Rows.Count != 0 && this.UGRateSea.ActiveRow != null)
 					{
 						if(this.UGRateSea.ActiveRow.Appearance.BackColor == System.Drawing.Color.Gray)
 						{
