@@ -28,12 +28,13 @@ namespace DormeVan.WinCRM
 				iRow=UGQuote.Rows.Count;
 				dsFile=new FileSQuoteData();
 				DataRow[] newRow=new DataRow[iRow];
-				// Index i addresses both the grid rows and the SQuote table rows, so the grid must
-				// list the quotes in the same order and count as dsquote1.
-				for(int i=0;i<dsquote1.Tables["SQuote"].Rows.Count;i++)
+				// Index i addresses the grid rows, and each grid row's bound SQuote row is read
+				// through its list object.
+				for(int i=0;i<iRow;i++)
 				{
 					newRow[i]=dsFile.Tables["File"].NewRow();
 					dsFile.Tables["File"].Rows.Add(newRow[i]);
+					DataRow drQuote=((DataRowView)UGQuote.Rows[i].ListObject).Row;
 
 					newRow[i]["SCustomerID"]=UCCoagent.Text;
 					newRow[i]["CustomerPIC"]=UCCoagentContact.Text;
@@ -42,15 +43,15 @@ namespace DormeVan.WinCRM
 					// The size is copied only when the grid cell shows one, so a quote with no
 					// displayed size prints an empty size.
 					if(UGQuote.Rows[i].Cells["ContainerSizeID"].Text!="") 
-						sContainerSizeID=GHelper.GetDBString(dsquote1.Tables["SQuote"].Rows[i]["ContainerSizeID"]);
-					string sPOL = Helper.GetPortName(dsquote1.Tables["SQuote"].Rows[i]["POL"]);
-					string sPOD = Helper.GetPortName(dsquote1.Tables["SQuote"].Rows[i]["POD"]);
-					string sCarrierID = Helper.GetCoagentShort(GHelper.GetDBString(dsquote1.Tables["SQuote"].Rows[i]["CarrierID"]));
-					string sPrice = GHelper.GetDBString(dsquote1.Tables["SQuote"].Rows[i]["Price"]);
-					string sPriceDesc = GHelper.GetDBString(dsquote1.Tables["SQuote"].Rows[i]["PriceDesc"]);
-					string sRegionID = Helper.GetCodeTableDefCN("Region",dsquote1.Tables["SQuote"].Rows[i]["RegionID"]);
+						sContainerSizeID=GHelper.GetDBString(drQuote["ContainerSizeID"]);
+					string sPOL = Helper.GetPortName(drQuote["POL"]);
+					string sPOD = Helper.GetPortName(drQuote["POD"]);
+					string sCarrierID = Helper.GetCoagentShort(GHelper.GetDBString(drQuote["CarrierID"]));
+					string sPrice = GHelper.GetDBString(drQuote["Price"]);
+					string sPriceDesc = GHelper.GetDBString(drQuote["PriceDesc"]);
+					string sRegionID = Helper.GetCodeTableDefCN("Region",drQuote["RegionID"]);
 					int iAddOnFee=0;
-					string sSQuoteID = GHelper.GetDBString(dsquote1.Tables["SQuote"].Rows[i]["SQuoteID"]);
+					string sSQuoteID = GHelper.GetDBString(drQuote["SQuoteID"]);
 					// Add-on fees are matched to the quote by SQuoteID, so a quote with no fee
 					// rows adds nothing.
 					DataRow[] AddOnFees = dsquoteaddonfee.Tables["SQuoteAddOnFee"].Select("SQuoteID='"+sSQuoteID+"'");
@@ -72,9 +73,9 @@ namespace DormeVan.WinCRM
 					newRow[i]["Price"]=sPrice;
 					newRow[i]["PriceDesc"]=sPriceDesc;
 					newRow[i]["RegionID"]=sRegionID;
-					newRow[i]["Memo"]=GHelper.GetDBString(dsquote1.Tables["SQuote"].Rows[i]["Memo"]);
-					newRow[i]["SQuoteType"]=Helper.GetCodeTableDefCN("SQuoteType",dsquote1.Tables["SQuote"].Rows[i]["SQuoteTypeID"]);
-					string sSRateSeaID=GHelper.GetDBString(dsquote1.Tables["SQuote"].Rows[i]["SRateSeaID"]);
+					newRow[i]["Memo"]=GHelper.GetDBString(drQuote["Memo"]);
+					newRow[i]["SQuoteType"]=Helper.GetCodeTableDefCN("SQuoteType",drQuote["SQuoteTypeID"]);
+					string sSRateSeaID=GHelper.GetDBString(drQuote["SRateSeaID"]);
 					DataRow[] selectedRow;
 					// Closing week and transit time come from the linked sea rate. They stay unset
 					// when the quote has no rate ID or the rate is not loaded in dssratesea.
