@@ -309,9 +309,10 @@ namespace DormeVan.WinCRM
                         drRO["Principal"] = Helper.GetControlValue(UCPrincipal);
                         drRO["CoPrincipal"] = Helper.GetControlValue(UCCoPrincipal);
                         drRO["CreateID"] = Helper.GetControlValue(UCCreator);
-                        // CreateTime is reset to today's date (time part dropped) on every save,
-                        // including edits of an existing order.
-                        drRO["CreateTime"] = Helper.GetSysTime().Date;  
+                        // CreateTime is set to today's date (time part dropped) only when a new
+                        // order is saved; an existing order keeps its loaded value.
+                        if ("N" == mode)
+                            drRO["CreateTime"] = Helper.GetSysTime().Date;  
                         drRO["ReferenceNO"] = Helper.GetControlValue(UTEReferenceNO);
                     }
                 }
