@@ -199,7 +199,9 @@ namespace DormeVan.WinCRM
 		{
 			DormeVan.WinCRM.frmSCustomerActivityMng frmSCustomerActivityMng = new DormeVan.WinCRM.frmSCustomerActivityMng();
 			frmSCustomerActivityMng.mode="MRO";
-			// ActiveRow is read without a check, so this needs an active row in the log grid.
+			// Nothing is opened when the log grid has no active row.
+			if(this.UGLog.ActiveRow==null)
+				return;
 			frmSCustomerActivityMng.id=this.UGLog.ActiveRow.Cells["SCustomerActivityID"].Value.ToString();
 			frmSCustomerActivityMng.ShowDialog();			
 			this.SetDefaultValue();
@@ -207,8 +209,8 @@ namespace DormeVan.WinCRM
 
 		private void UTBModifyLog_Click(object sender, System.EventArgs e)
 		{
-			// A row count above zero does not guarantee an active row, which the next lines read.
-			if(this.UGLog.Rows.Count!=0)
+			// A row count above zero does not guarantee an active row, so both are checked.
+			if(this.UGLog.Rows.Count!=0 && this.UGLog.ActiveRow!=null)
 			{
 				DormeVan.WinCRM.frmSCustomerActivityMng frmSCustomerActivityMng = new DormeVan.WinCRM.frmSCustomerActivityMng();
 				frmSCustomerActivityMng.mode="MRO";
