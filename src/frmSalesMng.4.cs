@@ -43,12 +43,12 @@ namespace DormeVan.WinCRM {
                 // The option value chooses which column the date range applies to. Any value other
                 // than SNextCallTime filters on CreateTime.
                 if(GHelper.GetDBString(this.UOSTimeMannerSCustomer.Value) == "SNextCallTime") {
-                    timecondition = string.Format("{0} between '{1:yyyy-MM-dd}' and '{2:yyyy-MM-dd}'",
-                         "SNextCallTime", this.UDTEBegDate.DateTime, this.UDTEEndDate.DateTime);
+                    timecondition = string.Format("{0} >= '{1:yyyy-MM-dd}' and {0} < '{2:yyyy-MM-dd}'",
+                         "SNextCallTime", this.UDTEBegDate.DateTime, this.UDTEEndDate.DateTime.Date.AddDays(1));
                 }
                 else {
-                    timecondition = string.Format("{0} between '{1:yyyy-MM-dd}' and '{2:yyyy-MM-dd}'",
-                         "CreateTime", this.UDTEBegDate.DateTime, this.UDTEEndDate.DateTime);
+                    timecondition = string.Format("{0} >= '{1:yyyy-MM-dd}' and {0} < '{2:yyyy-MM-dd}'",
+                         "CreateTime", this.UDTEBegDate.DateTime, this.UDTEEndDate.DateTime.Date.AddDays(1));
                 }
             }
             else
