@@ -445,7 +445,7 @@ namespace DormeVan.WinCRM
 
         private void UBDetail_Click(object sender, EventArgs e)
         {
-            if (this.UGActivity.Rows.Count != 0)
+            if (this.UGActivity.Rows.Count != 0 && this.UGActivity.ActiveRow != null)
             {
                 frmSCustomerActivityDetail detail = new frmSCustomerActivityDetail {
                     id = GHelper.GetDBString(this.UGActivity.ActiveRow.Cells["SCustomerActivityID"].Value)

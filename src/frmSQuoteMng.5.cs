@@ -243,7 +243,7 @@ namespace DormeVan.WinCRM
         {
             try
             {
-                if (this.UGQuote.Rows.Count == 0)
+                if (this.UGQuote.Rows.Count == 0 || this.UGQuote.ActiveRow == null)
                 {
                     Helper.MsgError("没有记录删除！");
                     return;

@@ -407,7 +407,7 @@ namespace DormeVan.WinCRM
 			//设置自动生成的DataSet中自动生成SeaFreightRate的Rows状态为Deleted
 			try
 			{
-				if(this.UGRateSea.Rows.Count==0)
+				if(this.UGRateSea.Rows.Count==0 || this.UGRateSea.ActiveRow==null)
 				{
 					Helper.MsgInformation("没有需要排除的数据!");
 					return;

@@ -421,7 +421,7 @@ namespace DormeVan.WinCRM
 
 		private void UTBDelete5_Click(object sender, System.EventArgs e)
 		{
-			if (this.UGResource5.Rows.Count != 0)
+			if (this.UGResource5.Rows.Count != 0 && this.UGResource5.ActiveRow != null)
 			{
 				if (DialogResult.Yes == Helper.MsgConfirm("是否要删除此资源?"))
 				{
@@ -437,7 +437,7 @@ namespace DormeVan.WinCRM
 
 		private void UTBSave5_Click(object sender, System.EventArgs e)
 		{
-			if (this.UGResource5.Rows.Count != 0)
+			if (this.UGResource5.Rows.Count != 0 && this.UGResource5.ActiveRow != null)
 			{
 				frmSResourceMng dlg = new frmSResourceMng();
 				dlg.mode = "M";

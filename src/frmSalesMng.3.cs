@@ -143,7 +143,7 @@ namespace DormeVan.WinCRM
 
 		private void UTBModify4_Click(object sender, System.EventArgs e)
 		{
-			if(this.UGClue4.Rows.Count == 0)
+			if(this.UGClue4.Rows.Count == 0 || this.UGClue4.ActiveRow == null)
 			{
 				Helper.MsgInformation("没有要修改的线索!");
 			}
@@ -213,7 +213,7 @@ namespace DormeVan.WinCRM
 		#region "线索转客户"
 		private void UBCreateCustomer3_Click(object sender, System.EventArgs e)
 		{
-            if (this.UGGlean3.Rows.Count != 0)
+            if (this.UGGlean3.Rows.Count != 0 && this.UGGlean3.ActiveRow != null)
             {
                 a = "2";
                 rownum = this.UGGlean3.ActiveRow.Index;
@@ -266,7 +266,7 @@ namespace DormeVan.WinCRM
 		{
             try
             {
-                if (this.UGGlean3.Rows.Count > 0
+                if (this.UGGlean3.Rows.Count > 0 && this.UGGlean3.ActiveRow != null
                     && DialogResult.Yes == Helper.MsgConfirm("是否要保存信息?"))
                 {
                     a = "2";

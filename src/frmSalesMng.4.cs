@@ -135,8 +135,8 @@ namespace DormeVan.WinCRM {
         }
 
         private void UTBCustomerTrack2_Click(Object sender, System.EventArgs e) {
-            // An empty grid has no active row, so the check avoids dereferencing it.
-            if(this.UGCustomer2.Rows.Count == 0) {
+            // An empty grid, or one with no active row, stops here, so ActiveRow is never null below.
+            if(this.UGCustomer2.Rows.Count == 0 || this.UGCustomer2.ActiveRow == null) {
                 Helper.MsgInformation("没有可以跟踪的用户!");
                 return;
             }
@@ -352,7 +352,7 @@ namespace DormeVan.WinCRM {
         private void UBModify2_Click(object sender, System.EventArgs e) {
             // Same empty-grid guard as tracking. The edit form opens in "M" mode for the active
             // row's customer ID.
-            if(this.UGCustomer2.Rows.Count == 0) {
+            if(this.UGCustomer2.Rows.Count == 0 || this.UGCustomer2.ActiveRow == null) {
                 Helper.MsgInformation("没有可以修改的客户信息!");
                 return;
             }

@@ -85,7 +85,7 @@ namespace DormeVan.WinCRM
         /*运单查询 - UTBModify1 - 修改的按钮事件*/
         private void UTBModify1_Click(object sender, System.EventArgs e)
         {
-            if (UGRoutingOrder1.Rows.Count != 0)
+            if (UGRoutingOrder1.Rows.Count != 0 && UGRoutingOrder1.ActiveRow != null)
             {
                 frmSROMng Tfrm = new frmSROMng();
                 Tfrm.id = UGRoutingOrder1.ActiveRow.Cells["SROID"].Value.ToString();
@@ -297,7 +297,7 @@ namespace DormeVan.WinCRM
         /*商机 - UTBBeginToSale0 - Click事件*/
         private void UTBBeginToSale0_Click(object sender, System.EventArgs e)
         {
-            if (UGOpportunity0.Rows.Count != 0)
+            if (UGOpportunity0.Rows.Count != 0 && UGOpportunity0.ActiveRow != null)
             {
                 frmSOpportunityTrack Tfrm = new frmSOpportunityTrack();
                 Tfrm.id = UGOpportunity0.ActiveRow.Cells["SOpportunityID"].Value.ToString();

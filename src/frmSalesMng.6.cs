@@ -101,7 +101,7 @@ namespace DormeVan.WinCRM
 
         private void UTBModify8_Click(object sender, System.EventArgs e)
         {
-            if (this.UGPlans8.Rows.Count == 0) Helper.MsgInformation("没有要修改的数据!");
+            if (this.UGPlans8.Rows.Count == 0 || this.UGPlans8.ActiveRow == null) Helper.MsgInformation("没有要修改的数据!");
             else
             {
                 frmSPlansMng form = new frmSPlansMng();
@@ -113,7 +113,7 @@ namespace DormeVan.WinCRM
 
         private void UBExecute8_Click(object sender, System.EventArgs e)
         {
-            if (this.UGPlans8.Rows.Count == 0) Helper.MsgInformation("没有执行的数据!");
+            if (this.UGPlans8.Rows.Count == 0 || this.UGPlans8.ActiveRow == null) Helper.MsgInformation("没有执行的数据!");
             else if (this.UGPlans8.ActiveRow.Cells["SPlansStatus"].Value.ToString() == "Done") Helper.MsgInformation("此次计划已经完成!");
             else
             {
@@ -343,7 +343,7 @@ namespace DormeVan.WinCRM
 
         private void UBModify9_Click(object sender, System.EventArgs e)
         {
-            if (this.UGSMission9.Rows.Count == 0) Helper.MsgInformation("没有要修改的数据!");
+            if (this.UGSMission9.Rows.Count == 0 || this.UGSMission9.ActiveRow == null) Helper.MsgInformation("没有要修改的数据!");
             else
             {
                 frmMissionMng form = new frmMissionMng();
