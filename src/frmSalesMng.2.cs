@@ -268,7 +268,7 @@ namespace DormeVan.WinCRM
 
 				string newcondition = string.Empty;
 				newcondition = "WHERE SalesID='"+frmMain.operatorID+"'";
-				newcondition += " AND SettleFlagDate>'" + begdate + "' AND SettleFlagDate<'"+enddate+"'";
+				newcondition += " AND SettleFlagDate>='" + begdate + "' AND SettleFlagDate<'"+enddate+"'";
 	
 				newcondition += " AND " + transtype + " AND " + transmode + " AND " + operatorstr;
 
