@@ -441,7 +441,7 @@ namespace DormeVan.WinCRM
                 }
                 if (this.IsAuditing0.Checked)
                 {
-                    tempWhere = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5}) AND ({6})", tempWhere1, tempWhere2, tempWhere3, tempWhere4, tempWhere5, tempWhere6, tempWhere7);
+                    tempWhere = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5}) AND ({6}) AND ({7})", tempWhere1, tempWhere2, tempWhere3, tempWhere4, tempWhere5, tempWhere6, tempWhere7, tempWhere8);
                 }
                 else
                 {
