@@ -36,6 +36,9 @@ namespace DormeVan.CRM.Tests
             Assert.Equal("华纺", grid.Rows[0].Cells["CustomerID"].Text);
             Assert.Equal("SHANGHAI", grid.Rows[0].Cells["POL"].Text);
             Assert.Equal("出口", grid.Rows[0].Cells["JobModeID"].Text);
+            Server.Execute("INSERT INTO Job (JobID, JobNO, SalesID, CustomerID, POL, ETD) VALUES ('J4', 'SE004', 'admin', 'C001', 'CNSHA', @p0)", from);
+            TestApp.Get<UltraButton>(f, "UBQuery").PerformClick();
+            Assert.Equal("J4", grid.Rows[0].Cells["JobID"].Value);
             TestApp.Get<UltraButton>(f, "UBClose").PerformClick();
             Assert.True(f.IsDisposed);
         }

@@ -21,9 +21,9 @@ namespace DormeVan.CRM.Tests
     public class MarketingMngTests
     {
         /// <summary>The screen as frmMain's menu opens it.</summary>
-        static frmMarketingMng Open()
+        static frmMarketingMng Open(string operatorID = "admin")
         {
-            frmMain main = TestApp.Start();
+            frmMain main = TestApp.Start(operatorID);
             main.Show();
             var crm = (ToolStripMenuItem)main.MainMenuStrip.Items[0];
             crm.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "运价管理").PerformClick();
@@ -120,6 +120,23 @@ namespace DormeVan.CRM.Tests
             TestApp.Get<UltraCheckEditor>(f, "IsAuditing0").Checked = true;
             Click(f, "UTBSearch0");
             Assert.Equal(new[] { "R1", "R3", "R4" }, Ids(g, "SRateSeaID"));
+        }
+
+        [Fact]
+        public void ASalesmanWhoTicksTheAuditBoxStillSeesAuditedRatesOnly()
+        {
+            frmMarketingMng f = Open("sales1");
+            Rate("R1", "DEHAM", true, 30);
+            Rate("R4", "DEHAM", false, 30);
+            Server.Execute("INSERT INTO SRateLCL (SRateLCLID, POL, POD, Destination, Amount, SRateStatusID, IsAuditing, ExpDate) VALUES " +
+                "('L1', 'CNSHA', 'DEHAM', 'BERLIN', 30, 'Normal', 1, @p0), ('L4', 'CNSHA', 'DEHAM', 'BREMEN', 31, 'Normal', 0, @p0)", DateTime.Today.AddDays(10));
+            TestApp.Get<UltraCheckEditor>(f, "IsAuditing0").Checked = true;
+            Click(f, "UTBSearch0");
+            Assert.Equal(new[] { "R1" }, Ids(TestApp.Get<UltraGrid>(f, "UGRateSea0"), "SRateSeaID"));
+            Section(f, "RateLCL");
+            TestApp.Get<UltraCheckEditor>(f, "IsAuditing4").Checked = true;
+            Click(f, "UTBSearch4");
+            Assert.Equal(new[] { "L1" }, Ids(TestApp.Get<UltraGrid>(f, "UGRateLCL4"), "SRateLCLID"));
         }
 
         [Fact]
@@ -238,6 +255,9 @@ namespace DormeVan.CRM.Tests
             Section(f, "RateSea");
             Click(f, "UTBSearch0");
             UltraGrid g = TestApp.Get<UltraGrid>(f, "UGRateSea0");
+            g.ActiveRow = null;
+            Click(f, "UTBAllUpdate0");
+            Assert.Contains("没有可以用来更新的数据!", TestApp.Messages);
             g.ActiveRow = g.Rows[0];
             Click(f, "UTBAllUpdate0");
             Assert.Equal("R1", f.MdiParent.MdiChildren.OfType<frmSRateModify>().Single().id);

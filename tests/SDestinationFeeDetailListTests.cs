@@ -80,6 +80,7 @@ namespace DormeVan.CRM.Tests
             Assert.Equal(0L, Server.Scalar("SELECT count(*) FROM SDestinationFeeDetail WHERE SDestinationFeeDetailID='D1'"));
             Assert.Equal(0L, Server.Scalar("SELECT count(*) FROM SDestinationFee WHERE SDestinationFeeID='F1'"));
             Assert.Equal(1L, Server.Scalar("SELECT count(*) FROM SDestinationFee"));
+            Assert.Equal(0, grid.Rows.Count);
         }
 
         [Fact]

@@ -78,6 +78,7 @@ namespace DormeVan.CRM.Tests
             TestApp.Start();
             Seed();
             Server.Execute("INSERT INTO SRO (SROID, SCustomerID, SCustomerPIC, ShipperID, ShipperPIC, ContainerNumber1, SROStatusID) VALUES ('RO1', 'SC1', '王先生', 'C001', '钱小姐', 1, 'Normal')");
+            Server.Execute("UPDATE SRO SET CreateTime='2026-11-02 09:30', BranchID='SH'");
             Server.Execute("INSERT INTO SCustomerActivity (SCustomerActivityID, SCustomerID, SROID, ActivityDesc, ActivityTime, SActivityWayID, OperatorID, IsPublic) VALUES ('A1', 'SC1', 'RO1', '已订舱', '2026-12-01', 'Phone', 'admin', 1)");
             var f = new frmSROMng { mode = "M", id = "RO1" };
             f.Show();
@@ -88,6 +89,9 @@ namespace DormeVan.CRM.Tests
             UltraGrid log = Get<UltraGrid>(f, "UGLog");
             Assert.Equal(1, log.Rows.Count);
             Assert.Equal("已订舱", log.Rows[0].Cells["ActivityDesc"].Value);
+            Click(f, "UBSave");
+            Assert.Contains("RO保存成功!", TestApp.Messages);
+            Assert.Equal(new DateTime(2026, 11, 2, 9, 30, 0), Server.Scalar("SELECT CreateTime FROM SRO"));
             f.Close();
         }
 

@@ -370,6 +370,9 @@ namespace DormeVan.CRM.Tests
             Assert.Equal(2L, grid.Rows.Single().Cells["JobCount"].Value);
             Assert.Equal("华纺", grid.Rows.Single().Cells["StatName"].Value);
             Assert.NotNull(Get<Infragistics.Win.UltraWinChart.UltraChart>(f, "UCChart").Data.DataSource);
+            Server.Execute("INSERT INTO BCustomer VALUES ('B4', 'C001', 'admin', '2026-11-01', 'Direct', 'Sea', 1, 10, 5, 5)");
+            Click(f, "UBStat6");
+            Assert.Equal(255m, Grid(f, "UGGrid6").Rows.Single().Cells["Profit"].Value);
             f.Close();
         }
 
