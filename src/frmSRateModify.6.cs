@@ -46,16 +46,16 @@ namespace DormeVan.WinCRM
 				}
 				// The fee rows staged in the temp data set for this rate are copied in as new rows
 				// under the same rate ID. Rows already marked deleted in the temp set are skipped.
-				foreach (DataRow qq in this.dsrateseaaddonfeetemp.Tables[0].Select(ht))
+				foreach (DataRow tempFee in this.dsrateseaaddonfeetemp.Tables[0].Select(ht))
 				{
-					if (qq.RowState != DataRowState.Deleted)
+					if (tempFee.RowState != DataRowState.Deleted)
 					{
 						string SRateSeaID1 = id;
-						string ContainerSizeID1 = DormeVan.Common.GHelper.GetDBString(qq["ContainerSizeID"]);
-						string AddOnFeeType1 = DormeVan.Common.GHelper.GetDBString(qq["AddOnFeeType"]);
-						decimal AddOnFee1 = DormeVan.Common.GHelper.GetDBDecimal(qq["AddOnFee"]);
-						string Memo1 = DormeVan.Common.GHelper.GetDBString(qq["Memo"]);
-						string SAddOnFeeID1 = DormeVan.Common.GHelper.GetDBString(qq["SAddOnFeeID"]);
+						string ContainerSizeID1 = DormeVan.Common.GHelper.GetDBString(tempFee["ContainerSizeID"]);
+						string AddOnFeeType1 = DormeVan.Common.GHelper.GetDBString(tempFee["AddOnFeeType"]);
+						decimal AddOnFee1 = DormeVan.Common.GHelper.GetDBDecimal(tempFee["AddOnFee"]);
+						string Memo1 = DormeVan.Common.GHelper.GetDBString(tempFee["Memo"]);
+						string SAddOnFeeID1 = DormeVan.Common.GHelper.GetDBString(tempFee["SAddOnFeeID"]);
 						
 						// The row is added to the table before its fields are set, so every column
 						// must accept null (or have a default) at the moment of Add.
@@ -76,115 +76,115 @@ namespace DormeVan.WinCRM
 				{
 					// Single quotes in the container size are doubled so the value stays inside
 					// the quoted literal of the Select filter expression.
-					string text1 = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID1.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
-					DataRow[] drrr1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(text1);
-					for (int ii = 0; ii < drrr1.Length; ii++)
+					string cafFilter = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID1.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
+					DataRow[] cafRows = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(cafFilter);
+					for (int ii = 0; ii < cafRows.Length; ii++)
 					{
-						if (drrr1[ii].RowState != DataRowState.Deleted)
+						if (cafRows[ii].RowState != DataRowState.Deleted)
 						{
-							drrr1[ii].Delete();
+							cafRows[ii].Delete();
 						}
 					}
-					DataRow neww1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
-					this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(neww1);
-					neww1["SRateSeaID"] = id;
-					neww1["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID1);
+					DataRow cafRow = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
+					this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(cafRow);
+					cafRow["SRateSeaID"] = id;
+					cafRow["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID1);
 					
-						neww1["AddOnFeeType"] = "CAF";
+						cafRow["AddOnFeeType"] = "CAF";
 						// CAF amount = price × factor, kept as a double here. For example, a price
 						// of 1200 and a factor of 0.05 give 60.
-						neww1["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice1.Value) * Convert.ToDouble(this.UNTCAF1.Value));
+						cafRow["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice1.Value) * Convert.ToDouble(this.UNTCAF1.Value));
 					
 				}
 				if (Convert.ToDouble(this.UNTCAF2.Value) != 0)
 				{
-					string text1 = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID2.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
-					DataRow[] drrr1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(text1);
-					for (int ii = 0; ii < drrr1.Length; ii++)
+					string cafFilter = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID2.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
+					DataRow[] cafRows = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(cafFilter);
+					for (int ii = 0; ii < cafRows.Length; ii++)
 					{
-						if (drrr1[ii].RowState != DataRowState.Deleted)
+						if (cafRows[ii].RowState != DataRowState.Deleted)
 						{
-							drrr1[ii].Delete();
+							cafRows[ii].Delete();
 						}
 					}
-					DataRow neww1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
-					this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(neww1);
-					neww1["SRateSeaID"] = id;
-					neww1["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID2);
-					neww1["AddOnFeeType"] = "CAF";
-					neww1["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice2.Value) * Convert.ToDouble(this.UNTCAF2.Value));
+					DataRow cafRow = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
+					this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(cafRow);
+					cafRow["SRateSeaID"] = id;
+					cafRow["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID2);
+					cafRow["AddOnFeeType"] = "CAF";
+					cafRow["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice2.Value) * Convert.ToDouble(this.UNTCAF2.Value));
 				}
 				if (Convert.ToDouble(this.UNTCAF3.Value) != 0)
 				{
-					string text1 = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID3.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
-					DataRow[] drrr1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(text1);
-					for (int ii = 0; ii < drrr1.Length; ii++)
+					string cafFilter = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID3.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
+					DataRow[] cafRows = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(cafFilter);
+					for (int ii = 0; ii < cafRows.Length; ii++)
 					{
-						if (drrr1[ii].RowState != DataRowState.Deleted)
+						if (cafRows[ii].RowState != DataRowState.Deleted)
 						{
-							drrr1[ii].Delete();
+							cafRows[ii].Delete();
 						}
 					}
-					DataRow neww1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
-					this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(neww1);
-					neww1["SRateSeaID"] = id;
-					neww1["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID3);
-					neww1["AddOnFeeType"] = "CAF";
-					neww1["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice3.Value) * Convert.ToDouble(this.UNTCAF3.Value));
+					DataRow cafRow = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
+					this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(cafRow);
+					cafRow["SRateSeaID"] = id;
+					cafRow["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID3);
+					cafRow["AddOnFeeType"] = "CAF";
+					cafRow["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice3.Value) * Convert.ToDouble(this.UNTCAF3.Value));
 				}
 				if (Convert.ToDouble(this.UNTCAF4.Value) != 0)
 				{
-					string text1 = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID4.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
-					DataRow[] drrr1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(text1);
-					for (int ii = 0; ii < drrr1.Length; ii++)
+					string cafFilter = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID4.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
+					DataRow[] cafRows = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(cafFilter);
+					for (int ii = 0; ii < cafRows.Length; ii++)
 					{
-						if (drrr1[ii].RowState != DataRowState.Deleted)
+						if (cafRows[ii].RowState != DataRowState.Deleted)
 						{
-							drrr1[ii].Delete();
+							cafRows[ii].Delete();
 						}
 					}
-					DataRow neww1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
-					this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(neww1);
-					neww1["SRateSeaID"] = id;
-					neww1["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID4);
-					neww1["AddOnFeeType"] = "CAF";
-					neww1["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice4.Value) * Convert.ToDouble(this.UNTCAF4.Value));
+					DataRow cafRow = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
+					this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(cafRow);
+					cafRow["SRateSeaID"] = id;
+					cafRow["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID4);
+					cafRow["AddOnFeeType"] = "CAF";
+					cafRow["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice4.Value) * Convert.ToDouble(this.UNTCAF4.Value));
 				}
 				if (Convert.ToDouble(this.UNTCAF5.Value) != 0)
 				{
-					string text1 = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID5.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
-					DataRow[] drrr1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(text1);
-					for (int ii = 0; ii < drrr1.Length; ii++)
+					string cafFilter = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID5.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
+					DataRow[] cafRows = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(cafFilter);
+					for (int ii = 0; ii < cafRows.Length; ii++)
 					{
-						if (drrr1[ii].RowState != DataRowState.Deleted)
+						if (cafRows[ii].RowState != DataRowState.Deleted)
 						{
-							drrr1[ii].Delete();
+							cafRows[ii].Delete();
 						}
 					}
-					DataRow neww1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
-					this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(neww1);
-					neww1["SRateSeaID"] = id;
-					neww1["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID5);
-					neww1["AddOnFeeType"] = "CAF";
-					neww1["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice5.Value) * Convert.ToDouble(this.UNTCAF5.Value));
+					DataRow cafRow = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
+					this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(cafRow);
+					cafRow["SRateSeaID"] = id;
+					cafRow["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID5);
+					cafRow["AddOnFeeType"] = "CAF";
+					cafRow["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice5.Value) * Convert.ToDouble(this.UNTCAF5.Value));
 				}
 				if (Convert.ToDouble(this.UNTCAF6.Value) != 0)
 				{
-					string text1 = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID6.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
-					DataRow[] drrr1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(text1);
-					for (int ii = 0; ii < drrr1.Length; ii++)
+					string cafFilter = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID6.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
+					DataRow[] cafRows = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(cafFilter);
+					for (int ii = 0; ii < cafRows.Length; ii++)
 					{
-						if (drrr1[ii].RowState != DataRowState.Deleted)
+						if (cafRows[ii].RowState != DataRowState.Deleted)
 						{
-							drrr1[ii].Delete();
+							cafRows[ii].Delete();
 						}
 					}
-					DataRow neww1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
-					this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(neww1);
-					neww1["SRateSeaID"] = id;
-					neww1["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID6);
-					neww1["AddOnFeeType"] = "CAF";
-					neww1["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice6.Value) * Convert.ToDouble(this.UNTCAF6.Value));
+					DataRow cafRow = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
+					this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(cafRow);
+					cafRow["SRateSeaID"] = id;
+					cafRow["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID6);
+					cafRow["AddOnFeeType"] = "CAF";
+					cafRow["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice6.Value) * Convert.ToDouble(this.UNTCAF6.Value));
 				}
 				#endregion
 				// The rate is looked up again by ID in the rate table. If zero rows or more than
@@ -276,44 +276,44 @@ namespace DormeVan.WinCRM
 				// Any unsaved fee edits are discarded first. The whole fee data set is replaced by
 				// a fresh fetch below, so local changes would otherwise be lost anyway.
 				this.dsrateseaaddonfee.RejectChanges();
-				int count11 = 0;
+				int rateCount = 0;
 				// The array is sized to all rows, including deleted ones; the slots left for
 				// deleted rows stay null and are skipped when the list is built.
-				String[] ssss11 = new String[this.dsratesea.Tables["SRateSea"].Rows.Count];
-				foreach (DataRow jjjj in this.dsratesea.Tables["SRateSea"].Rows)
+				String[] rateIDs = new String[this.dsratesea.Tables["SRateSea"].Rows.Count];
+				foreach (DataRow rate in this.dsratesea.Tables["SRateSea"].Rows)
 				{
-					if (jjjj.RowState != DataRowState.Deleted)
+					if (rate.RowState != DataRowState.Deleted)
 					{
-						ssss11[count11] = DormeVan.Common.GHelper.GetDBString(jjjj["SRateSeaID"]);
-						count11++;
+						rateIDs[rateCount] = DormeVan.Common.GHelper.GetDBString(rate["SRateSeaID"]);
+						rateCount++;
 					}
 				}
 				// This builds the clause WHERE SRateSeaID IN ('a','b',...) from every live rate
 				// ID, doubling single quotes in each ID. If there are no live rows it becomes "IN
 				// ()", which the service receives as is.
-				string sqll11 = "WHERE SRateSeaID IN (";
-				string str2ll11 = "";
-				for (int k11 = 0; k11 < this.dsratesea.Tables["SRateSea"].Rows.Count; k11++)
+				string condition = "WHERE SRateSeaID IN (";
+				string idList = "";
+				for (int k = 0; k < this.dsratesea.Tables["SRateSea"].Rows.Count; k++)
 				{
-					if (ssss11[k11] != null)
+					if (rateIDs[k] != null)
 					{
-						if (str2ll11 != "")
+						if (idList != "")
 						{
-							str2ll11 += ",";
+							idList += ",";
 						}
-						str2ll11 = str2ll11 + "'" + ssss11[k11].Replace("'", "''") + "'";
+						idList = idList + "'" + rateIDs[k].Replace("'", "''") + "'";
 					}
 				}
-				sqll11 = sqll11 + str2ll11 + ")";
+				condition = condition + idList + ")";
 				// All stored fee rows for the listed rates are loaded and then marked deleted.
 				// Every rate's fees are then rebuilt from the temp set, so the existing fees of
 				// each rate are replaced rather than merged.
-				this.dsrateseaaddonfee = WSLayer.GetSRateSeaAddOnFeeByCondition(sqll11);
+				this.dsrateseaaddonfee = WSLayer.GetSRateSeaAddOnFeeByCondition(condition);
 				if (this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Count != 0)
 				{
-					foreach (DataRow pppp in this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows)
+					foreach (DataRow fee in this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows)
 					{
-						pppp.Delete();
+						fee.Delete();
 					}
 				}
 
@@ -326,15 +326,15 @@ namespace DormeVan.WinCRM
 						// Unlike the single-rate branch, every non-deleted temp fee row is copied
 						// to every rate, whatever its original SRateSeaID. SAddOnFeeID is not
 						// copied here.
-						foreach (DataRow qq in this.dsrateseaaddonfeetemp.Tables[0].Rows)
+						foreach (DataRow tempFee in this.dsrateseaaddonfeetemp.Tables[0].Rows)
 						{
-							if (qq.RowState != DataRowState.Deleted)
+							if (tempFee.RowState != DataRowState.Deleted)
 							{
 								string SRateSeaID1 = id;
-								string ContainerSizeID1 = DormeVan.Common.GHelper.GetDBString(qq["ContainerSizeID"]);
-								string AddOnFeeType1 = DormeVan.Common.GHelper.GetDBString(qq["AddOnFeeType"]);
-								decimal AddOnFee1 = DormeVan.Common.GHelper.GetDBDecimal(qq["AddOnFee"]);
-								string Memo1 = DormeVan.Common.GHelper.GetDBString(qq["Memo"]);
+								string ContainerSizeID1 = DormeVan.Common.GHelper.GetDBString(tempFee["ContainerSizeID"]);
+								string AddOnFeeType1 = DormeVan.Common.GHelper.GetDBString(tempFee["AddOnFeeType"]);
+								decimal AddOnFee1 = DormeVan.Common.GHelper.GetDBDecimal(tempFee["AddOnFee"]);
+								string Memo1 = DormeVan.Common.GHelper.GetDBString(tempFee["Memo"]);
 								DataRow dr1 = this.dsrateseaaddonfee.Tables[0].NewRow();
 								this.dsrateseaaddonfee.Tables[0].Rows.Add(dr1);
 								dr1["SRateSeaID"] = SRateSeaID1;
@@ -347,117 +347,117 @@ namespace DormeVan.WinCRM
 						#region 封角费
 						if (Convert.ToDouble(this.UNTCAF1.Value) != 0)
 						{
-							string text1 = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID1.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
-							DataRow[] drrr1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(text1);
-							for (int ii = 0; ii < drrr1.Length; ii++)
+							string cafFilter = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID1.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
+							DataRow[] cafRows = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(cafFilter);
+							for (int ii = 0; ii < cafRows.Length; ii++)
 							{
-								if (drrr1[ii].RowState != DataRowState.Deleted)
+								if (cafRows[ii].RowState != DataRowState.Deleted)
 								{
-									drrr1[ii].Delete();
+									cafRows[ii].Delete();
 								}
 							}
-							DataRow neww1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
-							this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(neww1);
-							neww1["SRateSeaID"] = id;
-							neww1["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID1);
-							neww1["AddOnFeeType"] = "CAF";
+							DataRow cafRow = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
+							this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(cafRow);
+							cafRow["SRateSeaID"] = id;
+							cafRow["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID1);
+							cafRow["AddOnFeeType"] = "CAF";
 							// In this branch the price is truncated with ToInt32 before the
 							// multiply, and the product is rounded to a whole number using
 							// banker's rounding. For example, a price of 1200 and a factor of 0.05
 							// give 60, but a price of 101 and a factor of 0.5 give 50.5, which
 							// rounds to 50. This differs from the double result in the single-rate
 							// branch. ToInt32 throws if the price exceeds the Int32 range.
-							neww1["AddOnFee"] = Convert.ToInt32(Convert.ToInt32(this.UNEPrice1.Value) * Convert.ToDouble(this.UNTCAF1.Value));
+							cafRow["AddOnFee"] = Convert.ToInt32(Convert.ToInt32(this.UNEPrice1.Value) * Convert.ToDouble(this.UNTCAF1.Value));
 						}
 						if (Convert.ToDouble(this.UNTCAF2.Value) != 0)
 						{
-							string text1 = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID2.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
-							DataRow[] drrr1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(text1);
-							for (int ii = 0; ii < drrr1.Length; ii++)
+							string cafFilter = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID2.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
+							DataRow[] cafRows = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(cafFilter);
+							for (int ii = 0; ii < cafRows.Length; ii++)
 							{
-								if (drrr1[ii].RowState != DataRowState.Deleted)
+								if (cafRows[ii].RowState != DataRowState.Deleted)
 								{
-									drrr1[ii].Delete();
+									cafRows[ii].Delete();
 								}
 							}
-							DataRow neww1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
-							this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(neww1);
-							neww1["SRateSeaID"] = id;
-							neww1["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID2);
-							neww1["AddOnFeeType"] = "CAF";
-							neww1["AddOnFee"] = Convert.ToInt32(Convert.ToInt32(this.UNEPrice2.Value) * Convert.ToDouble(this.UNTCAF2.Value));
+							DataRow cafRow = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
+							this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(cafRow);
+							cafRow["SRateSeaID"] = id;
+							cafRow["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID2);
+							cafRow["AddOnFeeType"] = "CAF";
+							cafRow["AddOnFee"] = Convert.ToInt32(Convert.ToInt32(this.UNEPrice2.Value) * Convert.ToDouble(this.UNTCAF2.Value));
 						}
 						if (Convert.ToDouble(this.UNTCAF3.Value) != 0)
 						{
-							string text1 = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID3.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
-							DataRow[] drrr1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(text1);
-							for (int ii = 0; ii < drrr1.Length; ii++)
+							string cafFilter = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID3.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
+							DataRow[] cafRows = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(cafFilter);
+							for (int ii = 0; ii < cafRows.Length; ii++)
 							{
-								if (drrr1[ii].RowState != DataRowState.Deleted)
+								if (cafRows[ii].RowState != DataRowState.Deleted)
 								{
-									drrr1[ii].Delete();
+									cafRows[ii].Delete();
 								}
 							}
-							DataRow neww1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
-							this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(neww1);
-							neww1["SRateSeaID"] = id;
-							neww1["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID3);
-							neww1["AddOnFeeType"] = "CAF";
-							neww1["AddOnFee"] = Convert.ToInt32(Convert.ToInt32(this.UNEPrice3.Value) * Convert.ToDouble(this.UNTCAF3.Value));
+							DataRow cafRow = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
+							this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(cafRow);
+							cafRow["SRateSeaID"] = id;
+							cafRow["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID3);
+							cafRow["AddOnFeeType"] = "CAF";
+							cafRow["AddOnFee"] = Convert.ToInt32(Convert.ToInt32(this.UNEPrice3.Value) * Convert.ToDouble(this.UNTCAF3.Value));
 						}
 						if (Convert.ToDouble(this.UNTCAF4.Value) != 0)
 						{
-							string text1 = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID4.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
-							DataRow[] drrr1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(text1);
-							for (int ii = 0; ii < drrr1.Length; ii++)
+							string cafFilter = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID4.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
+							DataRow[] cafRows = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(cafFilter);
+							for (int ii = 0; ii < cafRows.Length; ii++)
 							{
-								if (drrr1[ii].RowState != DataRowState.Deleted)
+								if (cafRows[ii].RowState != DataRowState.Deleted)
 								{
-									drrr1[ii].Delete();
+									cafRows[ii].Delete();
 								}
 							}
-							DataRow neww1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
-							this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(neww1);
-							neww1["SRateSeaID"] = id;
-							neww1["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID4);
-							neww1["AddOnFeeType"] = "CAF";
-							neww1["AddOnFee"] = Convert.ToInt32(Convert.ToInt32(this.UNEPrice4.Value) * Convert.ToDouble(this.UNTCAF4.Value));
+							DataRow cafRow = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
+							this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(cafRow);
+							cafRow["SRateSeaID"] = id;
+							cafRow["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID4);
+							cafRow["AddOnFeeType"] = "CAF";
+							cafRow["AddOnFee"] = Convert.ToInt32(Convert.ToInt32(this.UNEPrice4.Value) * Convert.ToDouble(this.UNTCAF4.Value));
 						}
 						if (Convert.ToDouble(this.UNTCAF5.Value) != 0)
 						{
-							string text1 = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID5.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
-							DataRow[] drrr1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(text1);
-							for (int ii = 0; ii < drrr1.Length; ii++)
+							string cafFilter = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID5.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
+							DataRow[] cafRows = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(cafFilter);
+							for (int ii = 0; ii < cafRows.Length; ii++)
 							{
-								if (drrr1[ii].RowState != DataRowState.Deleted)
+								if (cafRows[ii].RowState != DataRowState.Deleted)
 								{
-									drrr1[ii].Delete();
+									cafRows[ii].Delete();
 								}
 							}
-							DataRow neww1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
-							this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(neww1);
-							neww1["SRateSeaID"] = id;
-							neww1["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID5);
-							neww1["AddOnFeeType"] = "CAF";
-							neww1["AddOnFee"] = Convert.ToInt32(Convert.ToInt32(this.UNEPrice5.Value) * Convert.ToDouble(this.UNTCAF5.Value));
+							DataRow cafRow = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
+							this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(cafRow);
+							cafRow["SRateSeaID"] = id;
+							cafRow["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID5);
+							cafRow["AddOnFeeType"] = "CAF";
+							cafRow["AddOnFee"] = Convert.ToInt32(Convert.ToInt32(this.UNEPrice5.Value) * Convert.ToDouble(this.UNTCAF5.Value));
 						}
 						if (Convert.ToDouble(this.UNTCAF6.Value) != 0)
 						{
-							string text1 = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID6.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
-							DataRow[] drrr1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(text1);
-							for (int ii = 0; ii < drrr1.Length; ii++)
+							string cafFilter = "SRateSeaID='" + id + "' AND ContainerSizeID='" + this.UCContainerSizeID6.Value.ToString().Replace("'", "''") + "' AND AddOnFeeType='CAF'";
+							DataRow[] cafRows = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Select(cafFilter);
+							for (int ii = 0; ii < cafRows.Length; ii++)
 							{
-								if (drrr1[ii].RowState != DataRowState.Deleted)
+								if (cafRows[ii].RowState != DataRowState.Deleted)
 								{
-									drrr1[ii].Delete();
+									cafRows[ii].Delete();
 								}
 							}
-							DataRow neww1 = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
-							this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(neww1);
-							neww1["SRateSeaID"] = id;
-							neww1["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID6);
-							neww1["AddOnFeeType"] = "CAF";
-							neww1["AddOnFee"] = Convert.ToInt32(Convert.ToInt32(this.UNEPrice6.Value) * Convert.ToDouble(this.UNTCAF6.Value));
+							DataRow cafRow = this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].NewRow();
+							this.dsrateseaaddonfee.Tables["SRateSeaAddOnFee"].Rows.Add(cafRow);
+							cafRow["SRateSeaID"] = id;
+							cafRow["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID6);
+							cafRow["AddOnFeeType"] = "CAF";
+							cafRow["AddOnFee"] = Convert.ToInt32(Convert.ToInt32(this.UNEPrice6.Value) * Convert.ToDouble(this.UNTCAF6.Value));
 						}
 						#endregion
 						dr["ContainerSizeID1"] = Helper.GetControlValue(this.UCContainerSizeID1);
