@@ -372,7 +372,7 @@ namespace DormeVan.WinCRM
 		//增加按钮
 		private void UTBAllAdd4_Click(object sender, System.EventArgs e)
 		{
-			Behavio = "Add";
+			Behavior = "Add";
 			frmSRateLCLNew frmLCLNew = new frmSRateLCLNew();
 			frmLCLNew.mode = "N";
 			frmLCLNew.MdiParent = this.MdiParent;
@@ -384,7 +384,7 @@ namespace DormeVan.WinCRM
 		{
 			if(this.UGRateLCL4.Rows.Count != 0 && this.UGRateLCL4.ActiveRow != null)
 			{
-				Behavio = "Modify";
+				Behavior = "Modify";
 				frmSRateLCLNew frmLCLModify = new frmSRateLCLNew();
 				frmLCLModify.mode = "M";
 				frmLCLModify.MdiParent = this.MdiParent;

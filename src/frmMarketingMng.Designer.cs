@@ -17,7 +17,7 @@ namespace DormeVan.WinCRM
     // controls of section N end in N: 0 sea rates, 1 contracts, 2 quotes, 3 add-on fees, 4 LCL rates, 5 rate files.
     public partial class frmMarketingMng
     {
-        private string Behavio = "";
+        private string Behavior = "";
         private DataSet dssratesea, dscontract, dsquote, dsaddonfee, dssrateLCL, dsofficialfile;
 
         private UltraTabControl ultraTabControl1;

@@ -101,15 +101,15 @@ namespace DormeVan.WinCRM
             Helper.BindUCCode(this.UCSContractStatus1, "SContractStatus");
             //Quote Customer
             string tempWhere = "WHERE ";
-            string aa = Helper.GetSecuString("frmSalesMng", "Customer");
-            if (aa == "")
+            string customerSecu = Helper.GetSecuString("frmSalesMng", "Customer");
+            if (customerSecu == "")
             {
                 Helper.MsgInformation("没有配置权限，请在角色管理中检查是否配置了管理权限！");
                 return;
             }
             else
             {
-                tempWhere = tempWhere + "(" + aa + ")";
+                tempWhere = tempWhere + "(" + customerSecu + ")";
             }
             DataSet dsQu = WSLayer.GetSCustomerByCondition(tempWhere);
 
@@ -187,13 +187,13 @@ namespace DormeVan.WinCRM
         {
             try
             {
-                if ("DEL" == Behavio)
+                if ("DEL" == Behavior)
                 {
                     DataRow dr = dssratesea.Tables["SRate"].Rows[0];
                     dr["SRateStatusID"] = "Deleted";
                 }
 
-                if ("QuoteDel" == Behavio)
+                if ("QuoteDel" == Behavior)
                 {
                     DataRow dr = dsquote.Tables["SQuote"].Rows[0];
                     dr["SQuoteStatusID"] = "Deleted";
@@ -243,7 +243,7 @@ namespace DormeVan.WinCRM
         //--新增
         private void UTBAllAdd0_Click(object sender, System.EventArgs e)
         {
-            Behavio = "Add";
+            Behavior = "Add";
 
             frmSRateNew addForm = new frmSRateNew();
             addForm.MdiParent = this.MdiParent;
