@@ -875,8 +875,8 @@ namespace DormeVan.WinCRM
         private void UGAddOnFee_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
         {
             // These lists make the ID columns show their display text.
-            e.Layout.Bands[0].Columns["ContainerSizeID"].ValueList = (Infragistics.Win.ValueList)e.Layout.ValueLists["ContainerSize"];
-            e.Layout.Bands[0].Columns["FeeTypeID"].ValueList = (Infragistics.Win.ValueList)e.Layout.ValueLists["FeeType"];
+            e.Layout.Bands[0].Columns["ContainerSizeID"].ValueList = e.Layout.ValueLists["ContainerSize"];
+            e.Layout.Bands[0].Columns["FeeTypeID"].ValueList = e.Layout.ValueLists["FeeType"];
         }
         
         private void UBLeft_Click(object sender, System.EventArgs e)

@@ -93,7 +93,7 @@ namespace DormeVan.WinCRM
 						cafRow["AddOnFeeType"] = "CAF";
 						// CAF amount = price × factor, kept as a double here. For example, a price
 						// of 1200 and a factor of 0.05 give 60.
-						cafRow["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice1.Value) * Convert.ToDouble(this.UNTCAF1.Value));
+						cafRow["AddOnFee"] = Convert.ToDouble(this.UNEPrice1.Value) * Convert.ToDouble(this.UNTCAF1.Value);
 					
 				}
 				if (Convert.ToDouble(this.UNTCAF2.Value) != 0)
@@ -112,7 +112,7 @@ namespace DormeVan.WinCRM
 					cafRow["SRateSeaID"] = id;
 					cafRow["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID2);
 					cafRow["AddOnFeeType"] = "CAF";
-					cafRow["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice2.Value) * Convert.ToDouble(this.UNTCAF2.Value));
+					cafRow["AddOnFee"] = Convert.ToDouble(this.UNEPrice2.Value) * Convert.ToDouble(this.UNTCAF2.Value);
 				}
 				if (Convert.ToDouble(this.UNTCAF3.Value) != 0)
 				{
@@ -130,7 +130,7 @@ namespace DormeVan.WinCRM
 					cafRow["SRateSeaID"] = id;
 					cafRow["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID3);
 					cafRow["AddOnFeeType"] = "CAF";
-					cafRow["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice3.Value) * Convert.ToDouble(this.UNTCAF3.Value));
+					cafRow["AddOnFee"] = Convert.ToDouble(this.UNEPrice3.Value) * Convert.ToDouble(this.UNTCAF3.Value);
 				}
 				if (Convert.ToDouble(this.UNTCAF4.Value) != 0)
 				{
@@ -148,7 +148,7 @@ namespace DormeVan.WinCRM
 					cafRow["SRateSeaID"] = id;
 					cafRow["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID4);
 					cafRow["AddOnFeeType"] = "CAF";
-					cafRow["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice4.Value) * Convert.ToDouble(this.UNTCAF4.Value));
+					cafRow["AddOnFee"] = Convert.ToDouble(this.UNEPrice4.Value) * Convert.ToDouble(this.UNTCAF4.Value);
 				}
 				if (Convert.ToDouble(this.UNTCAF5.Value) != 0)
 				{
@@ -166,7 +166,7 @@ namespace DormeVan.WinCRM
 					cafRow["SRateSeaID"] = id;
 					cafRow["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID5);
 					cafRow["AddOnFeeType"] = "CAF";
-					cafRow["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice5.Value) * Convert.ToDouble(this.UNTCAF5.Value));
+					cafRow["AddOnFee"] = Convert.ToDouble(this.UNEPrice5.Value) * Convert.ToDouble(this.UNTCAF5.Value);
 				}
 				if (Convert.ToDouble(this.UNTCAF6.Value) != 0)
 				{
@@ -184,7 +184,7 @@ namespace DormeVan.WinCRM
 					cafRow["SRateSeaID"] = id;
 					cafRow["ContainerSizeID"] = Helper.GetControlValue(this.UCContainerSizeID6);
 					cafRow["AddOnFeeType"] = "CAF";
-					cafRow["AddOnFee"] = Convert.ToDouble(Convert.ToDouble(this.UNEPrice6.Value) * Convert.ToDouble(this.UNTCAF6.Value));
+					cafRow["AddOnFee"] = Convert.ToDouble(this.UNEPrice6.Value) * Convert.ToDouble(this.UNTCAF6.Value);
 				}
 				#endregion
 				// The rate is looked up again by ID in the rate table. If zero rows or more than

@@ -428,7 +428,7 @@ namespace DormeVan.WinCRM
 					}
 					// The currency adjustment factor is applied as a multiplier on the base price,
 					// not added to it. For example, price 1000 with factor 0.05 gives a CAF of 50.
-					double CAF = Convert.ToDouble(Convert.ToDouble(UNEPrice.Value)*Convert.ToDouble(UNTCAF.Value));
+					double CAF = Convert.ToDouble(UNEPrice.Value)*Convert.ToDouble(UNTCAF.Value);
 					// Total = price + margin + fees for this container size + CAF. For example,
 					// 1000 + 200 + 150 + 50 gives 1400. Convert.ToInt32 rounds price and margin to
 					// the nearest integer, with halves going to the even number. CAF keeps its
@@ -441,7 +441,7 @@ namespace DormeVan.WinCRM
 				else
 				{
 					// With no surcharge rows at all, the total is price + margin + CAF.
-					double CAF = Convert.ToDouble(Convert.ToDouble(UNEPrice.Value)*Convert.ToDouble(UNTCAF.Value));
+					double CAF = Convert.ToDouble(UNEPrice.Value)*Convert.ToDouble(UNTCAF.Value);
 
 					UNTAll.Value = Convert.ToInt32(UNEPrice.Value)+Convert.ToInt32(UNTProfit.Value)+CAF;
 					UNTAllA.Value = Convert.ToInt32(UNEPrice.Value)+Convert.ToInt32(UNTProfitA.Value)+CAF;
