@@ -264,7 +264,7 @@ namespace DormeVan.WinCRM
                     "ExpDate", Helper.GetSysTime().Date, "ExpDate");
 
 			if (IsAuditing4.Checked)
-				strSearch = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5})",
+				strSearch = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5}) AND ({6})",
 					strPOD, strPOL, strCarrier, strAgent, strSRateStatusID, strSRateLevelID, strIsAuditing);
 			else
 				strSearch = string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5}) AND ({6})",
@@ -372,7 +372,7 @@ namespace DormeVan.WinCRM
 		//增加按钮
 		private void UTBAllAdd4_Click(object sender, System.EventArgs e)
 		{
-			Behavio = "Add";
+			Behavior = "Add";
 			frmSRateLCLNew frmLCLNew = new frmSRateLCLNew();
 			frmLCLNew.mode = "N";
 			frmLCLNew.MdiParent = this.MdiParent;
@@ -384,7 +384,7 @@ namespace DormeVan.WinCRM
 		{
 			if(this.UGRateLCL4.Rows.Count != 0 && this.UGRateLCL4.ActiveRow != null)
 			{
-				Behavio = "Modify";
+				Behavior = "Modify";
 				frmSRateLCLNew frmLCLModify = new frmSRateLCLNew();
 				frmLCLModify.mode = "M";
 				frmLCLModify.MdiParent = this.MdiParent;
