@@ -197,11 +197,11 @@ namespace DormeVan.WinCRM
 
 		private void UGLog_DoubleClick(object sender, System.EventArgs e)
 		{
-			DormeVan.WinCRM.frmSCustomerActivityMng frmSCustomerActivityMng = new DormeVan.WinCRM.frmSCustomerActivityMng();
-			frmSCustomerActivityMng.mode="MRO";
 			// Nothing is opened when the log grid has no active row.
 			if(this.UGLog.ActiveRow==null)
 				return;
+			DormeVan.WinCRM.frmSCustomerActivityMng frmSCustomerActivityMng = new DormeVan.WinCRM.frmSCustomerActivityMng();
+			frmSCustomerActivityMng.mode="MRO";
 			frmSCustomerActivityMng.id=this.UGLog.ActiveRow.Cells["SCustomerActivityID"].Value.ToString();
 			frmSCustomerActivityMng.ShowDialog();			
 			this.SetDefaultValue();
