@@ -1,5 +1,8 @@
 using System.Data;
 using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using AppServer;
 using DormeVan.WinCRM;
 using Infragistics.Win.Misc;
@@ -29,6 +32,16 @@ namespace DormeVan.CRM.Tests
         }
 
         static void Click(frmSDestinationFeeDetailList f, string button) { TestApp.Get<UltraButton>(f, button).PerformClick(); }
+
+        /// <summary>Clicks the row's selector (the box at the left of the row), as the user picks the row.</summary>
+        static void ClickSelector(UltraGrid grid, UltraGridRow row)
+        {
+            DataGridView dgv = grid.Controls.OfType<DataGridView>().Single();
+            Rectangle box = dgv.GetCellDisplayRectangle(-1, row.Index, false);
+            var click = new MouseEventArgs(MouseButtons.Left, 1, box.X + 2, box.Y + 2, 0);
+            foreach (string on in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(DataGridView).GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { click });
+        }
 
         [Fact]
         public void SearchListsTheDestinationsOfThePOD()
@@ -73,14 +86,18 @@ namespace DormeVan.CRM.Tests
         public void DeleteRemovesTheActiveDestinationAndItsHeader()
         {
             var f = Open();
+            Server.Execute("INSERT INTO SDestinationFee VALUES ('F3', 'DEHAM', '不来梅')");
+            Server.Execute("INSERT INTO SDestinationFeeDetail VALUES ('D3', 'F3', '不来梅', 90, '')");
             UltraGrid grid = Search(f, "DEHAM");
-            grid.ActiveRow = grid.Rows[0];
+            UltraGridRow hamburg = grid.Rows.First(r => (string)r.Cells["Destination"].Value == "汉堡市区");
+            grid.ActiveRow = grid.Rows.First(r => r != hamburg);
+            ClickSelector(grid, hamburg);
             Click(f, "UBDelete");
             Assert.Contains("删除成功!", TestApp.Messages);
             Assert.Equal(0L, Server.Scalar("SELECT count(*) FROM SDestinationFeeDetail WHERE SDestinationFeeDetailID='D1'"));
             Assert.Equal(0L, Server.Scalar("SELECT count(*) FROM SDestinationFee WHERE SDestinationFeeID='F1'"));
-            Assert.Equal(1L, Server.Scalar("SELECT count(*) FROM SDestinationFee"));
-            Assert.Equal(0, grid.Rows.Count);
+            Assert.Equal(2L, Server.Scalar("SELECT count(*) FROM SDestinationFee"));
+            Assert.Equal("不来梅", grid.Rows.Single().Cells["Destination"].Value);
         }
 
         [Fact]

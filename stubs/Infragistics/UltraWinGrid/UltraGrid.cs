@@ -60,6 +60,7 @@ namespace Infragistics.Win.UltraWinGrid
             dgv.SelectionChanged += OnSelectionChanged;
             dgv.CellContentClick += OnCellContentClick;
             dgv.CellMouseClick += OnCellMouseClick;
+            dgv.MouseClick += OnRowSelectorClick;
             dgv.CellPainting += OnCellPainting;
             dgv.DataError += (s, e) => { e.ThrowException = false; };
             dgv.KeyDown += OnGridKeyDown;
@@ -584,6 +585,19 @@ namespace Infragistics.Win.UltraWinGrid
             if (e.Button != MouseButtons.Left || !HasList(e.RowIndex, e.ColumnIndex, out col)) return;
             Rectangle r = dgv.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
             if (col.Style == ColumnStyle.DropDownList || e.X >= r.Width - DropWidth - 2) ShowValueList(e.RowIndex, e.ColumnIndex);
+        }
+
+        // Mono's DataGridView selects the row whose selector is clicked but leaves the current cell on the row it was on;
+        // an UltraGrid makes that row the active row. The rows the click selected stay selected.
+        void OnRowSelectorClick(object sender, MouseEventArgs e)
+        {
+            DataGridView.HitTestInfo hit = dgv.HitTest(e.X, e.Y);
+            if (e.Button != MouseButtons.Left || hit.Type != DataGridViewHitTestType.RowHeader
+                || (dgv.CurrentCell != null && dgv.CurrentCell.RowIndex == hit.RowIndex)) return;
+            List<DataGridViewRow> sel = new List<DataGridViewRow>();
+            foreach (DataGridViewRow r in dgv.SelectedRows) sel.Add(r);
+            SetDgvCurrent(hit.RowIndex, dgv.CurrentCell != null ? dgv.CurrentCell.ColumnIndex : FirstVisibleColumn());
+            foreach (DataGridViewRow r in sel) r.Selected = true;
         }
 
         void OnGridKeyDown(object sender, KeyEventArgs e)
