@@ -159,7 +159,7 @@ namespace DormeVan.WinCRM
                 else if (mode == "M")
                     SClueRow["SaleID"] = Helper.GetControlValue(UCSales);
 
-                SClueRow["CreateID"] = frmMain.operatorID; //建立人
+                if (mode == "N") SClueRow["CreateID"] = frmMain.operatorID; //建立人
                 SClueRow["BranchID"] = frmMain.branchID; //部门
                 SClueRow["GoodsDesc"] = Helper.GetControlValue(UTESGoodStatus); //商品情况
                 SClueRow["POLDesc"] = Helper.GetControlValue(UTESPOL); //起运港说明
@@ -170,9 +170,9 @@ namespace DormeVan.WinCRM
                 SClueRow["OtherDesc"] = Helper.GetControlValue(UTEOtherDesc); //其他说明
                 SClueRow["SAreaID"] = Helper.GetControlValue(UCArea); //区域
                 SClueRow["SClueStatusID"] = Helper.GetControlValue(UCSClueStatus); //线索状态
-                // CreateTime and CreateID are written on every save, edits included, so they end
-                // up holding the last save rather than the first. Only the date part is kept.
-                SClueRow["CreateTime"] = Helper.GetSysTime().Date; //创建日期
+                // CreateTime and CreateID are written only for a new lead, so an edit keeps who
+                // created it and when. Only the date part is kept.
+                if (mode == "N") SClueRow["CreateTime"] = Helper.GetSysTime().Date; //创建日期
                 SClueRow["CluePrincipal"] = Helper.GetControlValue(UTESCluePrincipal); //主要负责人
             }
             catch (Exception exc)

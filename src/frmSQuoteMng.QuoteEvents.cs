@@ -325,7 +325,7 @@ namespace DormeVan.WinCRM
                 }
 
                 barrier = barrier + "AND (" + secuCondition + ")";
-                dssratesea = WSLayer.GetSRateSeaByCondition(allCondition);
+                dssratesea = WSLayer.GetSRateSeaByCondition(allCondition + " " + barrier);
 
                 LoadUGRateSea();
             }
@@ -415,7 +415,7 @@ namespace DormeVan.WinCRM
                     if (GHelper.GetDBString(dsquote1.Tables[0].Rows[i]["ContainerSizeID"]) != "")
                         containerSize = Helper.GetContainerSizeDefCN(GHelper.GetDBString(dsquote1.Tables[0].Rows[i]["ContainerSizeID"]));
 
-                    DataRow[] findSRate = dssratesea.Tables["SRateSea"].Select("SRateSeaID='" + UGQuote.Rows[i].Cells["SRateSeaID"].Text + "'");
+                    DataRow[] findSRate = WSLayer.GetSRateSeaBySRateSeaID(GHelper.GetDBString(dsquote1.Tables[0].Rows[i]["SRateSeaID"])).Tables["SRateSea"].Select();
 
                     quoteContent = quoteContent + "S/L: " + Helper.GetCoagentNameEN(GHelper.GetDBString(dsquote1.Tables[0].Rows[i]["CarrierID"])) + "\r\nClosingDay: " + GHelper.GetDBString(findSRate[0]["ClosingWeek"]) + "\r\nETD: " + GHelper.GetDBString(findSRate[0]["DeliveryWeek"]) + "\r\nTransitTime: " + GHelper.GetDBString(findSRate[0]["TransitTime"]) + "\r\nPOL: " + Helper.GetPortName(dsquote1.Tables[0].Rows[i]["POL"]) + "\r\nPOD: " + Helper.GetPortName(dsquote1.Tables[0].Rows[i]["POD"]) + "\r\nRegion: " + Helper.GetCodeTableDefEN("Region", GHelper.GetDBString(dsquote1.Tables[0].Rows[i]["RegionID"])) + "\r\nContainerSize：" + containerSize + "\r\nPrice：" + GHelper.GetDBString(dsquote1.Tables[0].Rows[i]["Price"]) + "\r\nExpenses：" + GHelper.GetDBString(dsquote1.Tables[0].Rows[i]["PriceDesc"]) + "\r\nTotalPrice：" + totalPriceValue + "\r\n" + GHelper.GetDBString(dsquote1.Tables[0].Rows[i]["Memo"]) + "\r\n";
                 }

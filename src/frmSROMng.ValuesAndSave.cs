@@ -382,6 +382,8 @@ namespace DormeVan.WinCRM
                     SetDataSetValue();
                     if(WSLayer.SaveSRO(dsRO))
                     {
+                        // The id the order was saved under, before the reload below replaces dsRO.
+                        string savedID = GHelper.GetDBString(dsRO.Tables["SRO"].Rows[0]["SROID"]);
                         // The form is reloaded after a successful save. In mode "M" this refetches
                         // the order and its activities. In mode "N" it resets to new-order
                         // defaults before the switch below.
@@ -394,10 +396,8 @@ namespace DormeVan.WinCRM
                             ULROStatus.Visible = true;
                             UCROStatus.Visible = true;
                             UTCInfo.Tabs["Log"].Visible = true;
-                            string strSort = "ORDER BY SROID DESC";
-                            // The new order's id is taken as the highest SROID. This depends on
-                            // the saved order sorting first in descending order.
-                            dsRO = WSLayer.GetSROByCondition(strSort);
+                            // The new order is read back by the id it was saved under.
+                            dsRO = WSLayer.GetSROBySROID(savedID);
                             DataRow drRO = dsRO.Tables["SRO"].Rows[0];
                             this.Text = "RO(" + GHelper.GetDBString(drRO["SROID"]) + ")";
                             UTEROID.Text = GHelper.GetDBString(drRO["SROID"]);

@@ -187,13 +187,14 @@ namespace DormeVan.WinCRM
             }
             if (DialogResult.Yes == frm.ShowDialog())
             {
-                // On Yes, the form-wide fee set is replaced by the dialog's set. This set serves
-                // all six sizes, so later totals for every size use whatever the dialog returned.
-                dsrateseaaddonfee = frm.dsrateseaaddOnfee;
+                // On Yes, this size's fees in the form-wide set are replaced by the dialog's set.
+                // The set serves all six sizes, so the other sizes keep their fees.
+                foreach (DataRow old in dsrateseaaddonfee.Tables[0].Select("ContainerSizeID='" + frm.ContainerSize.Replace("'", "''") + "'")) old.Delete();
+                dsrateseaaddonfee.Merge(frm.dsrateseaaddOnfee);
                 string str1 = string.Empty;
                 // Builds the description by prefixing each fee type with "+". For example, types A
                 // and B give "+A+B", with a leading plus. No rows give an empty string.
-                foreach (DataRow r in dsrateseaaddonfee.Tables[0].Rows)
+                foreach (DataRow r in frm.dsrateseaaddOnfee.Tables[0].Rows)
                 {
                     str1 = str1 + "+" + GHelper.GetDBString(r["AddOnFeeType"]);
                 }
@@ -235,9 +236,10 @@ namespace DormeVan.WinCRM
             }
             if (DialogResult.Yes == frm.ShowDialog())
             {
-                dsrateseaaddonfee = frm.dsrateseaaddOnfee;
+                foreach (DataRow old in dsrateseaaddonfee.Tables[0].Select("ContainerSizeID='" + frm.ContainerSize.Replace("'", "''") + "'")) old.Delete();
+                dsrateseaaddonfee.Merge(frm.dsrateseaaddOnfee);
                 string str1 = string.Empty;
-                foreach (DataRow r in dsrateseaaddonfee.Tables[0].Rows)
+                foreach (DataRow r in frm.dsrateseaaddOnfee.Tables[0].Rows)
                 {
                     str1 = str1 + "+" + GHelper.GetDBString(r["AddOnFeeType"]);
                 }
@@ -277,9 +279,10 @@ namespace DormeVan.WinCRM
             }
             if (DialogResult.Yes == frm.ShowDialog())
             {
-                dsrateseaaddonfee = frm.dsrateseaaddOnfee;
+                foreach (DataRow old in dsrateseaaddonfee.Tables[0].Select("ContainerSizeID='" + frm.ContainerSize.Replace("'", "''") + "'")) old.Delete();
+                dsrateseaaddonfee.Merge(frm.dsrateseaaddOnfee);
                 string str1 = string.Empty;
-                foreach (DataRow r in dsrateseaaddonfee.Tables[0].Rows)
+                foreach (DataRow r in frm.dsrateseaaddOnfee.Tables[0].Rows)
                 {
                     str1 = str1 + "+" + GHelper.GetDBString(r["AddOnFeeType"]);
                 }
@@ -319,9 +322,10 @@ namespace DormeVan.WinCRM
             }
             if (DialogResult.Yes == frm.ShowDialog())
             {
-                dsrateseaaddonfee = frm.dsrateseaaddOnfee;
+                foreach (DataRow old in dsrateseaaddonfee.Tables[0].Select("ContainerSizeID='" + frm.ContainerSize.Replace("'", "''") + "'")) old.Delete();
+                dsrateseaaddonfee.Merge(frm.dsrateseaaddOnfee);
                 string str1 = string.Empty;
-                foreach (DataRow r in dsrateseaaddonfee.Tables[0].Rows)
+                foreach (DataRow r in frm.dsrateseaaddOnfee.Tables[0].Rows)
                 {
                     str1 = str1 + "+" + GHelper.GetDBString(r["AddOnFeeType"]);
                 }
@@ -361,9 +365,10 @@ namespace DormeVan.WinCRM
             }
             if (DialogResult.Yes == frm.ShowDialog())
             {
-                dsrateseaaddonfee = frm.dsrateseaaddOnfee;
+                foreach (DataRow old in dsrateseaaddonfee.Tables[0].Select("ContainerSizeID='" + frm.ContainerSize.Replace("'", "''") + "'")) old.Delete();
+                dsrateseaaddonfee.Merge(frm.dsrateseaaddOnfee);
                 string str1 = string.Empty;
-                foreach (DataRow r in dsrateseaaddonfee.Tables[0].Rows)
+                foreach (DataRow r in frm.dsrateseaaddOnfee.Tables[0].Rows)
                 {
                     str1 = str1 + "+" + GHelper.GetDBString(r["AddOnFeeType"]);
                 }
@@ -403,9 +408,10 @@ namespace DormeVan.WinCRM
             }
             if (DialogResult.Yes == frm.ShowDialog())
             {
-                dsrateseaaddonfee = frm.dsrateseaaddOnfee;
+                foreach (DataRow old in dsrateseaaddonfee.Tables[0].Select("ContainerSizeID='" + frm.ContainerSize.Replace("'", "''") + "'")) old.Delete();
+                dsrateseaaddonfee.Merge(frm.dsrateseaaddOnfee);
                 string str1 = string.Empty;
-                foreach (DataRow r in dsrateseaaddonfee.Tables[0].Rows)
+                foreach (DataRow r in frm.dsrateseaaddOnfee.Tables[0].Rows)
                 {
                     str1 = str1 + "+" + GHelper.GetDBString(r["AddOnFeeType"]);
                 }

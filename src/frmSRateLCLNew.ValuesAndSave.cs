@@ -115,7 +115,9 @@ namespace DormeVan.WinCRM
                     this.UNTProfit1.Value = GHelper.GetDBDecimal(dataRow["Profit1"]);
                     this.UNTProfit2.Value = GHelper.GetDBDecimal(dataRow["Profit2"]);
                     this.UCSRateLevel.Value = GHelper.GetDBString(dataRow["SRateLevelID"]);
-                    this.IsAuditing.Checked = GHelper.GetDBBool(dataRow["IsAuditing"]);
+                    // The stored audit flag is shown only to users who may change it; everyone
+                    // else keeps the value InitControl gave the box.
+                    if (this.IsAuditing.Enabled) this.IsAuditing.Checked = GHelper.GetDBBool(dataRow["IsAuditing"]);
                     this.UTESellDesc.Value = GHelper.GetDBString(dataRow["SellDesc"]);
                     this.UTEClosingWeek.Value = GHelper.GetDBString(dataRow["ClosingWeek"]);
                     this.UTEDeliveryWeek.Value = GHelper.GetDBString(dataRow["DeliveryWeek"]);
@@ -128,8 +130,9 @@ namespace DormeVan.WinCRM
                     this.UCSRateStatus.Value = GHelper.GetDBString(dataRow["SRateStatusID"]);
 
                         // Loaded rows are marked Unchanged. After that, only rows the user edits
-                        // become Modified, and only rows added later become Added, and only those
-                        // are written back on save.
+                        // become Modified, and only rows added later become Added; on save the
+                        // Unchanged and Modified rows update their rates and the Added rows add new
+                        // ones.
                         this.dsSelectDestination.AcceptChanges();
                         LoadUGDestination();
 				}
@@ -156,8 +159,7 @@ namespace DormeVan.WinCRM
 			try
 			{
 				// The array is indexed by grid row position, so drs[i] always pairs with row i.
-				// Unchecked rows, and Unchanged rows in edit mode, leave drs[i] null and skip the
-				// copy below.
+				// Unchecked rows leave drs[i] null and skip the copy below.
 				int len=this.dsSelectDestination.Tables["SelectDestination"].Rows.Count;
 				DataRow[] drs=new DataRow[len];
 				for(int i=0;i<this.dsSelectDestination.Tables["SelectDestination"].Rows.Count;i++)
@@ -181,10 +183,10 @@ namespace DormeVan.WinCRM
 								drs[i]=this.dsrateLCL.Tables["SRateLCL"].NewRow();
 								this.dsrateLCL.Tables["SRateLCL"].Rows.Add(drs[i]);
 							}
-							if(drr.RowState==DataRowState.Modified)
+							if(drr.RowState==DataRowState.Modified||drr.RowState==DataRowState.Unchanged)
 							{   
 								// This looks up the rate row through the SRateLCLID stored in
-								// SDestinationFeeID when the rows were loaded.
+								// SDestinationFeeID when the rows were loaded or saved.
 								DataRow[] drsfee=this.dsrateLCL.Tables["SRateLCL"].Select
 									("SRateLCLID='"+drr["SDestinationFeeID"]+"'");
 								drs[i]=drsfee[0];
@@ -196,8 +198,9 @@ namespace DormeVan.WinCRM
 								drsfee[0].Delete();
 							}
 						}
-						if(drr.RowState!=DataRowState.Unchanged&&
-							drr.RowState!=DataRowState.Deleted)            
+						// An added row keeps the id of the rate made for it, as a loaded row does.
+						if(drr.RowState==DataRowState.Added) drr["SDestinationFeeID"]=drs[i]["SRateLCLID"];
+						if(drr.RowState!=DataRowState.Deleted)            
 						{ 
 							drs[i]["Destination"]=GHelper.GetDBString(drr["Destination"]);
 							drs[i]["Amount"]=GHelper.GetDBString(drr["Amount"]);
@@ -268,10 +271,10 @@ namespace DormeVan.WinCRM
 					// In edit mode, searching replaces the loaded destinations, so the user must
 					// confirm first. New mode clears the list without asking.
 					if(DialogResult.Yes==Helper.MsgConfirm("查找港口将会重置目的地列表内信息,是否继续?")){
-						// Clear drops the rows outright rather than marking them Deleted, so none
-						// of them reach SetDataSetValue as deletions.
+						// The rows are marked Deleted rather than cleared, so the loaded ones reach
+						// SetDataSetValue as deletions and their rates are removed on save.
 						if(this.dsSelectDestination.Tables["SelectDestination"].Rows.Count!=0)
-							this.dsSelectDestination.Tables["SelectDestination"].Clear();
+							foreach(DataRow old in this.dsSelectDestination.Tables["SelectDestination"].Select()) old.Delete();
 						if(""!=UCPOD.Text)
 						{
 							String strUCPOL=" WHERE POD='"+Convert.ToString(Helper.GetControlValue(UCPOD)).Replace("'","''")+"'";
@@ -354,6 +357,10 @@ namespace DormeVan.WinCRM
 				}
 				else
                     Helper.MsgInformation("修改成功!");
+				// In edit mode the saved rows now stand for their rates, so the next save updates
+				// them; unchecked added rows stay added.
+				if(mode=="M")
+					foreach(DataRow saved in this.dsSelectDestination.Tables["SelectDestination"].Select("Checked=true","",DataViewRowState.CurrentRows|DataViewRowState.Deleted)) saved.AcceptChanges();
 			}
 		}
 	}

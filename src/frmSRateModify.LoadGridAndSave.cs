@@ -139,7 +139,9 @@ namespace DormeVan.WinCRM
 				UTETransitTime.Text =GHelper.GetDBString(dsratesea["TransitTime"]);
 				UDTEEffDate.Value=GHelper.GetDBString(dsratesea["EffDate"]);
 				UDTEExpDate.Value=GHelper.GetDBString(dsratesea["ExpDate"]);
-				IsAuditing.Checked=GHelper.GetDBBool(dsratesea["IsAuditing"]);
+				// Only a user who may change the audit flag sees the stored one; for everyone else
+				// the box keeps the value InitControl gave it.
+				if(IsAuditing.Enabled) IsAuditing.Checked=GHelper.GetDBBool(dsratesea["IsAuditing"]);
 				UCSRateLevel2.Value =GHelper.GetDBString(dsratesea["SRateLevelID"]);
 				UCCargo.Value =GHelper.GetDBString(dsratesea["CargoID"]);
 			}

@@ -67,7 +67,7 @@ namespace DormeVan.CRM.Tests
         public void ClueIsLoadedForEditing()
         {
             TestApp.Start();
-            Server.Execute("INSERT INTO SClue (SClueID, CustomerName, CustomerTel, GoodsDesc, SClueStatusID, SaleID, IsPublic) VALUES ('L1', '宏达纺织', '0571-1', '棉布', 'Normal', 'sales1', 1)");
+            Server.Execute("INSERT INTO SClue (SClueID, CustomerName, CustomerTel, GoodsDesc, SClueStatusID, SaleID, IsPublic, CreateID, CreateTime) VALUES ('L1', '宏达纺织', '0571-1', '棉布', 'Normal', 'sales1', 1, 'sales1', '2026-01-05')");
             var f = Open("M", "L1");
             Assert.Equal("修改线索", f.Text);
             Assert.Equal("宏达纺织", Text(f, "UTECustomerName").Text);
@@ -78,6 +78,7 @@ namespace DormeVan.CRM.Tests
             Text(f, "UTEPhone").Text = "0571-2";
             Click(f, "UBSave2");
             Assert.Equal("0571-2", Server.Scalar("SELECT CustomerTel FROM SClue WHERE SClueID='L1'"));
+            Assert.Equal(1L, Server.Scalar("SELECT count(*) FROM SClue WHERE SClueID='L1' AND CreateID='sales1' AND CreateTime='2026-01-05'"));
             Click(f, "UBClosed");
             Assert.True(f.IsDisposed);
         }

@@ -125,6 +125,10 @@ namespace DormeVan.CRM.Tests
             Assert.Equal(2, rates.Rows.Count);
             foreach (UltraGridRow r in rates.Rows)
                 Assert.Equal(r.Cells["SRateSeaID"].Value.Equals("R2"), r.Appearance.BackColor == System.Drawing.Color.Gray);
+            // a role whose rights reach other carriers' rates only sees none of these
+            Server.Execute("UPDATE RoleSecu SET Condition='CarrierID=''MSK''' WHERE RoleID='Manager' AND FormName='frmMarketingMng' AND SecuName='RateSea'");
+            frmMain.memoryDB = WebServicesLayer.GetMemoryDB();
+            Assert.Equal(0, SearchRates(f, true).Rows.Count);
             f.Close();
         }
 
@@ -260,9 +264,19 @@ namespace DormeVan.CRM.Tests
         {
             TestApp.Start();
             Seed();
+            Server.Execute("UPDATE SRateSea SET TransitTime='35天' WHERE SRateSeaID='R2'");
             var f = Open();
             TestApp.Get<ComboBoxHz2Py>(f, "UCCoagentContact").Value = "王先生";
-            Quote40HQ(f);
+            UltraGrid quotes = Quote40HQ(f);
+            // a second quote, on R2's 45HQ, the rates searched again without R2, and the quotes sorted by price with R2's first
+            UltraGrid rates = SearchRates(f, true);
+            foreach (UltraGridRow r in rates.Rows) if (r.Cells["SRateSeaID"].Value.Equals("R2")) rates.ActiveRow = r;
+            TestApp.Get<UltraCheckEditor>(f, "UCEIs40HQ").Checked = false;
+            TestApp.Get<UltraCheckEditor>(f, "UCEIs45HQ").Checked = true;
+            TestApp.Get<UltraButton>(f, "UBDone").PerformClick();
+            SearchRates(f, false);
+            quotes.DisplayLayout.Bands[0].Columns["Price"].SortIndicator = SortIndicator.Descending;
+            Assert.Equal(1380m, quotes.Rows[0].Cells["Price"].Value);
             Task<string> received = SmtpSink();
             TestApp.Get<UltraButton>(f, "UBSendMail").PerformClick();
             Assert.True(received.Wait(10000));
@@ -272,7 +286,10 @@ namespace DormeVan.CRM.Tests
             Assert.Contains("Dear 王先生", body);
             Assert.Contains("POD: HAMBURG", body);
             Assert.Contains("TotalPrice：1380", body);
-            Assert.Equal(1L, Server.Scalar("SELECT count(*) FROM SQuote"));
+            string[] blocks = body.Split(new[] { "S/L:" }, StringSplitOptions.None);
+            Assert.Equal(3, blocks.Length);
+            for (int i = 1; i < blocks.Length; i++) Assert.Equal(blocks[i].Contains("Price：1130"), blocks[i].Contains("TransitTime: 28天"));
+            Assert.Equal(2L, Server.Scalar("SELECT count(*) FROM SQuote"));
             f.Close();
         }
 

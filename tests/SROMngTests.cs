@@ -40,6 +40,7 @@ namespace DormeVan.CRM.Tests
         {
             TestApp.Start();
             Seed();
+            Server.Execute("INSERT INTO SRO (SROID, SCustomerID) VALUES ('RO99991231235959999', 'SC1')"); // an order whose id sorts after the new one's
             var f = NewForCustomer();
             Assert.Equal("新增RoutingOrder", f.Text);
             Assert.Equal("王先生", Get<ComboBoxHz2Py>(f, "UCAgentContact").Text);
@@ -54,8 +55,8 @@ namespace DormeVan.CRM.Tests
             Assert.Equal("RO(" + id + ")", f.Text);
             Get<UltraTextEditor>(f, "UTERODesc").Text = "不急";
             Click(f, "UBSave");
-            Assert.Equal(1L, Server.Scalar("SELECT count(*) FROM SRO"));
-            Assert.Equal("不急", Server.Scalar("SELECT RODesc FROM SRO"));
+            Assert.Equal(2L, Server.Scalar("SELECT count(*) FROM SRO"));
+            Assert.Equal("不急", Server.Scalar("SELECT RODesc FROM SRO WHERE SROID=@p0", id));
             Click(f, "UBClose");
             Assert.True(f.IsDisposed);
         }

@@ -56,6 +56,9 @@ namespace DormeVan.CRM.Tests
             Assert.Null(SAddOnFeeQueryTests.DialogError);
             Assert.Equal("+燃油附加费+码头操作费+文件费", TestApp.Get<UltraTextEditor>(f, "UTEPriceDesc1").Text);
             Assert.Equal(1200m + 300 + 150 + 80 + 50, Num(f, "UNTAll1"));
+            // the 40' fees stay when the 20' fees are chosen
+            TestApp.Get<UltraNumericEditor>(f, "UNTProfit2").Value = 500;
+            Assert.Equal(2000m + 500 + 300, Num(f, "UNTAll2"));
             f.Close();
         }
     }

@@ -13,9 +13,9 @@ namespace DormeVan.CRM.Tests
     public class SRateLCLNewTests
     {
         // As frmMarketingMng's LCL section opens it: "N" new, or "M" with the POD of the chosen rate.
-        static frmSRateLCLNew Open(string mode, string pod = null)
+        static frmSRateLCLNew Open(string mode, string pod = null, string operatorID = "admin")
         {
-            var main = TestApp.Start();
+            var main = TestApp.Start(operatorID);
             main.Show();
             Server.Execute("INSERT INTO SDestinationFee VALUES ('F1', 'DEHAM', '汉堡市区'), ('F2', 'DEHAM', '不来梅'), ('F3', 'USLAX', '长滩')");
             Server.Execute("INSERT INTO SDestinationFeeDetail VALUES ('D1', 'F1', '汉堡市区', 100, ''), ('D2', 'F2', '不来梅', 150, ''), ('D3', 'F3', '长滩', 50, '')");
@@ -50,6 +50,11 @@ namespace DormeVan.CRM.Tests
             Assert.Equal(1L, Server.Scalar("SELECT count(*) FROM SRateLCL WHERE POD='DEHAM'"));
             Assert.Equal(100m, Server.Scalar("SELECT Amount FROM SRateLCL WHERE POD='DEHAM' AND Destination='汉堡市区' AND POL='CNSHA' AND CoagentID='MSK' " +
                 "AND SRateLCLFee=40 AND SRateStatusID='Normal' AND CreateID='admin' AND BranchID='SH' AND IsAuditing=1 AND AuditID='admin'"));
+            // saved again in edit mode, the rate is updated, not added twice
+            TestApp.Get<UltraNumericEditor>(f, "UNTRateLCLFee").Value = 45;
+            Click(f, "UTBSave");
+            Assert.Equal(1L, Server.Scalar("SELECT count(*) FROM SRateLCL WHERE POD='DEHAM'"));
+            Assert.Equal(45m, Server.Scalar("SELECT SRateLCLFee FROM SRateLCL WHERE POD='DEHAM'"));
         }
 
         [Fact]
@@ -61,10 +66,24 @@ namespace DormeVan.CRM.Tests
             Assert.Equal("COSCO", TestApp.Get<ComboBoxCoagent>(f, "UCCarrier").Value);
             Assert.Equal("sales1", TestApp.Get<ComboBoxHz2Py>(f, "UCCreater").Value);
             Grid(f).Rows.First(r => (string)r.Cells["Destination"].Value == "横滨").Cells["Amount"].Value = 28m;
+            TestApp.Get<UltraNumericEditor>(f, "UNTRateLCLFee").Value = 40;
             Click(f, "UTBSave");
             Assert.Contains("修改成功!", TestApp.Messages);
             Assert.Equal(28m, Server.Scalar("SELECT Amount FROM SRateLCL WHERE SRateLCLID='L2'"));
             Assert.Equal(20m, Server.Scalar("SELECT Amount FROM SRateLCL WHERE SRateLCLID='L1'"));
+            // the header fee is the POD's: the rate whose row was not touched takes it too
+            Assert.Equal(40m, Server.Scalar("SELECT SRateLCLFee FROM SRateLCL WHERE SRateLCLID='L1'"));
+        }
+
+        [Fact]
+        public void AUserWhoMayNotAuditSavesAnAuditedRateUnaudited()
+        {
+            var f = Open("M", "JPTYO", "sales1");
+            Assert.False(TestApp.Get<UltraCheckEditor>(f, "IsAuditing").Checked);
+            Grid(f).Rows.First(r => (string)r.Cells["Destination"].Value == "横滨").Cells["Amount"].Value = 28m;
+            Click(f, "UTBSave");
+            Assert.Equal((short)0, Server.Scalar("SELECT IsAuditing FROM SRateLCL WHERE SRateLCLID='L2'"));
+            Assert.Equal(0L, Server.Scalar("SELECT count(*) FROM SRateLCL WHERE AuditID='sales1'"));
         }
 
         [Fact]
@@ -89,6 +108,11 @@ namespace DormeVan.CRM.Tests
             TestApp.Answers.Enqueue(DialogResult.Yes);
             Click(f, "UBSearch");
             Assert.Equal("长滩", Grid(f).Rows.Single().Cells["Destination"].Value);
+            // the save replaces the POD's rates by the found destinations
+            Click(f, "UTBSave");
+            Assert.Equal(0L, Server.Scalar("SELECT count(*) FROM SRateLCL WHERE SRateStatusID='Normal' AND POD='JPTYO'"));
+            Assert.Equal(50m, Server.Scalar("SELECT Amount FROM SRateLCL WHERE POD='USLAX' AND Destination='长滩'"));
+            Assert.Equal(2L, Server.Scalar("SELECT count(*) FROM SRateLCL"));
         }
 
         [Fact]

@@ -18,9 +18,9 @@ namespace DormeVan.CRM.Tests
         static void Click(Form f, string button) { SAddOnFeeQueryTests.Click(f, button); }
 
         /// <summary>R1 (Shanghai-Tokyo, see SRateDetailTests) and R2 (Shanghai-Hamburg, 20' at 1500 + 200 with one fee of 100).</summary>
-        static frmSRateModify OpenR1()
+        static frmSRateModify OpenR1(string operatorID = "admin")
         {
-            TestApp.Start();
+            TestApp.Start(operatorID);
             SRateDetailTests.SeedRate();
             Server.Execute("INSERT INTO SRateSea (SRateSeaID, POL, POD, RegionID, CarrierID, ContainerSizeID1, Price1, Profit1, Profit1A, SRateStatusID, IsAuditing, CreateID) " +
                 "VALUES ('R2', 'CNSHA', 'DEHAM', 'EU', 'COSCO', '20', 1500, 200, 50, 'Normal', 1, 'admin')");
@@ -121,6 +121,20 @@ namespace DormeVan.CRM.Tests
             frmSRateDetail d = Application.OpenForms.OfType<frmSRateDetail>().Single();
             Assert.Equal("JPTYO", d.UCPOD.Value);
             d.Close();
+            f.Close();
+        }
+
+        [Fact]
+        public void AUserWhoMayNotAuditSavesAnAuditedRateUnaudited()
+        {
+            frmSRateModify f = OpenR1("sales1");
+            Assert.False(Get<UltraCheckEditor>(f, "IsAuditing").Checked);
+            Get<UltraNumericEditor>(f, "UNTProfit1").Value = 500;
+            Click(f, "UBCopy");
+            Click(f, "UBSave");
+            Assert.Equal(500m, Server.Scalar("SELECT Profit1 FROM SRateSea WHERE SRateSeaID='R1'"));
+            Assert.Equal((short)0, Server.Scalar("SELECT IsAuditing FROM SRateSea WHERE SRateSeaID='R1'"));
+            Assert.Equal(0L, Server.Scalar("SELECT count(*) FROM SRateSea WHERE AuditID='sales1'"));
             f.Close();
         }
 
